@@ -1,0 +1,14 @@
+using System;
+using ga.extend;
+using ga.dal;
+using ga.json;
+using melvinor.setting.mes.baseset.conditions;
+
+namespace melvinor.mes.dal
+{
+    [Serializable, ga.cache.Cache]
+    public class BdKaiLiaoMathEx : BdKaiLiaoMath<BdKaiLiaoMathEx>
+    {
+
+    }
+}

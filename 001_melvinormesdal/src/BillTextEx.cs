@@ -1,0 +1,48 @@
+using System;
+using ga.extend;
+using ga.dal;
+using ga.json;
+using melvinor.setting.mes.baseset.conditions;
+
+namespace melvinor.mes.dal
+{
+    [Serializable, ga.cache.Cache]
+    public class BillTextEx : BillText<BillTextEx>
+    {
+        public string BuildCode(string strTableName, string strWhere, string strCodeColumn, string strHeader, int intLength)
+        {
+            string strCode = "";
+            string tempsql = "SELECT MAX(" + strCodeColumn + ") FROM " + strTableName + " " + strWhere;
+            BillTextEx[] list = LoadBySql(tempsql);
+            if (list == null || list.Length == 0)
+            {
+                strCode = strHeader + FormatString(intLength);
+            }
+            else
+            {
+                strCode = StringExtend.DropNullAndEmpty(list[0].ExpressBillCode);
+            }
+            string strCodeTemp = strCode.Substring(strHeader.Length);
+
+            if (StringExtend.IsEmptyOrNull(StringExtend.DropNullAndEmpty(strCodeTemp)))
+                strCodeTemp = "0";
+
+            return strHeader + (Convert.ToInt32(strCodeTemp) + 1).ToString(FormatString(intLength));
+        }
+
+        /// <summary>
+        /// 格式化
+        /// </summary>
+        /// <param name="length"></param>
+        /// <returns></returns>
+        public static string FormatString(int length)
+        {
+            string s = string.Empty;
+            for (int i = 0; i < length; i++)
+            {
+                s = s + "0";
+            }
+            return s;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Data.Common;
+using ga;
+using ga.dal;
+using ga.exts;
+using melritra.dal;
+
+namespace melvinor.mes.dal
+{
+    /// <summary>
+    /// Work-part record with no extensions.
+    /// </summary>
+    [Serializable]
+    [ga.cache.Cache]
+    public class BoWorkPartEx : BoWorkPart<BoWorkPartEx>
+    {
+        public BoWorkPartEx()
+        { }
+    }
+}

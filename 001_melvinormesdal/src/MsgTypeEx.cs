@@ -1,0 +1,13 @@
+using System;
+
+namespace melvinor.mes.dal
+{
+     /// <summary>
+     /// Concrete type for the MsgType base. It adds no members of its own.
+     /// </summary>
+     [Serializable]
+    [ga.cache.Cache]
+    public class MsgTypeEx : MsgType<MsgTypeEx>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+using ga.cache;
+using ga.dal;
+using ga.common;
+
+namespace melvinor.mes.dal
+{
+    /// <summary>
+    /// Typed entity with no members added to the generated base.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    [Cache]
+    public class OpCutPleatNumberDetailEx : OpCutPleatNumberDetail<OpCutPleatNumberDetailEx>
+    {
+        public OpCutPleatNumberDetailEx() { }
+    }
+}

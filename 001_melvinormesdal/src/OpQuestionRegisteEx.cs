@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.Serialization;
+
+using ga.dal;
+using ga.data;
+using ga.cache;
+
+namespace melvinor.mes.dal
+{
+    [Serializable]
+    [DataContract]
+    [CacheAttribute]
+    public class OpQuestionRegisteEx : OpQuestionRegiste<OpQuestionRegisteEx>
+    {
+
+    }
+}

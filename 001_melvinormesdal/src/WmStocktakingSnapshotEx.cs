@@ -1,0 +1,23 @@
+using System;
+using ga.cache;
+using System.Runtime.Serialization;
+
+namespace melvinor.mes.dal
+{
+    /// <summary>
+    /// 库存盘点扩展数据类。
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    [Cache]
+    public class WmStocktakingSnapshotEx : zaltetro.model.mes.WmStocktakingSnapshot<WmStocktakingSnapshotEx>
+    {
+        #region 构造函数
+
+        /// <summary>
+        /// WmStocktakingSnapshotEx 构造函数
+        /// </summary> 
+        public WmStocktakingSnapshotEx() { }
+        #endregion
+    }
+}

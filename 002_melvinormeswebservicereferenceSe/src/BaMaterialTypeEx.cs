@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace melvinor.mes.web.service.reference.Service
+{
+	[DebuggerStepThrough]
+	[GeneratedCode("System.Runtime.Serialization", "3.0.0.0")]
+	[DataContract(Name = "BaMaterialTypeEx", Namespace = "http://tempuri.org/")]
+	public class BaMaterialTypeEx : BaMaterialTypeOfBaMaterialTypeEx
+	{
+	}
+}

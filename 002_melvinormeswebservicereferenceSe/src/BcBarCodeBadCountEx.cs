@@ -1,0 +1,8 @@
+namespace melvinor.mes.web.service.reference.Service {
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BcBarCodeBadCountEx", Namespace="http://tempuri.org/")]
+    public class BcBarCodeBadCountEx : melvinor.mes.web.service.reference.Service.BcBarCodeBadCountOfBcBarCodeBadCountEx {
+    }
+}

@@ -1,0 +1,45 @@
+namespace melvinor.mes.web.service.reference.Service {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataObjectOfBcBarCodeBadCountEx", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(melvinor.mes.web.service.reference.Service.BcBarCodeBadCountOfBcBarCodeBadCountEx))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(melvinor.mes.web.service.reference.Service.BcBarCodeBadCountEx))]
+    public partial class DataObjectOfBcBarCodeBadCountEx : melvinor.mes.web.service.reference.Service.ReadOnlyDataObjectOfBcBarCodeBadCountEx {
+        
+        private bool AddedField;
+        
+        private bool EditedField;
+        
+        private bool DeletedField;
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Added {
+            get {
+                return this.AddedField;
+            }
+            set {
+                this.AddedField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Edited {
+            get {
+                return this.EditedField;
+            }
+            set {
+                this.EditedField = value;
+            }
+        }
+
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public bool Deleted {
+            get {
+                return this.DeletedField;
+            }
+            set {
+                this.DeletedField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace melvinor.mes.web.service.reference.Service {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataObjectOfOpOnlineBoxEx", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OpOnlineBoxOfOpOnlineBoxEx))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OpOnlineBoxEx))]
+    public partial class DataObjectOfOpOnlineBoxEx : ReadOnlyDataObjectOfOpOnlineBoxEx {
+        
+        private bool AddedField;
+        
+        private bool EditedField;
+        
+        private bool DeletedField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Added {
+            get {
+                return this.AddedField;
+            }
+            set {
+                this.AddedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Edited {
+            get {
+                return this.EditedField;
+            }
+            set {
+                this.EditedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public bool Deleted {
+            get {
+                return this.DeletedField;
+            }
+            set {
+                this.DeletedField = value;
+            }
+        }
+    }
+}

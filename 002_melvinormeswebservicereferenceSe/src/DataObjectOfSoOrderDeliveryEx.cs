@@ -1,0 +1,48 @@
+namespace melvinor.mes.web.service.reference.Service {
+    using System.Runtime.Serialization;
+
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DataObjectOfSoOrderDeliveryEx", Namespace="http://tempuri.org/")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SoOrderOfSoOrderDeliveryEx))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(SoOrderDeliveryEx))]
+    public class DataObjectOfSoOrderDeliveryEx : ReadOnlyDataObjectOfSoOrderDeliveryEx {
+        
+        private bool AddedField;
+        
+        private bool EditedField;
+        
+        private bool DeletedField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Added {
+            get {
+                return this.AddedField;
+            }
+            set {
+                this.AddedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Edited {
+            get {
+                return this.EditedField;
+            }
+            set {
+                this.EditedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public bool Deleted {
+            get {
+                return this.DeletedField;
+            }
+            set {
+                this.DeletedField = value;
+            }
+        }
+    }
+}

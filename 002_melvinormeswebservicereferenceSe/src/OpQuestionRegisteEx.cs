@@ -1,0 +1,7 @@
+namespace melvinor.mes.web.service.reference.Service {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="OpQuestionRegisteEx", Namespace="http://tempuri.org/")]
+    public class OpQuestionRegisteEx : melvinor.mes.web.service.reference.Service.OpQuestionRegisteOfOpQuestionRegisteEx {
+    }
+}

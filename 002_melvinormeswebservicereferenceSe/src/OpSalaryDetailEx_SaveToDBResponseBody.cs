@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+namespace melvinor.mes.web.service.reference.Service {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public partial class OpSalaryDetailEx_SaveToDBResponseBody {
+        
+        public OpSalaryDetailEx_SaveToDBResponseBody() {
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,10 @@
+namespace melvinor.mes.web.service.reference.Service {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SyFormColumnEx", Namespace="http://tempuri.org/")]
+    public partial class SyFormColumnEx : melvinor.mes.web.service.reference.Service.SyFormColumnOfSyFormColumnEx {
+    }
+}

@@ -1,0 +1,7 @@
+namespace melvinor.mes.web.service.reference.Service {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WAREHOUSE_INFOEx", Namespace="http://tempuri.org/")]
+    public partial class WAREHOUSE_INFOEx : melvinor.mes.web.service.reference.Service.WAREHOUSE_INFOOfWAREHOUSE_INFOEx {
+    }
+}
