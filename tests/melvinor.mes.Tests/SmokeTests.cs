@@ -1,0 +1,14 @@
+using System.Configuration;
+using Xunit;
+
+namespace melvinor.mes.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void AppConfigIsRead()
+        {
+            Assert.Equal("SelleRo", ConfigurationManager.AppSettings["OrgDefualt"]);
+        }
+    }
+}
