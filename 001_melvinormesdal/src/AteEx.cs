@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using ga.framework;
 using ga.dal;
 using ga.orm;
 using ga.validation;

@@ -3,7 +3,6 @@ using System.Data;
 using ga.cache;
 using ga.dal;
 using ga.validation;
-using melvinor.mes.utils;
 
 namespace melvinor.mes.dal
 {

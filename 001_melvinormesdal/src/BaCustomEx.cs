@@ -6,7 +6,6 @@ namespace melvinor.mes.dal
     using System.Data;
 
     using ga.dal;
-    using ga.framework;
     using ga.cache;
 
     [Serializable]

@@ -8,7 +8,6 @@ namespace melvinor.mes.dal
 
     using ga.dal;
     using ga.cache;
-    using ga.framework;
 
     [Serializable]
     [Cache]

@@ -4,7 +4,6 @@ namespace melvinor.mes.dal
     using System.Linq;
 
     using ga.dal;
-    using ga.framework;
     using ga.cache;
 
     [Serializable]

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using ga.extend;
 using ga.dal;
-using ga.json;
-using melvinor.setting.mes.baseset.conditions;
 namespace melvinor.mes.dal
 {
     [Serializable, ga.cache.Cache]

@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using ga.extend;
 using ga.dal;
-using ga.json;
-using melvinor.setting.mes.baseset.conditions;
 namespace melvinor.mes.dal
 {
     [DataContract]

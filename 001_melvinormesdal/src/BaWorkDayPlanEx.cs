@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using ga.framework;
 using ga.dal;
 using ga.orm;
 using ga.validation;

@@ -3,7 +3,6 @@ using ga.dal;
 using ga.cache;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Ice.Sys;
 using melvinor.mes.setting;
 using ga.common;
 

@@ -3,7 +3,6 @@ using ga.cache;
 using System;
 using System.ServiceModel;
 using ga.validation;
-using ga.threading;
 
 namespace melvinor.mes.dal
 {

@@ -1,15 +1,15 @@
 namespace melvinor.mes.dal
 {
     using System;
-    using calvonor.dal;
-    using calvonor.validation;
-    using calvonor.cache;
+    using ga.dal;
+    using ga.validation;
+    using ga.cache;
 
     /// <summary>
     /// The cache attribute and Serializable apply to every record type built on this class, so all
     /// instance fields must stay serializable.
     /// </summary>
-    [calvonor.cache.Cache()]
+    [ga.cache.Cache()]
     [Serializable()]
     public class BcProductBarcode<T> : DataObject<T> where T : BcProductBarcode<T>, new()
     {

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
-using ga.extend;
 using ga.dal;
-using ga.json;
-using melvinor.setting.mes.baseset.conditions;
 
 namespace melvinor.mes.dal
 {

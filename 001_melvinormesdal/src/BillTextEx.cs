@@ -1,8 +1,5 @@
 using System;
-using ga.extend;
 using ga.dal;
-using ga.json;
-using melvinor.setting.mes.baseset.conditions;
 
 namespace melvinor.mes.dal
 {

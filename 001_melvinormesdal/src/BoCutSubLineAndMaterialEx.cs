@@ -4,8 +4,6 @@ using ga.cache;
 using System.Data;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Ice.Sys;
-using melvinor.sds;
 using ga.common;
 
 namespace melvinor.mes.dal
@@ -37,10 +35,10 @@ namespace melvinor.mes.dal
             base.LoadToFields(dr);
             try
             {
-                this.SubLineCode = ((IDataRecord)dr)["SubLineCode"].ReadDataReaderValue(dr, "SubLineCode").ToString();
-                this.SubLineName = ((IDataRecord)dr)["SubLineName"].ReadDataReaderValue(dr, "SubLineName").ToString();
-                this.MaterialCode = ((IDataRecord)dr)["MaterialCode"].ReadDataReaderValue(dr, "MaterialCode").ToString();
-                this.MaterialName = ((IDataRecord)dr)["MaterialName"].ReadDataReaderValue(dr, "MaterialName").ToString();                
+                this.SubLineCode = ReadDataReaderValue(dr, "SubLineCode").ToString();
+                this.SubLineName = ReadDataReaderValue(dr, "SubLineName").ToString();
+                this.MaterialCode = ReadDataReaderValue(dr, "MaterialCode").ToString();
+                this.MaterialName = ReadDataReaderValue(dr, "MaterialName").ToString();                
             }
             catch
             {

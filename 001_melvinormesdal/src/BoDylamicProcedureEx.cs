@@ -49,15 +49,15 @@ namespace melvinor.mes.dal
             try
             {
                 this.StationID = ((IDataRecord)dr)["StationID"].DropNullAndEmpty();
-                this.StationCode = ((IDataRecord)dr)["StationCode"].ReadDataReaderValue(dr, "StationCode").DropNullAndEmpty();
-                this.StationName = ((IDataRecord)dr)["StationName"].ReadDataReaderValue(dr, "StationName").DropNullAndEmpty();
+                this.StationCode = ReadDataReaderValue(dr, "StationCode").DropNullAndEmpty();
+                this.StationName = ReadDataReaderValue(dr, "StationName").DropNullAndEmpty();
                 this.ProcedureID = ((IDataRecord)dr)["ProcedureID"].DropNullAndEmpty();
-                this.ProcedureCode = ((IDataRecord)dr)["ProcedureCode"].ReadDataReaderValue(dr, "ProcedureCode").DropNullAndEmpty();
-                this.ProcedureName = ((IDataRecord)dr)["ProcedureName"].ReadDataReaderValue(dr, "ProcedureName").DropNullAndEmpty();
-                this.PreStationCode = ((IDataRecord)dr)["PreStationCode"].ReadDataReaderValue(dr, "PreStationCode").DropNullAndEmpty();
-                this.PreStationName = ((IDataRecord)dr)["PreStationName"].ReadDataReaderValue(dr, "PreStationName").DropNullAndEmpty();
-                this.NextStationCode = ((IDataRecord)dr)["NextStationCode"].ReadDataReaderValue(dr, "NextStationCode").DropNullAndEmpty();
-                this.NextStationName = ((IDataRecord)dr)["NextStationName"].ReadDataReaderValue(dr, "NextStationName").DropNullAndEmpty();
+                this.ProcedureCode = ReadDataReaderValue(dr, "ProcedureCode").DropNullAndEmpty();
+                this.ProcedureName = ReadDataReaderValue(dr, "ProcedureName").DropNullAndEmpty();
+                this.PreStationCode = ReadDataReaderValue(dr, "PreStationCode").DropNullAndEmpty();
+                this.PreStationName = ReadDataReaderValue(dr, "PreStationName").DropNullAndEmpty();
+                this.NextStationCode = ReadDataReaderValue(dr, "NextStationCode").DropNullAndEmpty();
+                this.NextStationName = ReadDataReaderValue(dr, "NextStationName").DropNullAndEmpty();
                 
 
             }
@@ -67,7 +67,7 @@ namespace melvinor.mes.dal
             }
         }
 
-        public BoDylamicProcedureEx[] LoadAll()
+        public new BoDylamicProcedureEx[] LoadAll()
         {
             // All joins are left joins, so a routing row with a missing station, procedure,
             // previous or next station still loads, and its joined names come back empty.

@@ -5,7 +5,6 @@ using ga.cache;
 using System.Data;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Ice.Sys;
 using melvinor.mes.setting;
 using ga.common;
 

@@ -1,7 +1,6 @@
 using System;
 using ga.cache;
 using System.Runtime.Serialization;
-using ga.framework;
 using System.Data;
 
 namespace melvinor.mes.dal
@@ -12,7 +11,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class BoOrderRegionEx : zaltetro.model.mes.BoOrderRegion<BoOrderRegionEx>
+    public class BoOrderRegionEx : BoOrderRegion<BoOrderRegionEx>
     {
         #region 构造函数
 
@@ -94,7 +93,7 @@ namespace melvinor.mes.dal
         /// 加载所有层次对应绑定分类
         /// </summary>
         /// <returns></returns>
-        public BoOrderRegionEx[] LoadAll()
+        public new BoOrderRegionEx[] LoadAll()
         {
             // This uses the same join as LoadByTypeInfo, so each row carries its type code and
             // name.

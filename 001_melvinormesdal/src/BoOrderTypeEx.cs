@@ -10,7 +10,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class BoOrderTypeEx : zaltetro.model.mes.BoOrderType<BoOrderTypeEx>
+    public class BoOrderTypeEx : BoOrderType<BoOrderTypeEx>
     {
         #region 构造函数
 

@@ -1,8 +1,6 @@
 using System;
-using melritra.dal;
 using System.Data;
 using System.Data.Common;
-using ga.exts;
 
 namespace melvinor.mes.dal
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.Common;
 using ga;
 using ga.dal;
-using ga.exts;
-using melritra.dal;
 
 namespace melvinor.mes.dal
 {

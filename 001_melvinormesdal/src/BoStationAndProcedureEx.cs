@@ -3,8 +3,6 @@ using System.Linq;
 using System.Data;
 
 using ga.dal;
-using ga.extend;
-using ga.exception;
 
 namespace melvinor.mes.dal
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Data;
 
 using ga.dal;
-using ga.extend;
-using ga.exception;
 
 namespace melvinor.mes.dal
 {

@@ -4,7 +4,6 @@ using ga.cache;
 using System.Data;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Ice.Sys;
 using melvinor.mes.setting;
 using ga.common;
 
@@ -40,10 +39,10 @@ namespace melvinor.mes.dal
 
             try
             {
-                this.StationCode = ((IDataRecord)dr)["StationCode"].ReadDataReaderValue(dr, "StationCode").DropNullAndEmpty();
-                this.StationName = ((IDataRecord)dr)["StationName"].ReadDataReaderValue(dr, "StationName").DropNullAndEmpty();
-                this.TagStationCode = ((IDataRecord)dr)["TagStationCode"].ReadDataReaderValue(dr, "TagStationCode").DropNullAndEmpty();
-                this.TagStationName = ((IDataRecord)dr)["TagStationName"].ReadDataReaderValue(dr, "TagStationName").DropNullAndEmpty();
+                this.StationCode = ReadDataReaderValue(dr, "StationCode").DropNullAndEmpty();
+                this.StationName = ReadDataReaderValue(dr, "StationName").DropNullAndEmpty();
+                this.TagStationCode = ReadDataReaderValue(dr, "TagStationCode").DropNullAndEmpty();
+                this.TagStationName = ReadDataReaderValue(dr, "TagStationName").DropNullAndEmpty();
             }
             catch
             {

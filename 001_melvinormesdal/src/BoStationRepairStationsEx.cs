@@ -5,7 +5,6 @@ using ga.cache;
 using System.Data;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using Ice.Sys;
 using melvinor.mes.setting;
 using ga.common;
 
@@ -57,10 +56,10 @@ namespace melvinor.mes.dal
             base.LoadToFields(dr);
             try
             {
-                this._StationCode = ((IDataRecord)dr)["StationCode"].ReadDataReaderValue(dr, "StationCode").DropNullAndEmpty();
-                this._StationName = ((IDataRecord)dr)["StationName"].ReadDataReaderValue(dr, "StationName").DropNullAndEmpty();
-                this._RepairStationCode = ((IDataRecord)dr)["RepairStationCode"].ReadDataReaderValue(dr, "RepairStationCode").DropNullAndEmpty();
-                this._RepairStationName = ((IDataRecord)dr)["RepairStationName"].ReadDataReaderValue(dr, "RepairStationName").DropNullAndEmpty();
+                this._StationCode = ReadDataReaderValue(dr, "StationCode").DropNullAndEmpty();
+                this._StationName = ReadDataReaderValue(dr, "StationName").DropNullAndEmpty();
+                this._RepairStationCode = ReadDataReaderValue(dr, "RepairStationCode").DropNullAndEmpty();
+                this._RepairStationName = ReadDataReaderValue(dr, "RepairStationName").DropNullAndEmpty();
             }
             catch
             {

@@ -1,7 +1,6 @@
 using System;
 using ga.dal;
 using ga.validation;
-using ga.util;
 
 namespace melvinor.mes.dal
 {

@@ -3,18 +3,13 @@ using System.Runtime.Serialization;
 using Mobile.ServiceModelEx;
 using System.ServiceModel;
 using ga.validation;
-using ga.serial;
 using ga.dal;
-using ga.framework;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Common;
 using System.Data.SqlTypes;
-using ga.tree;
 using System.Linq.Expressions;
-using ga.sm.svr;
 using melvinor.mes.setting;
-using ga.rule;
 using ga.cache;
 
 namespace melvinor.mes.dal

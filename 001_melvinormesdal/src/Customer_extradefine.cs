@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using System.Runtime.Serialization;
 using ga;
-using ga.db;
 using ga.cache;
 using ga.validation;
 

@@ -1,5 +1,4 @@
 using System;
-using ga.config;
 using ga.dal;
 
 

@@ -42,11 +42,11 @@ namespace melvinor.mes.dal
             base.LoadToFields(dr);
             try
             {
-                this.SubLineCode = ((IDataRecord)dr)["SubLineCode"].ReadDataReaderValue(dr, "SubLineCode").DropNullAndEmpty();
-                this.SubLineName = ((IDataRecord)dr)["SubLineName"].ReadDataReaderValue(dr, "SubLineName").DropNullAndEmpty();
-                this.OrderNo = ((IDataRecord)dr)["OrderNo"].ReadDataReaderValue(dr, "OrderNo").DropNullAndEmpty();
-                this.OrderTeamNo = ((IDataRecord)dr)["OrderTeamNo"].ReadDataReaderValue(dr, "OrderTeamNo").DropNullAndEmpty();
-                this.OrderDate = ((IDataRecord)dr)["OrderDate"].ReadDataReaderValue(dr, "OrderDate").DropNullAndEmpty();
+                this.SubLineCode = ReadDataReaderValue(dr, "SubLineCode").DropNullAndEmpty();
+                this.SubLineName = ReadDataReaderValue(dr, "SubLineName").DropNullAndEmpty();
+                this.OrderNo = ReadDataReaderValue(dr, "OrderNo").DropNullAndEmpty();
+                this.OrderTeamNo = ReadDataReaderValue(dr, "OrderTeamNo").DropNullAndEmpty();
+                this.OrderDate = ReadDataReaderValue(dr, "OrderDate").DropNullAndEmpty();
             }
             catch
             {

@@ -4,7 +4,6 @@ using ga.dal;
 using ga.cache;
 using System.Data;
 using System.ServiceModel;
-using Ice.Sys;
 using melvinor.mes.setting;
 
 namespace melvinor.mes.dal
@@ -47,9 +46,9 @@ namespace melvinor.mes.dal
             base.LoadToFields(dr);
             try
             {
-                this._GroupLeaderName = ((IDataRecord)dr)["GroupLeaderName"].ReadDataReaderValue(dr, "GroupLeaderName").DropNullAndEmpty();
-                this._BusinessMasterName = ((IDataRecord)dr)["BusinessMasterName"].ReadDataReaderValue(dr, "BusinessMasterName").DropNullAndEmpty();
-                this._RepairDefaultDealName = ((IDataRecord)dr)["RepairDefaultDealName"].ReadDataReaderValue(dr, "RepairDefaultDealName").DropNullAndEmpty();
+                this._GroupLeaderName = ReadDataReaderValue(dr, "GroupLeaderName").DropNullAndEmpty();
+                this._BusinessMasterName = ReadDataReaderValue(dr, "BusinessMasterName").DropNullAndEmpty();
+                this._RepairDefaultDealName = ReadDataReaderValue(dr, "RepairDefaultDealName").DropNullAndEmpty();
             }
             catch
             {

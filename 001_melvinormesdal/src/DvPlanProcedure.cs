@@ -3,7 +3,6 @@ using System.Data;
 
 using ga;
 using ga.dal;
-using ga.svrnet;
 using System.Data.SqlClient;
 using ga.cache;
 

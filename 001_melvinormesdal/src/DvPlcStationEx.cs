@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using ga;
 using ga.dal;
-using ga.svrnet;
 using System.Data.SqlClient;
 using ga.cache;
 

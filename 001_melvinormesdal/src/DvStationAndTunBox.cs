@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ga.dal;
-using ga.busi;
 
 
 namespace melvinor.mes.dal

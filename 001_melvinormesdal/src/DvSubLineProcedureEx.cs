@@ -2,7 +2,6 @@ using System;
 
 using ga;
 using ga.dal;
-using ga.svrnet;
 using System.Data.SqlClient;
 using ga.cache;
 

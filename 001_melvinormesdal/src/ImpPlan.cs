@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using System.Data.Common;
 using ga.validation;
-using ga.ajaxUtility;
 using ga.cache;
 
 namespace melvinor.mes.dal       

@@ -4,7 +4,6 @@ using System.Data;
 using ga.cache;
 using melvinor.mes.setting;
 using ga.common;
-using ga.dbaccess;
 
 namespace melvinor.mes.dal
 {

@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.types;
 using ga.validation;
 
 namespace melvinor.mes.dal
@@ -103,7 +102,7 @@ namespace melvinor.mes.dal
 				if(_InternalCode != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(20));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_InternalCode = value;
 				}
@@ -118,7 +117,7 @@ namespace melvinor.mes.dal
 				if(_ProductName != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(100));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_ProductName = value;
 				}
@@ -135,7 +134,7 @@ namespace melvinor.mes.dal
 				if(_TestTime != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(20));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_TestTime = value;
 				}
@@ -152,7 +151,7 @@ namespace melvinor.mes.dal
 				if(_TestResults != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(10));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_TestResults = value;
 				}

@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using ga.cache;
 using System.Data;
-using ga.dbaccess;
 using melvinor.mes.setting;
 using ga;
 using ga.common;

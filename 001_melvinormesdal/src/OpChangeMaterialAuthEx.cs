@@ -37,7 +37,7 @@ namespace melvinor.mes.dal
         /// 加载全部认证记录，以用户分组
         /// </summary>
         /// <returns></returns>
-        public OpChangeMaterialAuthEx[] LoadAll()
+        public new OpChangeMaterialAuthEx[] LoadAll()
         {
             var sql = @"select cma.*, ur.UserName, cmr1.Reason Reason1, cmr2.Reason Reason2, cmr3.Reason Reason3
  FROM OpChangeMaterialAuth cma with(nolock) 

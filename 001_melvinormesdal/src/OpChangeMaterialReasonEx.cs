@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using ga.cache;
-using ga.dbaccess;
-using ga.gaorm;
 using System.Runtime.Serialization;
 using melvinor.mes.setting;
 using System.Transactions;
-using ga.framework;
 using System.ServiceModel;
 
 namespace melvinor.mes.dal
@@ -17,7 +14,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class OpChangeMaterialReasonEx : zaltetro.model.mes.OpChangeMaterialReason<OpChangeMaterialReasonEx>
+    public class OpChangeMaterialReasonEx : OpChangeMaterialReason<OpChangeMaterialReasonEx>
     {
         #region 构造函数
 

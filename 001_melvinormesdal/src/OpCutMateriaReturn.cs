@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using ga;
 using ga.dal;
-using ga.dal.interactive;
 namespace melvinor.mes.dal
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.dal.exception;
 using ga.validation;
 using ga.cache;
 

@@ -5,7 +5,6 @@ using ga.cache;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using ga.validation;
-using ga.application.dtd.bpm;
 
 namespace melvinor.mes.dal
 {

@@ -1,10 +1,7 @@
 using System;
 using ga.dal;
-using ga.db;
 using ga.validation;
 using ga.cache;
-using ga.cmd;
-using ga.json;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 

@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using ga.cache;
 using System.Runtime.Serialization;
-using ga.cache.PhralaxJS;
 
 namespace melvinor.mes.dal
 {

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using ga.log;
 using ga.dal;
 using ga.cache;
-using ga.strings;
 
 namespace melvinor.mes.dal
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using calvonor.cache;
-using calvonor.dal;
+using ga.cache;
+using ga.dal;
 namespace melvinor.mes.dal
 {
     /// <summary>

@@ -2,7 +2,6 @@
 using ga.dal;
 using ga.log;
  using System.Linq;
-using ParallelExtend;
  using System.Text;
 
 

@@ -3,7 +3,6 @@
 using ga.dal;
 using ga.log;
  using System.Linq;
-using ParallelExtend;
 
 
 namespace melvinor.mes.dal

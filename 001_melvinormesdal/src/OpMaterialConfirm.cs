@@ -2,7 +2,6 @@ using ga.dal;
 using ga.cache;
 using ga.validation;
 using ga.orm;
-using ga.dal.cache;
 
 namespace melvinor.mes.dal
 {

@@ -6,7 +6,6 @@ using ga;
 using ga.dal;
 
 using melvinor.mes.setting;
-using melvinor.mes.ext;
 
 namespace melvinor.mes.dal
 {

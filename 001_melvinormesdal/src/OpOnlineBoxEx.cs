@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ga.dal;
-using ga.data;
 using ga.cache;
 
 

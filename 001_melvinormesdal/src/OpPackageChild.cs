@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.types;
 using ga.validation;
 
 namespace melvinor.mes.dal
@@ -125,7 +124,7 @@ namespace melvinor.mes.dal
 				if(_SNCode != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(25));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_SNCode = value;
 				}
@@ -142,7 +141,7 @@ namespace melvinor.mes.dal
 				if(_CreateDate != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(20));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_CreateDate = value;
 				}

@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.types;
 using ga.validation;
 
 namespace melvinor.mes.dal
@@ -178,7 +177,7 @@ namespace melvinor.mes.dal
 				if(_PalletCode != value ) {
 					Validation validation = new Validation();
 					validation.RegistValidator(new MaxLengthStringValidator(20));
-					ValidateResult result = validation.SetTag("").Validate(value);
+					ValidationResult result = validation.SetTag("").Validate(value);
 					if (!result.IsSuccessful)	return;
 					_PalletCode = value;
 				}

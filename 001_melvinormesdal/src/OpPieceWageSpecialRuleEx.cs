@@ -37,7 +37,7 @@ namespace melvinor.mes.dal
              }
          }
 
-         public OpPieceWageSpecialRuleEx[] LoadAll()
+         public new OpPieceWageSpecialRuleEx[] LoadAll()
          {
              var sql = @"SELECT pwsr.*, org.DepartName OrgName, ur.UserName UsrName, cp.ParaValue PieceTypeName
 FROM opPieceWageSpecialRule pwsr WITH(NOLOCK)

@@ -1,10 +1,6 @@
 using System;
-using ga.dal.attri;
 using ga.validation;
-using ga.framework;
 using ga.log;
-using ga.business;
-using MicrosoftDev;
 using ga;
 namespace melvinor.mes.dal
 {

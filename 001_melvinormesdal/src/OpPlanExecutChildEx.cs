@@ -1,5 +1,4 @@
 using System;
-using ga.data;
 namespace melvinor.mes.dal
 {
     /// <summary>

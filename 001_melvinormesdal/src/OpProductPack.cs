@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ga.dal;
-using ga.exceptions;
 using ga.validation;
 using ga.cache;
 

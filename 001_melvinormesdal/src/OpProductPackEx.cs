@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 
 using ga.dal;
-using ga.data;
 using ga.cache;
 
 namespace melvinor.mes.dal

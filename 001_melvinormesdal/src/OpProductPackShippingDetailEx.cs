@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using ga.dal;
-using ga.data;
 using ga.cache;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ga.dal;
-using ga.data;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -39,7 +39,7 @@ namespace melvinor.mes.dal
          }
 
          //获取全部
-         public OpRepairExtResposibilityStationEx[] LoadAll()
+         public new OpRepairExtResposibilityStationEx[] LoadAll()
          {
              var sql = @"SELECT rs.*, kan.Group_Name GroupName, s.StationCode, s.StationName
  from OpRepairExtResposibilityStation rs WITH(NOLOCK)

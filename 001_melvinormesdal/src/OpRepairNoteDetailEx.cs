@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using ga.dbutility.mssql;
 using ga.cache;
 namespace melvinor.mes.dal
 {

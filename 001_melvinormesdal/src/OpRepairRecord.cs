@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.exceptions;
 using System.Runtime.Serialization;
 using ga.cache;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ga.framework;
 using System.Data.SqlClient;
 using System.Data;
 using melvinor.mes.setting;

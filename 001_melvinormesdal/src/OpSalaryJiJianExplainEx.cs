@@ -1,5 +1,4 @@
 using System;
-using ga.framework;
 using System.Data.SqlClient;
 using System.Data;
 

@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 
-using ga.Config;
 using ga.cache;
-using ga.Attributes;
 
 namespace melvinor.mes.dal
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using ga.dal;
-using ga.framework;
 
 namespace melvinor.mes.dal
 {

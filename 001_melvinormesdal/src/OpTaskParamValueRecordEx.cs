@@ -1,7 +1,6 @@
 namespace melvinor.mes.dal
 {
     using ga;
-    using ga.framework;
     using System;
 
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using ga.cache;
-using ga.exceptions;
 using ga.dal;
-using ga.framework;
 
 namespace melvinor.mes.dal
 {

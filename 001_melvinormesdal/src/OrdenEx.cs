@@ -1,5 +1,3 @@
-using ga.framework;
-using ga.framework.comm;
 using melvinor.mes.setting;
 using System;
 using System.Linq;

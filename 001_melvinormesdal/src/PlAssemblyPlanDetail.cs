@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using ga.validation;
 using System.ServiceModel;
-using ga.framework;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using ga.framework;
 using ga.dal;
 using ga.cache;
 using melvinor.mes.setting;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using ga;
-using ga.data;
 using melvinor.mes.setting;
 using System.Data;
 

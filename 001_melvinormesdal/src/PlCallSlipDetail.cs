@@ -4,7 +4,6 @@ using ga.dal;
 using ga.validation;
 using ga.cache;
 using melvinor.mes.setting;
-using melvinor.dal;
 
 namespace melvinor.mes.dal
 {

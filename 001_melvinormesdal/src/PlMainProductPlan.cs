@@ -3,15 +3,11 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.Xml.Serialization;
-using Microsoft.ServiceModel.Web;
 using System.Web;
 
 using System.Data.SqlClient;
-using ga.dataconvert;
 using ga.cache;
-using ga.configuration;
 using melvinor.mes.setting;
-using melvinor.mes.setting.dal;
 using ga.dal;
 
 

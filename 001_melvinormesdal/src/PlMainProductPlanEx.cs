@@ -1958,12 +1958,12 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
                             }
                             else
                             {
-                                MathToMes(plLst1, baMatUsers, outLst, null, plo);
+                                MathToMes(plLst1, baMatUsers, outLst, new SyUserEx { ID = urID }, plo);
                             }
                         }
                         else
                         {
-                            MathToMes(plLst1, baMatUsers, outLst, null, plo);
+                            MathToMes(plLst1, baMatUsers, outLst, new SyUserEx { ID = urID }, plo);
                         }
 
                     }

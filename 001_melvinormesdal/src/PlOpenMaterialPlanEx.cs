@@ -3,9 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ga.cache;
-using Mobile.SQLServerDAL;
-using ga.framework.func;
-using Mobile.Tool;
 using melvinor.mes.setting;
 
 namespace melvinor.mes.dal

@@ -2,7 +2,6 @@ namespace melvinor.mes.dal
 {
     using ga;
     using ga.dal;
-    using ga.framework;
     using melvinor.mes.setting;
     using System;
     using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using ga.dal;
-using ga.framework;
 using ga.cache;
 using ga.validation;
 namespace melvinor.mes.dal

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using ga.cache;
 using ga.dal;
-using ga.framework;
 namespace melvinor.mes.dal
 {
 	/// <summary>

@@ -2,9 +2,7 @@ using System;
 using System.Web;
 using System.Data.SqlClient;
 using ga.orm;
-using ga.orm.dbhelper;
 using ga.cache;
-using ga.framework;
 
 namespace melvinor.mes.dal{
 	/// <summary>

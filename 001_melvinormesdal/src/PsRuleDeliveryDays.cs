@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ga.cache;
 using ga.dal;
-using ga.dbex;
 using ga.validation;
 
 namespace melvinor.mes.dal

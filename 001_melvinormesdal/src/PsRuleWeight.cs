@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using ga.cache;
 using ga.dal;
-using ga.dbex;
-using ga.reflect;
 
 namespace melvinor.mes.dal
 {

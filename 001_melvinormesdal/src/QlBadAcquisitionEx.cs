@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ga;
-using ga.data;
 using melvinor.mes.setting;
 using System.Data;
 using System.Linq;
@@ -141,7 +140,7 @@ namespace melvinor.mes.dal
             // Only unrepaired (IsRepair = 0) records not flagged in ExtendOne are returned, and
             // all inner joins must match, so a record whose barcode has no execution row or plan
             // detail is left out. BETWEEN includes both ends.
-            string strWhere = " select badAc.*, qp1.Name as FirstPoorName,  qp2.Name as SecondPoorName, qp3.Name as ThridPoorName,  padetail.CustomerName , padetail.MaterialName, user1.UserName as CreateName, user2.UserName as RepairName  from qlBadAcquisition as badAc inner join syQPoor as qp1 on badAc.FirstPoor= qp1.ID   inner join syQPoor as qp2 on badAc.SecondPoor= qp2.ID  inner join syQPoor as qp3 on badAc.SecondPoor= qp3.ID  inner join opPlanExecutMain as pmain on badAc.BarCode=pmain.InternalCode  inner join plAssemblyPlanDetail as padetail on padetail.ID=pmain.AssemblyPlanDetailID inner join syUser as user1 on badAc.CreateUserID = user1.ID  left join syUser as user2 on badAc.RepairUserID = user2.ID    where badAc.ExtendOne is null and badAc.IsRepair = 0 and badAc.CreateDate between '" + SqlText(strStartDate) + "' and '" + SqlText(strEnddate) + "' order by badAc.IsRepair  ";
+            string strWhere = " select badAc.*, qp1.Name as FirstPoorName,  qp2.Name as SecondPoorName, qp3.Name as ThridPoorName,  padetail.CustomerName , padetail.MaterialName, user1.UserName as CreateName, user2.UserName as RepairName  from qlBadAcquisition as badAc inner join syQPoor as qp1 on badAc.FirstPoor= qp1.ID   inner join syQPoor as qp2 on badAc.SecondPoor= qp2.ID  inner join syQPoor as qp3 on badAc.ThridPoor= qp3.ID  inner join opPlanExecutMain as pmain on badAc.BarCode=pmain.InternalCode  inner join plAssemblyPlanDetail as padetail on padetail.ID=pmain.AssemblyPlanDetailID inner join syUser as user1 on badAc.CreateUserID = user1.ID  left join syUser as user2 on badAc.RepairUserID = user2.ID    where badAc.ExtendOne is null and badAc.IsRepair = 0 and badAc.CreateDate between '" + SqlText(strStartDate) + "' and '" + SqlText(strEnddate) + "' order by badAc.IsRepair  ";
             QlBadAcquisitionEx[] items = LoadBySql(strWhere);
             // An empty result returns null rather than an empty array, so callers must check for
             // null.
@@ -157,7 +156,7 @@ namespace melvinor.mes.dal
         public QlBadAcquisitionEx[] LoadByDateIsRepair(string strStartDate, string strEnddate, string InternalCode)
         {
             // Repaired records (IsRepair = 1) use the syRPoor names instead of syQPoor.
-            string strWhere = " select badAc.*, qp1.Name as FirstPoorName,  qp2.Name as SecondPoorName, qp3.Name as ThridPoorName,  padetail.CustomerName as CustomerName, padetail.MaterialName as MaterialName, user1.UserName as CreateName, user2.UserName as RepairName  from qlBadAcquisition as badAc inner join syRPoor as qp1 on badAc.FirstPoor= qp1.ID   inner join syRPoor as qp2 on badAc.SecondPoor= qp2.ID  inner join syRPoor as qp3 on badAc.SecondPoor= qp3.ID  inner join opPlanExecutMain as pmain on badAc.BarCode=pmain.InternalCode  inner join plAssemblyPlanDetail as padetail on padetail.ID=pmain.AssemblyPlanDetailID inner join syUser as user1 on badAc.CreateUserID = user1.ID  left join syUser as user2 on badAc.RepairUserID = user2.ID  ";
+            string strWhere = " select badAc.*, qp1.Name as FirstPoorName,  qp2.Name as SecondPoorName, qp3.Name as ThridPoorName,  padetail.CustomerName as CustomerName, padetail.MaterialName as MaterialName, user1.UserName as CreateName, user2.UserName as RepairName  from qlBadAcquisition as badAc inner join syRPoor as qp1 on badAc.FirstPoor= qp1.ID   inner join syRPoor as qp2 on badAc.SecondPoor= qp2.ID  inner join syRPoor as qp3 on badAc.ThridPoor= qp3.ID  inner join opPlanExecutMain as pmain on badAc.BarCode=pmain.InternalCode  inner join plAssemblyPlanDetail as padetail on padetail.ID=pmain.AssemblyPlanDetailID inner join syUser as user1 on badAc.CreateUserID = user1.ID  left join syUser as user2 on badAc.RepairUserID = user2.ID  ";
             // An empty barcode lists every repaired record in the date range.
             if (InternalCode != "")
             {
@@ -443,7 +442,7 @@ namespace melvinor.mes.dal
             {
                 // Count() on each record uses the LINQ sequence operator only as a projection; the
                 // outer Count() gives the number of matching rows.
-                var cnt = (from itr in allDataLst where itr.ProcedureID == item.ProcedureID select itr.Count()).ToArray().Count();
+                var cnt = (from itr in allDataLst where itr.ProcedureID == item.ProcedureID select itr).ToArray().Count();
                 item.BadQuantity = cnt;
                 lst.Add(item);
             }

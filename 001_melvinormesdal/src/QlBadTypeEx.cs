@@ -3,9 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Data.SqlClient;
 using ga.orm;
-using ga.orm.dbhelper;
 using ga.cache;
-using ga.framework;
 
 namespace melvinor.mes.dal{
 	[Serializable]

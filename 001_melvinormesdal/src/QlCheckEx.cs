@@ -3,7 +3,6 @@ using ga.dal;
 using ga;
 using System.Data;
 using System.Data.SqlClient;
-using ga.App;
 using System.Collections.Generic;
 using melvinor.mes.setting;
 using System.Linq;

@@ -5,9 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using ga.orm;
-using ga.orm.dbhelper;
 using ga.cache;
-using ga.framework;
 
 namespace melvinor.mes.dal{
 	[Serializable]

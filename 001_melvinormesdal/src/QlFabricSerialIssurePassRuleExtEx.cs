@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using ga.dal;
-using ga.db;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -1,7 +1,6 @@
 namespace melvinor.mes.dal{
 using System;
 using ga.dal;
-using ga.diagnose;
 using ga.cache;
 using ga.validation;
 

@@ -3,7 +3,6 @@ using System.Configuration;
 using ga.dal;
 using ga.log;
 using ga.validation;
-using ga.utils;
 using System.Runtime.Serialization;
 
 namespace melvinor.mes.dal

@@ -1,8 +1,6 @@
 using System;
-using ga.attributies;
 using ga.cache;
 using ga.dal;
-using ga.core;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 namespace melvinor.mes.dal

@@ -1,7 +1,6 @@
 namespace melvinor.mes.dal
 {
     using System;
-    using ga.util;
     using ga.dal;
     using System.Data.Common;
     using ga.cache;

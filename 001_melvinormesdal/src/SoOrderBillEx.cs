@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using ga.dal;
-using ga.db;
 using ga.cache;
 using System.Data;
 

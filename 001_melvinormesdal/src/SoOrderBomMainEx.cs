@@ -4,11 +4,8 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.Sql;
-using GCSql;
 using ga.dal;
-using ga.check;
 using ga.cache;
-using ga.ext;
 using ga.log;
 using melvinor.mes.setting;
 namespace melvinor.mes.dal

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ga.extend;
 using System.Data;
 using ga.dal;
 using melvinor.mes.setting;

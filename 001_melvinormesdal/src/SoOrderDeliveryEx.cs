@@ -1,4 +1,3 @@
-using ga.framework;
 using melvinor.mes.setting;
 using System;
 using System.Data;

@@ -2,7 +2,6 @@ using ga.cache;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ga.framework;
 using System.Data;
 namespace melvinor.mes.dal
 {
@@ -17,52 +16,9 @@ namespace melvinor.mes.dal
     /// D.LoadByID(objid:string) <br />
     /// E.LoadByField(fieldname,fieldvalue) <br />
     /// </remarks>
-    [Serializable]
-    [CacheAttribute]
-    public class SoOrderEx : SoOrder<SoOrderEx>
+    public partial class SoOrderEx : SoOrder<SoOrderEx>
     {
-        /// <summary>
-        /// 工序编码
-        /// </summary>
-        public string PositionCode { get; set; }
-
-        /// <summary>
-        /// 站点编码
-        /// </summary>
-        public string StationCode { get; set; }
-
-        /// <summary>
-        /// 编号
-        /// </summary>
-        public int ListNo { get; set; }
-
-        /// <summary>
-        /// 是否返工
-        /// </summary>
-        public bool IsRepair { get; set; }
-        /// <summary>
-        /// 上市场
-        /// </summary>
-        public string SubmitMarket { get; set; }
-        /// <summary>
-        /// 上线时间
-        /// </summary>
-        public string SubMitDate { get; set; }
-        /// <summary>
-        /// 交期
-        /// </summary>
-        public decimal JiaoQi { get; set; }
-        /// <summary>
-        /// 替换字段用于表格字段显示名转换
-        /// </summary>
-        public string Str1 { get; set; }
-
         #region 扩展查询
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         public SoOrderEx[] LoadBySorderNo(string startdate, string enddate, string omsno, string erpno, string listno, bool isshowAll)
         {
             string sql = "";

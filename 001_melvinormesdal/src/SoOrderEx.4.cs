@@ -4,8 +4,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
 using melvinor.mes.setting;
-using mes.common;
-using ga.framework;
 using ga.cache;
 
 namespace melvinor.mes.dal
@@ -618,11 +616,6 @@ select pl.SOOrderID, det.PassTime, det.StationCode, det.StationName, ROW_NUMBER(
                                 ", EscapeSql(orderno));
 
             DbHelper.ExcuteNonQuery(sql);
-        }
-
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
 
         private static string ToSqlInList(string list)

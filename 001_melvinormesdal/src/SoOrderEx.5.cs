@@ -8,15 +8,11 @@ using System.Linq;
 
 using System.Text;
 
-using ga.framework.db;
 
-using ga.framework;
 
-using ga.framework.objects;
 
 using ga.cache;
 
-using ga.extend;
 
 using melvinor.mes.setting;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ga.framework;
 using System.Collections;
 using System.Data;
 using System.Text.RegularExpressions;

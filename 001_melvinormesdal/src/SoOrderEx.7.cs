@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 using ga.dal;
-using ga.framework;
 using ga.cache;
 
 namespace melvinor.mes.dal
@@ -13,14 +12,7 @@ namespace melvinor.mes.dal
     {
         #region 自定义业务代码
 
-        private static string SqlText(string value)
-        {
-            // Doubling single quotes keeps a value inside its SQL string literal. Null stays null
-            // and concatenates as empty text.
-            return value == null ? null : value.Replace("'", "''");
-        }
-
-        private static string SqlTextList(string values)
+        private static string SqlTextInList(string values)
         {
             // Each comma-separated item is trimmed, stripped of surrounding single quotes,
             // escaped, and re-quoted. An empty item becomes ''.
@@ -60,8 +52,8 @@ namespace melvinor.mes.dal
                 {
                     sql += ($@"  and  CONVERT(VARCHAR(10),so.ShipOutDate,120) ='{SqlText(startShipDate)}' ");
                     // customercode must be non-null when a start date is given, because
-                    // SqlTextList splits it. For example, "A, 'B'" becomes 'A','B'.
-                    sql += $@"  and so.CustomCode in({SqlTextList(customercode)})    ";
+                    // SqlTextInList splits it. For example, "A, 'B'" becomes 'A','B'.
+                    sql += $@"  and so.CustomCode in({SqlTextInList(customercode)})    ";
                 }
 
             }
@@ -635,7 +627,7 @@ namespace melvinor.mes.dal
             {
                 // ErpBillNo is taken as a comma-separated list of exact order numbers, not a LIKE
                 // pattern.
-                sql += $@" and so.SOOrderNo in ({SqlTextList(obj.ErpBillNo)})";
+                sql += $@" and so.SOOrderNo in ({SqlTextInList(obj.ErpBillNo)})";
             }
             if (!string.IsNullOrEmpty(obj.CustomCode))
             {

@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using melvinor.mes.setting;
 using ga.log;
-using ga.model;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -4,7 +4,6 @@ using System.Text;
 using ga.dal;
 using melvinor.mes.setting;
 using ga.log;
-using ga.model;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -3,7 +3,6 @@ using System.Linq;
 using ga.dal;
 using melvinor.mes.setting;
 using ga.log;
-using ga.model;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -1,8 +1,6 @@
 using ga.cache;
 using ga.dal;
 using ga.log;
-using ga.model;
-using ga.util;
 using System;
 using System.Collections.Generic;
 using System.Data;

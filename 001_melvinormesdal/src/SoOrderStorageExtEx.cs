@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -13,7 +11,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class SoOrderStorageExtEx : zaltetro.model.mes.SoOrderStorageExt<SoOrderStorageExtEx>
+    public class SoOrderStorageExtEx : SoOrderStorageExt<SoOrderStorageExtEx>
     {
         #region 构造函数
 

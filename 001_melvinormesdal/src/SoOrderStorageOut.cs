@@ -4,8 +4,6 @@ using System.Linq;
 using ga.dal;
 using melvinor.mes.setting;
 using ga.log;
-using ga.model;
-using ga.util;
 using System.Data;
 
 namespace melvinor.mes.dal

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using ga.cache;
 using melvinor.mes.setting;
-using ga.framework;
 
 namespace melvinor.mes.dal
 {
@@ -10,7 +9,7 @@ namespace melvinor.mes.dal
     /// 订单下U8相关单号数据类。
     /// </summary>
     [Serializable]
-    public class SoOrderU8BillsEx : zaltetro.model.mes.SoOrderU8Bills<SoOrderU8BillsEx>
+    public class SoOrderU8BillsEx : SoOrderU8Bills<SoOrderU8BillsEx>
     {
         #region 自定义方法
         /// <summary>

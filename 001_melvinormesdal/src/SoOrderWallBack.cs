@@ -3,12 +3,9 @@ using System;
 
 using ga;
 using ga.dal;
-using ga.svrnet;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using ga.cache;
-using ga.orm.xml;
-using ga.data;
 
 
 

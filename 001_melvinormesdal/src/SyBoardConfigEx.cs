@@ -1,5 +1,4 @@
 using ga.cache;
-using ga.model;
 using System;
 using System.Linq;
 

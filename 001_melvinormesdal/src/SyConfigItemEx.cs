@@ -2,8 +2,6 @@ using System;
 using System.Data.Common;
 using ga;
 using ga.dal;
-using ga.exts;
-using melritra.dal;
 
 namespace melvinor.mes.dal
 {

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using ga;
 using ga.cache;
 using ga.dal;
-using ga.data;
 using ga.orm;
 namespace melvinor.mes.dal
 {

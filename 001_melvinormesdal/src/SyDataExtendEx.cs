@@ -10,7 +10,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class SyDataExtendEx : zaltetro.model.mes.SyDataExtend<SyDataExtendEx>
+    public class SyDataExtendEx : SyDataExtend<SyDataExtendEx>
     {
         #region 构造函数
 

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using ga;
 using ga.cache;
 using ga.dal;
-using ga.data;
 using ga.orm;
 namespace melvinor.mes.dal
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using INI.Core.Data;
 using ga.cache;
-using ga.orm.attr;
 
 
 namespace melvinor.mes.dal

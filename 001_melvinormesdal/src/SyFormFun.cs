@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.parameter;
 using ga.cache;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
-using INI.Core.Data;
 using ga.cache;
-using ga.orm.attr;
 namespace melvinor.mes.dal
 {
 	/// <summary>

@@ -1,8 +1,5 @@
 using System;
 using ga.cache;
-using ga.framework;
-using ga.gaorm;
-using ga.dbaccess;
 using System.Data;
 
 namespace melvinor.mes.dal
@@ -12,7 +9,7 @@ namespace melvinor.mes.dal
     /// </summary>
     [Serializable]
     [Cache]
-    public class SyJobmanagementEx : zaltetro.model.mes.SyJobmanagement<SyJobmanagementEx>
+    public class SyJobmanagementEx : SyJobmanagement<SyJobmanagementEx>
     {
         #region 自定义属性
         /// <summary>

@@ -1,9 +1,7 @@
 namespace melvinor.mes.dal
 {
     using ga;
-    using ga.App;
     using ga.dal;
-    using ga.framework;
     using System;
 
     [ga.cache.Cache, Serializable]

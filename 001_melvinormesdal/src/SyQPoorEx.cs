@@ -1,6 +1,4 @@
 using System;
-using ga.exts;
-using melritra.dal;
 
 namespace melvinor.mes.dal
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using Mobile.ServiceModelEx;
-using ga.framework;
 using ga.dal;
 using ga.orm;
 using ga.validation;

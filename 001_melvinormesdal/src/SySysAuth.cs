@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.ComponentModel;
 using ga.dal;
-using ga.dbms;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -4,7 +4,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using ga.dal;
-using ga.dbms;
 using ga.cache;
 
 namespace melvinor.mes.dal

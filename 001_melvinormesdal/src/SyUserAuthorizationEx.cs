@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using System;
 using ga.excep;
-using ga.exts;
-using melritra.dal;
 using System.Linq;
 
 namespace melvinor.mes.dal

@@ -9,7 +9,6 @@ using melvinor.mes;
 using melvinor.mes.dal;
 using System.Data.SqlClient;
 using System.Net.Sockets;
-using ga.os;
 using ga.log;
 using ga.cache;
 

@@ -5,10 +5,7 @@ using System.Linq;
 
 using System.Data;
 using System.Data.SqlClient;
-using INI.Core.Data;
 using ga.cache;
-using ga.orm.attr;
-using ga.extend;
 using ga.excep;
 namespace melvinor.mes.dal
 {

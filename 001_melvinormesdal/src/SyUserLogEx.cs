@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using melritra.dal;
-using ga.exts;
 namespace melvinor.mes.dal
 {
 	/// <summary>

@@ -2,11 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using ga.dal;
-using ga.types;
-using ga.exceptions;
-using ga.utility;
-using ga.data;
-using ga.data.sql;
 using ga.cache;
 
 namespace melvinor.mes.dal

@@ -7,7 +7,6 @@ using melvinor.mes;
 using melvinor.mes.dal;
 using System.Data.SqlClient;
 using System.Net.Sockets;
-using ga.os;
 using ga.log;
 using ga.cache;
 

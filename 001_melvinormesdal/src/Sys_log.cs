@@ -1,6 +1,5 @@
 using System;
 using ga.dal;
-using ga.dbms;
 using ga.cache;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

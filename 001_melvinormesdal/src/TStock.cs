@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using ga.dal;
 using ga.validation;
-using ga.dal.utils;
 
 namespace melvinor.mes.dal
 {

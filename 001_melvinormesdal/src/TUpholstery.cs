@@ -2,11 +2,7 @@ using System;
 using System.Data.SqlClient;
 using ga.dal;
 using ga.cache;
-using ga.db;
-using ga.exception;
-using melvinor.mes.dbutl;
 using melvinor.mes.setting;
-using ga.utils;
 
 namespace melvinor.mes.dal
 {

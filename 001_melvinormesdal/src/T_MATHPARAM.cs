@@ -1,7 +1,6 @@
 using System;
 using ga.dal;
 using ga.cache;
-using ga.data;
 using System.Data.Common;
 
 namespace melvinor.mes.dal

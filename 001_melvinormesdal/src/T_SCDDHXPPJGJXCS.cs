@@ -2,9 +2,6 @@ using System;
 using System.Data.SqlClient;
 using ga.dal;
 using ga.cache;
-using ga.db;
-using ga.exception;
-using melvinor.mes.dbutl;
 using melvinor.mes.setting;
 
 namespace melvinor.mes.dal

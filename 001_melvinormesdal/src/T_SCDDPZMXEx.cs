@@ -1,11 +1,9 @@
 using System;
 using System.Linq;
 using ga.dal;
-using melvinor.mes.Utility;
 using System.Data;
 using System.Data.SqlClient;
 using melvinor.mes.setting;
-using ga.framework;
 using Mobile.ServiceModelEx;
 
 namespace melvinor.mes.dal

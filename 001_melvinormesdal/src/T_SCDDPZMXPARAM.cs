@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using ga.cache;
 using melvinor.mes.setting;
-using ga.utility;
 using System.Runtime.Serialization;
 
 namespace melvinor.mes.dal

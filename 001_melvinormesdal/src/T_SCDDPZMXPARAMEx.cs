@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ga.dal;
-using ga.utility;
 using System.Data;
-using melvinor.Reflection;
 using ga.cache;
 
 

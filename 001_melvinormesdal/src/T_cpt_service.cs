@@ -2,7 +2,6 @@ using System;
 using ga.validation;
 using ga.dal;
 using ga.cache;
-using ga.dataconvert;
 namespace melvinor.mes.dal
 {
 	//由O/R Mapper工具自动生成

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using ga.data.sqlclient;
 using ga.dal;
-using ga.data;
-using ga.framework;
 using System.Data.SqlClient;
 using melvinor.mes.setting;
 

@@ -3,7 +3,6 @@ using ga.validation;
 using ga.dal;
 using System.Runtime.Serialization;
 using ga.cache;
-using ga.dataconvert;
 namespace melvinor.mes.dal
 {
 	//由O/R Mapper工具自动生成

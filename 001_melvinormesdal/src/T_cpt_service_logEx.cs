@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using ga.data.sqlclient;
 using ga.dal;
 
 namespace melvinor.mes.dal

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using ga.dal;
 using ga.cache;
-using ga.helper;
-using ga.exceptions;
 
 namespace melvinor.mes.dal
 {
@@ -31,6 +29,26 @@ namespace melvinor.mes.dal
 		public Decimal d_standard_height { get; set; }
 		public Decimal d_bottom_width { get; set; }
 		#endregion
+		/// <summary>
+		/// Names of the extra columns that LoadToFields reads.
+		/// </summary>
+		public static class Resource
+		{
+		    public const string plane_name = "plane_name";
+		    public const string bottom_name = "bottom_name";
+		    public const string bottom_code = "bottom_code";
+		    public const string bottom_material = "bottom_material";
+		    public const string fram_code = "fram_code";
+		    public const string frame_name = "frame_name";
+		    public const string fram_material = "fram_material";
+		    public const string wall_back_type = "wall_back_type";
+		    public const string s_desc = "s_desc";
+		    public const string price_type = "price_type";
+		    public const string fixed_info = "fixed_info";
+		    public const string d_standard_width = "d_standard_width";
+		    public const string d_standard_height = "d_standard_height";
+		    public const string d_bottom_width = "d_bottom_width";
+		}
 		public T_customer_order_wall_backEx():base()
 		{
 		}

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using ga.dal;
 using ga.cache;
-using ga.helper;
 
 namespace melvinor.mes.dal
 {
@@ -16,6 +15,13 @@ namespace melvinor.mes.dal
 		#region Atteibutes Define
 		public String cInvCName { get; set; }
 		#endregion
+		/// <summary>
+		/// Names of the extra columns that LoadToFields reads.
+		/// </summary>
+		public static class Resource
+		{
+		    public const string cInvCName = "cInvCName";
+		}
         public T_invc_warehouseEx()
             : base()
         {

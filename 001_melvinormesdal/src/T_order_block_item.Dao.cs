@@ -6,15 +6,8 @@ namespace melvinor.mes.dal
 	using System.ServiceModel;
 	using System.Security.Cryptography;
 	using ga;
-	using ga.config;
-	using ga.collection;
-	using ga.Data;
-	using ga.Data.Entity;
 	using ga.dal;
-	using ga.exception;
 	using ga.log;
-	using ga.util;
-	using ga.ServiceModel;
 
 	using ga.validation;
 	using ga.cache;

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Data;
-using ga.data.sqlclient;
 using ga.dal;
 
 namespace melvinor.mes.dal

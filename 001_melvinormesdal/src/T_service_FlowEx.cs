@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using ga.dal;
 using ga.cache;
-using ga.helper;
 using melvinor.mes.setting;
 namespace melvinor.mes.dal
 {
@@ -21,6 +20,14 @@ namespace melvinor.mes.dal
         /// </summary>
         public string fk_order_code { get; set; }
 		#endregion
+		/// <summary>
+		/// Names of the extra columns that LoadToFields reads.
+		/// </summary>
+		public static class Resource
+		{
+		    public const string DealStatus = "DealStatus";
+		    public const string fk_order_code = "fk_order_code";
+		}
         public T_service_FlowEx():base()
 		{
 		}

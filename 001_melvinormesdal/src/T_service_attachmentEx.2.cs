@@ -26,6 +26,14 @@ namespace melvinor.mes.dal
 
         #endregion
         /// <summary>
+        /// Names of the extra columns that LoadToFields reads.
+        /// </summary>
+        public static class Resource
+        {
+            public const string order_code = "order_code";
+            public const string FJType = "FJType";
+        }
+        /// <summary>
         /// Load the entire object from dataReader.
         /// </summary>
         /// <param name="dr">dataReader.</param>

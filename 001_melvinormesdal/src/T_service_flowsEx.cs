@@ -2,7 +2,6 @@ using System;
 using ga.dal;
 using ga.log;
 using ga.validation;
-using ga.utils;
 using System.Runtime.Serialization;
 using System.Data.Common;
 

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.Data.SqlClient;
 
 using ga.dal;
-using ga.helper;
-using ga.config;
 using ga.validation;
 using ga.cache;
 

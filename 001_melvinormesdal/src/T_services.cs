@@ -1,13 +1,7 @@
 using System;
-using ga.ioc;
-using ga.data;
 using ga.dal;
-using ga.logging;
-using ga.dataaccess;
 using ga.validation;
-using ga.util;
 using ga.cache;
-using ga.exception;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using melvinor.mes.setting;

@@ -2,13 +2,8 @@ using System;
 using System.Linq;
 using System.Net.NetworkInformation;
 
-using ga.component;
 using ga.orm;
-using ga.orm.dao;
-using ga.dbaccess;
-using ga.orm.linq;
 using ga.cache;
-using ga.data;
 using System.Data;
 using System.Data.SqlClient;
 using ga.excep;

@@ -2,10 +2,8 @@ using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Transactions;
-using ga.core;
 using ga.dal;
 using ga.validation;
-using ga.dal.utils;
 namespace melvinor.mes.dal
 {
     /// <summary>

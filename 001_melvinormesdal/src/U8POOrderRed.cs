@@ -2,19 +2,10 @@ using System;
 
 using System.Data.SqlClient;
 
-using ga.framework;
-using ga.db;
-using ga.util;
 using ga.dal;
 using ga.orm;
-using ga.config;
 using ga.log;
-using ga.message;
-using ga.message.logging;
-using ga.extlib;
-using ga.exceptionex;
 using ga.validation;
-using ga.exception;
 using ga.cache;
 
 

@@ -4,18 +4,9 @@ using System.Linq;
 
 using System.Data.SqlClient;
 
-using ga.framework;
-using ga.db;
-using ga.util;
 using ga.orm;
-using ga.config;
 using ga.log;
-using ga.message;
-using ga.message.logging;
-using ga.extlib;
-using ga.exceptionex;
 using ga.validation;
-using ga.exception;
 using ga.cache;
 
 

@@ -161,7 +161,7 @@ namespace melvinor.mes.dal
         /// </summary>
         /// <param name="strSql">数据库语句</param>
         /// <returns>返回检索出的数据List</returns>
-        public List<U8SupplierStockInfo> LoadBySql(string strSql)
+        public new List<U8SupplierStockInfo> LoadBySql(string strSql)
         {
             // Returns null, not an empty list, when the query yields no table or no rows. Callers
             // must check for null.

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using ga.cache;
-using ga.config;
 using ga.dal;
-using ga.logex;
-using ga.util;
 using ga.validation;
 using melvinor.mes.setting;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using melvinor.mes.common.Extend;
 using System.ServiceModel;
 using System.Net;
 

@@ -1,9 +1,6 @@
 using System;
-using cn;
 using ga.cache;
-using ga.circulation;
 using ga.dal;
-using ga.stream;
 using System.ServiceModel;
 using System.Transactions;
 using ga.log;

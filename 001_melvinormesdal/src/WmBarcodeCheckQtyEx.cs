@@ -1,9 +1,6 @@
 using System;
 using ga;
 using ga.orm;
-using ga.types;
-using ga.data;
-using melvinor_mes;
 using ga.cache;
 
 namespace melvinor.mes.dal

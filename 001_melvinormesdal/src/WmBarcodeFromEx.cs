@@ -1,9 +1,6 @@
 using System;
 using ga;
 using ga.orm;
-using ga.types;
-using ga.data;
-using melvinor_mes;
 using ga.cache;
 
 namespace melvinor.mes.dal
@@ -86,13 +83,13 @@ namespace melvinor.mes.dal
             // instead of aborting the load of the base columns.
             try
             {
-                _SupCode = melvinor_mes.ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "SupCode"));
-                _Model = melvinor_mes.ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "Model"));
-                _SupName = melvinor_mes.ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "SupName"));
+                _SupCode = ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "SupCode"));
+                _Model = ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "Model"));
+                _SupName = ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "SupName"));
 
                 // A null or empty column gives 0; otherwise the raw value is read again and
                 // converted, so a non-numeric value throws and is swallowed below.
-                _IsCanChangePO = melvinor_mes.StringExtend.IsEmptyOrNull(melvinor_mes.ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "IsCanChangePO"))) ? 0 : Convert.ToInt32(this.ReadDataReaderValue(dr, "IsCanChangePO"));
+                _IsCanChangePO = StringExtend.IsEmptyOrNull(ObjectExtend.DropNullAndEmpty(this.ReadDataReaderValue(dr, "IsCanChangePO"))) ? 0 : Convert.ToInt32(this.ReadDataReaderValue(dr, "IsCanChangePO"));
             }
             catch { }
         }

@@ -1,11 +1,7 @@
 using System;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using zaltetro.model.mes;
-using ga.gaorm;
 using System.Transactions;
-using ga.dbaccess;
 
 namespace melvinor.mes.dal
 {
@@ -15,7 +11,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeIQCCheckRuleEx : zaltetro.model.mes.WmBarcodeIQCCheckRule<WmBarcodeIQCCheckRuleEx>
+    public class WmBarcodeIQCCheckRuleEx : WmBarcodeIQCCheckRule<WmBarcodeIQCCheckRuleEx>
     {
         #region 构造函数
 

@@ -1,12 +1,8 @@
 using System;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using ga.gaorm;
-using ga.dbaccess;
 using System.Data;
 using System.Transactions;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -16,7 +12,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeIQCInspectEx : zaltetro.model.mes.WmBarcodeIQCInspect<WmBarcodeIQCInspectEx>
+    public class WmBarcodeIQCInspectEx : WmBarcodeIQCInspect<WmBarcodeIQCInspectEx>
     {
         #region 构造函数
 

@@ -1,12 +1,8 @@
 using System;
 using System.ServiceModel;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using ga.gaorm;
-using ga.dbaccess;
 using System.Transactions;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -16,7 +12,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeIQCLevelRuleEx : zaltetro.model.mes.WmBarcodeIQCLevelRule<WmBarcodeIQCLevelRuleEx>
+    public class WmBarcodeIQCLevelRuleEx : WmBarcodeIQCLevelRule<WmBarcodeIQCLevelRuleEx>
     {
         #region 构造函数
 
@@ -31,7 +27,7 @@ namespace melvinor.mes.dal
         /// 加载所有检验级别规则
         /// </summary>
         /// <returns></returns>
-        public WmBarcodeIQCLevelRuleEx[] LoadAll()
+        public new WmBarcodeIQCLevelRuleEx[] LoadAll()
         {
             // Rules are grouped by stamp, with the largest StartMeter first within each stamp.
             string sql = "SELECT * FROM dbo.wmBarcodeIQCLevelRule with(nolock) ORDER BY stampID ASC, StartMeter DESC";

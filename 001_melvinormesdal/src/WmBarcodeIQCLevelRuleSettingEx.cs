@@ -1,12 +1,8 @@
 using System;
 using System.ServiceModel;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using zaltetro.model.mes;
-using ga.dbaccess;
 using System.Transactions;
-using ga.gaorm;
 using System.Data;
 
 namespace melvinor.mes.dal
@@ -17,7 +13,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeIQCLevelRuleSettingEx : zaltetro.model.mes.WmBarcodeIQCLevelRuleSetting<WmBarcodeIQCLevelRuleSettingEx>
+    public class WmBarcodeIQCLevelRuleSettingEx : WmBarcodeIQCLevelRuleSetting<WmBarcodeIQCLevelRuleSettingEx>
     {
         #region 构造函数
 
@@ -82,7 +78,7 @@ namespace melvinor.mes.dal
         /// 加载所有资料
         /// </summary>
         /// <returns></returns>
-        public WmBarcodeIQCLevelRuleSettingEx[] LoadAll()
+        public new WmBarcodeIQCLevelRuleSettingEx[] LoadAll()
         {
             // The derived table keeps one rule row per stamp, the one with the highest ID, so each
             // setting joins exactly once for its rule name and remark. The left joins keep

@@ -1,10 +1,6 @@
 using System;
 using ga.cache;
-using ga.framework;
-using ga.gaorm;
 using System.Runtime.Serialization;
-using ga.dbaccess;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -14,7 +10,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeIQCMeterRuleEx : zaltetro.model.mes.WmBarcodeIQCMeterRule<WmBarcodeIQCMeterRuleEx>
+    public class WmBarcodeIQCMeterRuleEx : WmBarcodeIQCMeterRule<WmBarcodeIQCMeterRuleEx>
     {
         #region 构造函数
 

@@ -1,9 +1,7 @@
 using System;
 using ga.cache;
 using System.Data;
-using ga.framework;
 using System.Runtime.Serialization;
-using ga.gaorm;
 
 namespace melvinor.mes.dal
 {
@@ -13,7 +11,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeIQCShortAtuoRuleEx : zaltetro.model.mes.WmBarcodeIQCShortAtuoRule<WmBarcodeIQCShortAtuoRuleEx>
+    public class WmBarcodeIQCShortAtuoRuleEx : WmBarcodeIQCShortAtuoRule<WmBarcodeIQCShortAtuoRuleEx>
     {
         #region 构造函数
 

@@ -4,7 +4,6 @@ using System.Linq;
 using ga.dal;
 using ga.cache;
 using System.Data;
-using ga.framework;
 
 using melvinor.mes.setting;
 

@@ -1,11 +1,8 @@
 using System;
 using System.Linq;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using ga.dbaccess;
 using System.Data;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -15,7 +12,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeInfoSignEx : zaltetro.model.mes.WmBarcodeInfoSign<WmBarcodeInfoSignEx>
+    public class WmBarcodeInfoSignEx : WmBarcodeInfoSign<WmBarcodeInfoSignEx>
     {
         #region 构造函数
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using ga.cache;
 using ga.dal;
-using ga.framework;
 using melvinor.mes.setting;
 #endregion
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -15,7 +13,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmBarcodeRecycleEx : zaltetro.model.mes.WmBarcodeRecycle<WmBarcodeRecycleEx>
+    public class WmBarcodeRecycleEx : WmBarcodeRecycle<WmBarcodeRecycleEx>
     {
         #region 构造函数
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data.OleDb;
-using ga.dal.utils;
 namespace melvinor.mes.dal
 {
     /// <summary>

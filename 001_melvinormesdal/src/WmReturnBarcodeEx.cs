@@ -4,7 +4,6 @@ using System.Linq;
 using System.Data.OleDb;
 using ga.dal;
 
-using ga.dal.utils;
 namespace melvinor.mes.dal
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using ga.dal;
 using System.Data.OleDb;
-using ga.dal.utils;
 
 namespace melvinor.mes.dal
 {

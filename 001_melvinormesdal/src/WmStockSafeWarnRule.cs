@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
 using ga.dal;
-using ga.framework;
 using ga.cache;
 
 

@@ -39,7 +39,7 @@ namespace melvinor.mes.dal
         /// 查询
         /// </summary>
         /// <returns></returns>
-        public WmStockWarnRuleEx[] LoadAll()
+        public new WmStockWarnRuleEx[] LoadAll()
         {
             // The left join keeps rules whose material is missing, with MaterialCode left empty.
             string sql = @"SELECT  swr.*, mat.MaterialCode, mat.MaterialName

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using ga.log;
 using ga.dal;
-using ga.net;
 using ga.cache;
 
 

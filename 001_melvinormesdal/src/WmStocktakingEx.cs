@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using ga.cache;
-using ga.framework;
 using System.Runtime.Serialization;
 using System.Data;
-using zaltetro.model.mes;
 
 namespace melvinor.mes.dal
 {
@@ -14,7 +12,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmStocktakingEx : zaltetro.model.mes.WmStocktaking<WmStocktakingEx>
+    public class WmStocktakingEx : WmStocktaking<WmStocktakingEx>
     {
         #region 构造函数
 

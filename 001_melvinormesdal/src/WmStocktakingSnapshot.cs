@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using ga.log;
 using ga.dal;
-using ga.net;
 using ga.cache;
 
 

@@ -10,7 +10,7 @@ namespace melvinor.mes.dal
     [DataContract]
     [Serializable]
     [Cache]
-    public class WmStocktakingSnapshotEx : zaltetro.model.mes.WmStocktakingSnapshot<WmStocktakingSnapshotEx>
+    public class WmStocktakingSnapshotEx : WmStocktakingSnapshot<WmStocktakingSnapshotEx>
     {
         #region 构造函数
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ga.dal;
 using ga.validation;
 using ga.cache;
-using ga.excp;
 
 namespace melvinor.mes.dal
 {

@@ -4,12 +4,6 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 
 using ga.dal;
-using ga.dal.attrib;
-using ga.dal.drivers;
-using ga.dal.mssql;
-using ga.dal.sql;
-using ga.data.types;
-using ga.fault;
 
 using melvinor.mes.setting;
 

@@ -3,12 +3,6 @@ using System.Data.SqlClient;
 using System.Linq.Expressions;
 
 using ga.dal;
-using ga.dal.attrib;
-using ga.dal.drivers;
-using ga.dal.mssql;
-using ga.dal.sql;
-using ga.data.types;
-using ga.fault;
 using ga.validation;
 
 using melvinor.mes.setting;

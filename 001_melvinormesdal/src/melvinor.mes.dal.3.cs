@@ -168,7 +168,7 @@ namespace melvinor.mes.dal
 
         }
 
-        public CustomerEx[] LoadAll()
+        public new CustomerEx[] LoadAll()
         {
 
             String strSql = "SELECT * FROM Customer ";
@@ -1118,7 +1118,7 @@ LEFT JOIN U8V13.UFDATA_006_2019.dbo.fa_Departments   depart ON depart.sNum=job.c
 
         }
 
-        public WarehouseEx[] LoadAll()
+        public new WarehouseEx[] LoadAll()
         {
             string strSql = "SELECT * FROM Warehouse with(nolock)";
 

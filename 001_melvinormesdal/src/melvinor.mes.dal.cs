@@ -11,7 +11,6 @@ namespace melvinor.mes.dal
     using ga;
     using ga.dal;
     using ga.cache;
-    using ga.svrcom;
     using ga.log;
 
 /// <summary>

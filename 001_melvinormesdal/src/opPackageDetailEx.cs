@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ga.data;
 namespace melvinor.mes.dal
 {
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using ga.dal;
-using ga.tool;
 using ga.cache;
-using ga.pager;
-using ga.framework;
 using System.Transactions;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using ga.dal;
-using ga.db;
 using ga.cache;
 using System.Data;
 

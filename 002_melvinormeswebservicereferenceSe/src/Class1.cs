@@ -149,7 +149,7 @@ namespace melvinor.mes.web.service.reference.Service {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public class WS_LoadByStoredProcedureRequestBody {
+    public partial class WS_LoadByStoredProcedureRequestBody {
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string ipAddr;
@@ -225,7 +225,7 @@ namespace melvinor.mes.web.service.reference.Service {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public class WS_CountByStoredProcedureRequestBody {
+    public partial class WS_CountByStoredProcedureRequestBody {
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string ipAddr;
@@ -293,7 +293,7 @@ namespace melvinor.mes.web.service.reference.Service {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public class WS_CountByDescribeRequestBody {
+    public partial class WS_CountByDescribeRequestBody {
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string ipAddr;
@@ -361,7 +361,7 @@ namespace melvinor.mes.web.service.reference.Service {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
-    public class WS_LoadByDescribeRequestBody {
+    public partial class WS_LoadByDescribeRequestBody {
         
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
         public string ipAddr;

@@ -110,10 +110,10 @@ public partial class OMS_LoadCpt_ServiceInfoRequestBody {
     public string dtEndTime;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
-    public melvinor.mes.web.service.reference.SyUserEx userinfo;
+    public melvinor.mes.web.service.reference.Service.SyUserEx userinfo;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
-    public melvinor.mes.web.service.reference.T_cpt_serviceEx obj;
+    public melvinor.mes.web.service.reference.Service.T_cpt_serviceEx obj;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
     public string dealState;
@@ -127,7 +127,7 @@ public partial class OMS_LoadCpt_ServiceInfoRequestBody {
     public OMS_LoadCpt_ServiceInfoRequestBody() {
     }
     
-    public OMS_LoadCpt_ServiceInfoRequestBody(int OrderType, string dtStartTime, string dtEndTime, melvinor.mes.web.service.reference.SyUserEx userinfo, melvinor.mes.web.service.reference.T_cpt_serviceEx obj, string dealState, string AuditingState, int ResponseType) {
+    public OMS_LoadCpt_ServiceInfoRequestBody(int OrderType, string dtStartTime, string dtEndTime, melvinor.mes.web.service.reference.Service.SyUserEx userinfo, melvinor.mes.web.service.reference.Service.T_cpt_serviceEx obj, string dealState, string AuditingState, int ResponseType) {
         this.OrderType = OrderType;
         this.dtStartTime = dtStartTime;
         this.dtEndTime = dtEndTime;
@@ -180,7 +180,7 @@ public partial class GetCCpt_ServiceFlowRequest {
 public partial class GetCCpt_ServiceFlowRequestBody {
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-    public melvinor.mes.web.service.reference.T_cpt_service_FlowEx ser;
+    public melvinor.mes.web.service.reference.Service.T_cpt_service_FlowEx ser;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
     public string loginID;
@@ -191,7 +191,7 @@ public partial class GetCCpt_ServiceFlowRequestBody {
     public GetCCpt_ServiceFlowRequestBody() {
     }
     
-    public GetCCpt_ServiceFlowRequestBody(melvinor.mes.web.service.reference.T_cpt_service_FlowEx ser, string loginID, string orderfrom) {
+    public GetCCpt_ServiceFlowRequestBody(melvinor.mes.web.service.reference.Service.T_cpt_service_FlowEx ser, string loginID, string orderfrom) {
         this.ser = ser;
         this.loginID = loginID;
         this.orderfrom = orderfrom;
@@ -239,7 +239,7 @@ public partial class OMS_Update_CptSer_DealstatusRequest {
 public partial class OMS_Update_CptSer_DealstatusRequestBody {
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-    public melvinor.mes.web.service.reference.T_cpt_serviceEx serviceEx;
+    public melvinor.mes.web.service.reference.Service.T_cpt_serviceEx serviceEx;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
     public string loginId;
@@ -253,7 +253,7 @@ public partial class OMS_Update_CptSer_DealstatusRequestBody {
     public OMS_Update_CptSer_DealstatusRequestBody() {
     }
     
-    public OMS_Update_CptSer_DealstatusRequestBody(melvinor.mes.web.service.reference.T_cpt_serviceEx serviceEx, string loginId, int Type, string orderfrom) {
+    public OMS_Update_CptSer_DealstatusRequestBody(melvinor.mes.web.service.reference.Service.T_cpt_serviceEx serviceEx, string loginId, int Type, string orderfrom) {
         this.serviceEx = serviceEx;
         this.loginId = loginId;
         this.Type = Type;
@@ -356,10 +356,10 @@ public partial class Cpt_logAndAtta_SaveRequest {
 public partial class Cpt_logAndAtta_SaveRequestBody {
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-    public melvinor.mes.web.service.reference.T_cpt_service_logEx obj;
+    public melvinor.mes.web.service.reference.Service.T_cpt_service_logEx obj;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-    public melvinor.mes.web.service.reference.T_cpt_service_attachmentEx attachment;
+    public melvinor.mes.web.service.reference.Service.T_cpt_service_attachmentEx attachment;
     
     [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
     public int type;
@@ -370,7 +370,7 @@ public partial class Cpt_logAndAtta_SaveRequestBody {
     public Cpt_logAndAtta_SaveRequestBody() {
     }
     
-    public Cpt_logAndAtta_SaveRequestBody(melvinor.mes.web.service.reference.T_cpt_service_logEx obj, melvinor.mes.web.service.reference.T_cpt_service_attachmentEx attachment, int type, string ordeform) {
+    public Cpt_logAndAtta_SaveRequestBody(melvinor.mes.web.service.reference.Service.T_cpt_service_logEx obj, melvinor.mes.web.service.reference.Service.T_cpt_service_attachmentEx attachment, int type, string ordeform) {
         this.obj = obj;
         this.attachment = attachment;
         this.type = type;
@@ -543,7 +543,7 @@ public partial class OMS_serviceinfo_SaveToDBRequest {
 public partial class OMS_serviceinfo_SaveToDBRequestBody {
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
-    public melvinor.mes.web.service.reference.T_serviceEx serviceEx;
+    public melvinor.mes.web.service.reference.Service.T_serviceEx serviceEx;
     
     [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
     public string loginId;
@@ -554,7 +554,7 @@ public partial class OMS_serviceinfo_SaveToDBRequestBody {
     public OMS_serviceinfo_SaveToDBRequestBody() {
     }
     
-    public OMS_serviceinfo_SaveToDBRequestBody(melvinor.mes.web.service.reference.T_serviceEx serviceEx, string loginId, string orderform) {
+    public OMS_serviceinfo_SaveToDBRequestBody(melvinor.mes.web.service.reference.Service.T_serviceEx serviceEx, string loginId, string orderform) {
         this.serviceEx = serviceEx;
         this.loginId = loginId;
         this.orderform = orderform;

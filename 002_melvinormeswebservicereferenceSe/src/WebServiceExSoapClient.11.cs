@@ -1,26 +1,4 @@
 namespace melvinor.mes.web.service.reference.Service {
-    using melvinor.mes.web.service.reference.CutMateria;
-    using melvinor.mes.web.service.reference.DK;
-    using melvinor.mes.web.service.reference.Mes;
-    using melvinor.mes.web.service.reference.Package;
-    using melvinor.mes.web.service.reference.PlMain;
-    using melvinor.mes.web.service.reference.SoOrder;
-    using melvinor.mes.web.service.reference.SoOrderShip;
-    using melvinor.mes.web.service.reference.WmBangDaiInfo;
-    using melvinor.mes.web.service.reference.WmBarcodeInfo;
-    using melvinor.mes.web.service.reference.WmBarcodeInfoEx;
-    using melvinor.mes.web.service.reference.WmBillOrders;
-    using melvinor.mes.web.service.reference.WmMainPlanMain_Temp;
-    using melvinor.mes.web.service.reference.WmMaterialWarehouse;
-    using melvinor.mes.web.service.reference.WmOnlineBox;
-    using melvinor.mes.web.service.reference.WmOperateManager;
-    using melvinor.mes.web.service.reference.WmOutStationRecord;
-    using melvinor.mes.web.service.reference.WmOutStation_DoWork;
-    using melvinor.mes.web.service.reference.WmRDRDReturn;
-    using melvinor.mes.web.service.reference.WmSoOrderGetAgainn;
-    using melvinor.mes.web.service.reference.WmUpdateOrderStatus;
-    using melvinor.mes.web.service.reference.ZsAfterSaleDeal;
-    using melvinor.mes.web.service.reference.ZsCutmateriaReturn;
     
     
     public partial class WebServiceExSoapClient : System.ServiceModel.ClientBase<WebServiceExSoap>, WebServiceExSoap {

@@ -2,8 +2,6 @@ namespace melvinor.mes.web.service.reference.Service {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class WebServiceExSoapClient : System.ServiceModel.ClientBase<WebServiceExSoap>, WebServiceExSoap {
         
         public KeyValueObject[] WmBarcodeInfoEx_RDReturnStatus(string loginID) {

@@ -3,8 +3,6 @@ namespace melvinor.mes.web.service.reference.Service
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class WebServiceExSoapClient : System.ServiceModel.ClientBase<melvinor.mes.web.service.reference.Service.WebServiceExSoap>, melvinor.mes.web.service.reference.Service.WebServiceExSoap {
         
         public melvinor.mes.web.service.reference.Service.PlMainProductPlanEx[] PlMainProductPlanEx_ZhuliaoQuery(string startdate, string enddate, int type, melvinor.mes.web.service.reference.Service.SyUserEx user) {

@@ -6,8 +6,6 @@ namespace melvinor.mes.web.service.reference.Service {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "3.0.0.0")]
     public partial class WebServiceExSoapClient : System.ServiceModel.ClientBase<WebServiceExSoap>, WebServiceExSoap {
         
         public OpMaterialCutEx[] OpMaterialCutEx_LoadAllByWorkOrder(string workorder, int isNeedDistribution) {

@@ -1,6 +1,4 @@
 namespace melvinor.mes.web.service.reference.Service {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class WebServiceExSoapClient : System.ServiceModel.ClientBase<melvinor.mes.web.service.reference.Service.WebServiceExSoap>, melvinor.mes.web.service.reference.Service.WebServiceExSoap {
         public melvinor.mes.web.service.reference.Service.KeyValueObject[] LockType_LoadAll(string loginID) {
             melvinor.mes.web.service.reference.Service.LockType_LoadAllRequest inValue = new melvinor.mes.web.service.reference.Service.LockType_LoadAllRequest();

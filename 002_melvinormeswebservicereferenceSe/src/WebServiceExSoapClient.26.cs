@@ -4,8 +4,6 @@ namespace melvinor.mes.web.service.reference.Service {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class WebServiceExSoapClient : System.ServiceModel.ClientBase<melvinor.mes.web.service.reference.Service.WebServiceExSoap>, melvinor.mes.web.service.reference.Service.WebServiceExSoap {
         /// <remarks/>
         public melvinor.mes.web.service.reference.Service.SyUserEx[] LoadByDepartName(melvinor.mes.web.service.reference.Service.Filter filter, string loginid, string userName, string jobName, string departName, string status) {

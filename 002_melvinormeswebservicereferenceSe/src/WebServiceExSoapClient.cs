@@ -146,7 +146,7 @@ namespace melvinor.mes.web.service.reference.Service {
             return base.Channel.Factory_LoadAll(request);
         }
         
-        public ga.framework.KeyValueObject[] Factory_LoadAll(string loginID) {
+        public KeyValueObject[] Factory_LoadAll(string loginID) {
             Factory_LoadAllRequest inValue = new Factory_LoadAllRequest();
             inValue.Body = new Factory_LoadAllRequestBody();
             inValue.Body.loginID = loginID;
@@ -534,7 +534,7 @@ namespace melvinor.mes.web.service.reference.Service {
             return base.Channel.WmBarcodeOutgoingTimeOptions(request);
         }
         
-        public ga.framework.KeyValueObject[] WmBarcodeOutgoingTimeOptions(string loginID) {
+        public KeyValueObject[] WmBarcodeOutgoingTimeOptions(string loginID) {
             WmBarcodeOutgoingTimeOptionsRequest inValue = new WmBarcodeOutgoingTimeOptionsRequest();
             inValue.Body = new WmBarcodeOutgoingTimeOptionsRequestBody();
             inValue.Body.loginID = loginID;
