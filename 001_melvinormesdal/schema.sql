@@ -1,7 +1,7 @@
 -- Schema of the stand-in database: the MES, OMS, U8 and Oracle tables in one SQLite file.
 -- One table per ORM map (ID and TS added where a map lacks them), then the tables, views and
 -- columns that the code's SQL names without a map. Text compares case-insensitively, as on
--- SQL Server; DATETIME columns hold ISO text (yyyy-MM-dd HH:mm:ss.fff).
+-- SQL Server; DATETIME columns hold ISO text (yyyy-MM-dd HH:mm:ss, .fff when there are milliseconds).
 
 CREATE TABLE AdonCurrPower (
   Item1 TEXT COLLATE NOCASE,

@@ -440,8 +440,7 @@ namespace melvinor.mes.dal
 
             foreach (var item in orgLst)
             {
-                // Count() on each record uses the LINQ sequence operator only as a projection; the
-                // outer Count() gives the number of matching rows.
+                // The Count() gives the number of matching rows.
                 var cnt = (from itr in allDataLst where itr.ProcedureID == item.ProcedureID select itr).ToArray().Count();
                 item.BadQuantity = cnt;
                 lst.Add(item);

@@ -344,7 +344,10 @@ namespace ga.dal
                             int op = Next(t, close), num = Next(t, op);
                             if (At(t, op) != null && (t[op].Text == "+" || t[op].Text == "-") && At(t, num) != null && t[num].Kind == K.Num)
                             {
-                                o.AddRange(Toks("dateadd('day', " + (t[op].Text == "-" ? "-" : "") + t[num].Text + ", getdate())"));
+                                string sign = t[op].Text == "-" ? "-" : "";
+                                o.AddRange(Toks(t[num].Text.Contains(".")
+                                    ? "dateadd('ms', " + sign + Math.Round(double.Parse(t[num].Text, CultureInfo.InvariantCulture) * 86400000) + ", getdate())"
+                                    : "dateadd('day', " + sign + t[num].Text + ", getdate())"));
                                 i = num;
                                 continue;
                             }
@@ -553,16 +556,19 @@ namespace ga.dal
         static readonly Regex DateLiteral = new Regex(@"^(\d{4})[-/.](\d{1,2})[-/.](\d{1,2})(?:[ T](\d{1,2}):(\d{1,2})(?::(\d{1,2})(?:\.(\d{1,7}))?)?)?$");
         static readonly Regex UsDateLiteral = new Regex(@"^(\d{1,2})/(\d{1,2})/(\d{4})(?: (\d{1,2}):(\d{1,2})(?::(\d{1,2}))?(?: ?([AaPp][Mm]))?)?$");
 
-        /// <summary>Date literals become yyyy-MM-dd[ HH:mm:ss[.fff]]; 'True'/'False' compared with = or &lt;&gt; become 1/0.</summary>
+        /// <summary>Date literals become yyyy-MM-dd[ HH:mm:ss[.fff]]; 'True'/'False' compared with = or &lt;&gt;, or given as an INSERT value, become 1/0.</summary>
         static List<Tok> Literals(List<Tok> t)
         {
+            bool insert = t[First(t)].Is("insert");
             for (int i = 0; i < t.Count; i++)
             {
                 if (t[i].Kind != K.Str) continue;
                 string v = t[i].Text.Substring(1, t[i].Text.Length - 2);
                 Tok p = At(t, Prev(t, i));
-                if ((v.Equals("true", StringComparison.OrdinalIgnoreCase) || v.Equals("false", StringComparison.OrdinalIgnoreCase))
-                    && p != null && p.Kind == K.Op && (p.Text == "=" || p.Text == "<>" || p.Text == "!="))
+                Tok nx = At(t, Next(t, i));
+                bool compared = p != null && p.Kind == K.Op && (p.Text == "=" || p.Text == "<>" || p.Text == "!=");
+                bool value = insert && p != null && (p.Kind == K.Comma || p.Kind == K.LParen) && nx != null && (nx.Kind == K.Comma || nx.Kind == K.RParen);
+                if ((v.Equals("true", StringComparison.OrdinalIgnoreCase) || v.Equals("false", StringComparison.OrdinalIgnoreCase)) && (compared || value))
                 {
                     t[i] = new Tok(K.Num, v.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0");
                     continue;

@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using melvinor.mes.dal;
+using Xunit;
+
+namespace melvinor.mes.Tests
+{
+    /// <summary>Entities saved through their map and read back through the project's own queries.</summary>
+    [Collection("db")]
+    public class DalEntityTests
+    {
+        internal static string Unique(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        [Fact]
+        public void SavedWarehouseLoadsBackAndAnEditIsSeen()
+        {
+            string code = Unique("WH");
+            var wh = new BaWarehouseEx { Code = code, Name = "Raw", IsFIFO = true, FactoryCode = 3, Added = true };
+            Assert.True(wh.Save());
+
+            BaWarehouseEx byCode = new BaWarehouseEx().LoadByCode(code);
+            Assert.Equal(wh.ID, byCode.ID);
+            Assert.True(byCode.IsFIFO);
+            Assert.Equal(3, byCode.FactoryCode);
+            Assert.Equal(code, new BaWarehouseEx().GetWHCodeByID(wh.ID));
+
+            byCode.Name = "Finished";
+            byCode.Edited = true;
+            Assert.True(byCode.Save());
+            Assert.Equal("Finished", new BaWarehouseEx().LoadByID(wh.ID).Name);
+        }
+
+        [Fact]
+        public void AndonLoadByCodeGivesOnlyTheNewestRow()
+        {
+            string device = Unique("DEV");
+            var first = new AndonMessageEx { DeviceCode = device, Remarks = "first", Added = true };
+            first.Save();
+            new AndonMessageEx { DeviceCode = device, Remarks = "second", Added = true }.Save();
+            first.Remarks = "first, edited last";
+            first.Edited = true;
+            first.Save();
+
+            AndonMessageEx[] rows = new AndonMessageEx().LoadByCode(device);
+            Assert.Equal(first.ID, rows.Single().ID);
+        }
+
+        [Fact]
+        public void TooLongDeviceCodeIsDroppedAndTheOldValueStays()
+        {
+            var msg = new AndonMessageEx { DeviceCode = "D1" };
+            msg.DeviceCode = new string('x', 51);
+            Assert.Equal("D1", msg.DeviceCode);
+            msg.DeviceCode = new string('x', 50);
+            Assert.Equal(50, msg.DeviceCode.Length);
+        }
+
+        [Fact]
+        public void WarehouseGrantIsWrittenOnceAndListedAgainstEveryWarehouse()
+        {
+            var wh = new BaWarehouseEx { Code = Unique("WG"), Name = "Granted", Added = true };
+            wh.Save();
+            string user = new Random().Next(100000, 900000).ToString();
+
+            var auth = new WmUserWarehouseEx();
+            auth.AuthOne(user, wh.ID);
+            auth.AuthOne(user, wh.ID);
+
+            var list = new WmUserWarehouseEx().LoadAllByUserID(user);
+            Assert.Equal(new BaWarehouseEx().LoadAll().Length, list.Count);
+            WmUserWarehouseEx granted = list.Single(w => w.IsAuth);
+            Assert.Equal(wh.ID, granted.WarehouseID);
+            Assert.Equal(wh.Code, granted.WarehouseCode);
+        }
+
+        [Fact]
+        public void DeletingTheBomClearsTheOrderFlag()
+        {
+            var order = new SoOrderEx { SOOrderNo = Unique("SO"), IsHasBom = true, Added = true };
+            order.Save();
+            new SoOrderBomMainEx { OrderID = order.ID, Added = true }.Save();
+
+            new SoOrderBomMainEx().DeleteOneByOrderID(order.ID);
+
+            Assert.False(new SoOrderBomMainEx { OrderID = order.ID }.Exist("OrderID"));
+            var reloaded = new SoOrderEx { ID = order.ID };
+            Assert.True(reloaded.Load());
+            Assert.False(reloaded.IsHasBom);
+            Assert.Equal(order.SOOrderNo, reloaded.SOOrderNo);
+        }
+
+        [Fact]
+        public void ReloadedOrdersGetCountingIds()
+        {
+            string team = Unique("TM");
+            var order = new SoOrderGetAgainEx { SOOrderNo = "SO-1", OrderTeamNo = team, CreateDate = new DateTime(2021, 3, 4, 5, 6, 7), CreateUserId = 8 };
+            order.SoOrderGetAgain_Insert(order);
+            order.SoOrderGetAgain_Insert(order);
+
+            SoOrderGetAgainEx[] rows = new SoOrderGetAgainEx().LoadAll().Where(r => r.OrderTeamNo == team).OrderBy(r => int.Parse(r.ID)).ToArray();
+            Assert.Equal(2, rows.Length);
+            Assert.Equal(int.Parse(rows[0].ID) + 1, int.Parse(rows[1].ID));
+            Assert.Equal(new DateTime(2021, 3, 4, 5, 6, 7), rows[1].CreateDate);
+        }
+    }
+}
