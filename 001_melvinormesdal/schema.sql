@@ -1568,7 +1568,8 @@ CREATE TABLE boStation (
   Item5 TEXT COLLATE NOCASE,
   CheckUserAccount TEXT COLLATE NOCASE,
   ID INTEGER PRIMARY KEY,
-  TS DATETIME
+  TS DATETIME,
+  StationID INT
 );
 
 CREATE TABLE BoStationAndProcedure (
@@ -4661,7 +4662,8 @@ CREATE TABLE plAssemblyPlanDetail (
   IsLock BIT,
   ExtendOne TEXT COLLATE NOCASE,
   ExtendTwo TEXT COLLATE NOCASE,
-  ExtendThree TEXT COLLATE NOCASE
+  ExtendThree TEXT COLLATE NOCASE,
+  AssemblyLineID INT
 );
 
 CREATE TABLE plCallSlipDetail (
@@ -5114,7 +5116,8 @@ CREATE TABLE PO_Pomain (
   cMaker TEXT COLLATE NOCASE,
   cmaketime DATETIME,
   cCloser TEXT COLLATE NOCASE,
-  TS DATETIME
+  TS DATETIME,
+  cAuditTime DATETIME
 );
 
 CREATE TABLE PsAllotMaterial (

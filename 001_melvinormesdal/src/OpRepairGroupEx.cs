@@ -66,7 +66,7 @@ namespace melvinor.mes.dal
  where rg.GroupName like '%{0}%' order by rg.OrderNumber ", EscapeSql(groupName));
 
              var results = this.LoadBySql(sql);
-             if (!results.IsEN())
+             if (results.IsEN())
              {
                  return null;
              }

@@ -565,9 +565,8 @@ namespace melvinor.mes.dal
             string sql = " SELECT ID FROM dbo.soOrder WHERE SOOrderNo = '" + SqlText(no) + "' ";
             object result = new DbOperationHelper().ExcuteScalar(sql).DropNullAndEmpty();
 
-            // ExcuteScalar yields null when no row matches. A DBNull value is treated the same
-            // way.
-            if (result == null || result == System.DBNull.Value)
+            // ExcuteScalar yields null when no row matches, which DropNullAndEmpty turns into "".
+            if (result == null || result == System.DBNull.Value || result.ToString() == "")
             { return null; }
 
             return System.Convert.ToInt32(result);

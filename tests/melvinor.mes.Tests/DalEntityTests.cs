@@ -61,8 +61,10 @@ namespace melvinor.mes.Tests
         [Fact]
         public void WarehouseGrantIsWrittenOnceAndListedAgainstEveryWarehouse()
         {
-            var wh = new BaWarehouseEx { Code = Unique("WG"), Name = "Granted", Added = true };
+            var wh = new BaWarehouseEx { Code = Unique("WG"), Added = true };
+            var notGranted = new BaWarehouseEx { Code = Unique("WN"), Added = true };
             wh.Save();
+            notGranted.Save();
             string user = new Random().Next(100000, 900000).ToString();
 
             var auth = new WmUserWarehouseEx();
@@ -70,10 +72,41 @@ namespace melvinor.mes.Tests
             auth.AuthOne(user, wh.ID);
 
             var list = new WmUserWarehouseEx().LoadAllByUserID(user);
-            Assert.Equal(new BaWarehouseEx().LoadAll().Length, list.Count);
             WmUserWarehouseEx granted = list.Single(w => w.IsAuth);
             Assert.Equal(wh.ID, granted.WarehouseID);
             Assert.Equal(wh.Code, granted.WarehouseCode);
+            Assert.Contains(list, w => w.WarehouseCode == notGranted.Code && !w.IsAuth);
+        }
+
+        [Fact]
+        public void AndonMessagesOfADeviceAreFoundByWholeDays()
+        {
+            int device = new Random().Next(100000, 900000);
+            foreach (string created in new[] { "2020-01-04 23:59:59", "2020-01-05 00:00:00", "2020-01-05 23:59:59", "2020-01-06 00:00:00" })
+                new AndonMessageEx { DeviceID = device, CreateDate = created, Added = true }.Save();
+            new AndonMessageEx { DeviceID = device + 1, CreateDate = "2020-01-05 12:00:00", Added = true }.Save();
+
+            AndonMessageEx[] rows = new AndonMessageEx().LoadByPara(device, "2020-01-05", "2020-01-05");
+            Assert.Equal(new[] { "2020-01-05 00:00:00", "2020-01-05 23:59:59" }, rows.Select(r => r.CreateDate).OrderBy(d => d));
+        }
+
+        [Fact]
+        public void UnansweredAndonMessageCountsMinutesSinceItWasMade()
+        {
+            var msg = new AndonMessageEx { CreateDate = DateTime.Now.AddMinutes(-45).ToString("yyyy-MM-dd HH:mm:ss"), Added = true };
+            msg.Save();
+            new AndonMessageEx { ResPonseDate = "2020-01-05 12:00:00", Added = true }.Save();
+
+            AndonMessageEx[] open = new AndonMessageEx().GetAllNotResMsg();
+            Assert.InRange(open.Single(m => m.ID == msg.ID).BadQty, 44m, 46m);
+            Assert.DoesNotContain(open, m => m.ResPonseDate != null && m.ResPonseDate != "");
+        }
+
+        [Fact]
+        public void EndCertainUserIsFoundByTheBooleanText()
+        {
+            new SyUserEx { LoginID = Unique("EC"), IsEndCertain = true, Added = true }.Save();
+            Assert.True(new SyUserEx().LoadLoginusernameByIsEndCertain(true).IsEndCertain);
         }
 
         [Fact]

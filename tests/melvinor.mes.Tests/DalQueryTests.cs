@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using ga.dal;
 using melvinor.mes.dal;
+using melvinor.mes.setting;
 using Xunit;
 
 namespace melvinor.mes.Tests
@@ -17,8 +18,8 @@ namespace melvinor.mes.Tests
         {
             string mat = DalEntityTests.Unique("M"), ven = DalEntityTests.Unique("V"), no = DalEntityTests.Unique("SO");
             var db = new DbOperationHelper();
-            db.ExcuteNonQuery("INSERT INTO U8V13.UFDATA_006_2019.dbo.Inventory (cInvCode, cInvStd, cVenCode) VALUES ('" + mat + "', '280cm', '" + ven + "')");
-            db.ExcuteNonQuery("INSERT INTO U8V13.UFDATA_006_2019.dbo.Vendor (cVenCode, cVenName) VALUES ('" + ven + "', 'Weaver')");
+            db.ExcuteNonQuery("INSERT INTO " + Consts.cU8LinkDBServerAddr_Base + ".Inventory (cInvCode, cInvStd, cVenCode) VALUES ('" + mat + "', '280cm', '" + ven + "')");
+            db.ExcuteNonQuery("INSERT INTO " + Consts.cU8LinkDBServerAddr_Base + ".Vendor (cVenCode, cVenName) VALUES ('" + ven + "', 'Weaver')");
             new SoOrderClothEx { SOOrderNo = no, MaterialCode = mat, Added = true }.Save();
 
             SoOrderClothEx order = new SoOrderClothEx().LoadByOrderNos(new[] { no, "none" }).Single();
@@ -69,6 +70,27 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void RepairGroupIsFoundByPartOfItsName()
+        {
+            string name = DalEntityTests.Unique("Group");
+            var user = new SyUserEx { LoginID = name, UserName = "Dealer", Added = true };
+            user.Save();
+            new OpRepairGroupEx { GroupName = name, DefaultDealUserID = user.ID, Added = true }.Save();
+
+            Assert.Equal("Dealer", new OpRepairGroupEx().LoadByGroupName(name.Substring(3)).DefaultDealUserName);
+            Assert.Null(new OpRepairGroupEx().LoadByGroupName(name + "-none"));
+        }
+
+        [Fact]
+        public void OrderIdIsFoundByNumberAndAnUnknownNumberGivesNull()
+        {
+            var order = new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), Added = true };
+            order.Save();
+            Assert.Equal(int.Parse(order.ID), new SoOrderEx().GetIDByOrderNo(order.SOOrderNo));
+            Assert.Null(new SoOrderEx().GetIDByOrderNo(order.SOOrderNo + "-none"));
+        }
+
+        [Fact]
         public void ForXmlPathQueryFailsNamingTheConstruct()
         {
             var ex = Assert.Throws<NotSupportedException>(() => new DvMonitorWorkOrderMoveEx().LoadByMainProductPlanID("1"));
@@ -95,6 +117,7 @@ namespace melvinor.mes.Tests
             finally
             {
                 AppDomain.Unload(domain);
+                File.Delete(config);
             }
         }
 
