@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.Linq;
-using System.Xml;
 using System.Xml.Linq;
 using ga.common;
 using melvinor.mes.web.service.reference;
@@ -85,6 +84,26 @@ namespace melvinor.mes.Tests
             }
         }
 
+        [Fact]
+        public void InitServiceForTheSyncSystemOrItsUserTakesThatAddress()
+        {
+            try
+            {
+                RemoterServer.EndPointName = DefaultEndpoint;
+                // Only the client is built; nothing is called at these addresses.
+                RemoterServer.InitService(true);
+                Assert.Equal(new Uri("http://localhost:8083/WebServiceEx.asmx"), RemoterServer.Service.Endpoint.Address.Uri);
+                Assert.Equal("mes-web", RemoterServer.Service.ClientCredentials.UserName.Password);
+                RemoterServer.InitService(false);
+                Assert.Equal(new Uri("http://localhost:8000/WebServiceEx.asmx"), RemoterServer.Service.Endpoint.Address.Uri);
+            }
+            finally
+            {
+                RemoterServer.EndPointName = DefaultEndpoint;
+                RemoterServer.InitService();
+            }
+        }
+
         public class Printer
         {
             public string Name;
@@ -135,10 +154,21 @@ namespace melvinor.mes.Tests
 
             Assert.Equal("", config.LoadNodeValue("Server"));
             Assert.Null(config.GetNodeValues<Printer>("Printer"));
-            // The file it makes for a missing one has no root element, which cannot be saved.
-            Assert.Throws<XmlException>(() => config.GetNodeValue("Server", "srv1"));
-            Assert.Throws<XmlException>(() => config.SetNodeValue("Server", "srv1"));
-            Assert.False(File.Exists(path));
+            try
+            {
+                // A missing file is made holding the node asked for.
+                Assert.Equal("srv1", config.GetNodeValue("Server", "srv1"));
+                config.SetNodeValue("Port", "81");
+
+                var reread = new XMLConfig(path);
+                Assert.Equal("srv1", reread.LoadNodeValue("Server"));
+                Assert.Equal("81", reread.GetNodeValue("Port", "80"));
+                Assert.NotNull(XDocument.Load(path).Declaration);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
 
         [Fact]

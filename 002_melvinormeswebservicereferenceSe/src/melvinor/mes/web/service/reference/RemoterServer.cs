@@ -129,9 +129,7 @@ namespace melvinor.mes.web.service.reference
                 throw new Exception("can not find endpoint address: " + EndPointName);
             }
 
-            // This overload builds the client from the endpoint's configured address; the
-            // remoteAddress chosen above is never passed in.
-            _Service = new Service.WebServiceExSoapClient(EndPointName);
+            _Service = new Service.WebServiceExSoapClient(EndPointName, remoteAddress);
 
             _Service.ClientCredentials.UserName.UserName = GetXmlConfigNodeValue("Name");
             _Service.ClientCredentials.UserName.Password = DecryptCode(GetXmlConfigNodeValue("Password"));

@@ -60,8 +60,6 @@ namespace melvinor.mes.web.service.reference
         {
             if (!File.Exists(_ConfigFile))
             {
-                // CreateXmlFile saves a document with no root element, so DocumentElement below is
-                // null for a newly made file.
                 CreateXmlFile(_ConfigFile);
             }
             _XmlDocument.Load(_ConfigFile);
@@ -111,9 +109,8 @@ namespace melvinor.mes.web.service.reference
             }
 
             XmlDocument xdoc = new XmlDocument();
-            // The declaration is created but never added to the document, so the saved file does
-            // not contain it.
-            xdoc.CreateXmlDeclaration("1.0", "utf-8", "yes");
+            xdoc.AppendChild(xdoc.CreateXmlDeclaration("1.0", "utf-8", "yes"));
+            xdoc.AppendChild(xdoc.CreateElement("WebServiceAccount"));
             xdoc.Save(FileName);
         }
 
