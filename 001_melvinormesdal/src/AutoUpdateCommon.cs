@@ -199,6 +199,14 @@ namespace melvinor.mes.dal
         /// <param name="listAppName"></param>
         public void DownLoadAppDLL(List<string> listAppName, string strPath)
         {
+            foreach (string strAppName in listAppName)
+            {
+                if (!IsRelativeChildName(strAppName))
+                {
+                    continue;
+                }
+                File.Copy(strPath + "\\" + strAppName, CurrentPath + "\\" + strAppName, true);
+            }
         }
 
         #endregion
