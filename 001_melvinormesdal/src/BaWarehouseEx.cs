@@ -62,7 +62,7 @@ namespace melvinor.mes.dal
             string sql = "SELECT * FROM  dbo.baWarehouse WHERE  1=1  ";
             if (!StringExtend.IsEmptyOrNull(Mysql))
             {
-                sql = sql + string.Format(" '{0}'", Mysql);
+                sql = sql + string.Format(" {0}", Mysql);
             }
             if (!isall)
             {

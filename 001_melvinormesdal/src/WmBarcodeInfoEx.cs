@@ -1516,6 +1516,7 @@ namespace melvinor.mes.dal {
             left join dbo.wmBarcodeFrom wmf  WITH (NOLOCK) on info.id  =wmf.BarcodeInfoID
             left join dbo.baProvider pri  WITH (NOLOCK) on pri.id  =wmf.SupplierID
             LEFT JOIN " + Consts.cOMSLinkDBServerAddr + @".t_fabric fab ON fab.p_code=mat.MaterialCode
+            LEFT JOIN " + Consts.cU8LinkDBServerAddr_Base + @".Inventory_extradefine  inv_ext WITH(NOLOCK) ON inv_ext.cInvCode = mat.MaterialCode
            ---- Left join wmBarcodeOutgoing bog with(nolock) on bog.BarcodeInfoID = info.ID
             WHERE info.IsForbidden =0 AND info.IsEnable = 1 AND info.BarCodeStatusID=2000 ";
 
@@ -1582,8 +1583,6 @@ namespace melvinor.mes.dal {
 
             if (bneedPreShrink) {
                 string[] matSrhCodes = getNeedPreShrinkFlags();
-                // Refers to inv_ext, which this method's FROM clause does not join; the sum query
-                // does.
                 sql += " and inv_ext.cidefine27 in ('" + string.Join("','", matSrhCodes) + "') ";
             }
 

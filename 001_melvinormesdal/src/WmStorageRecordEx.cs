@@ -143,14 +143,12 @@ namespace melvinor.mes.dal
             {
                 #region 还没有入库的 
 
-                // The order line quantities come out as iQuantity and fPoArrQuantity, not
-                // pQuantity, so the loader leaves pQuantity at 0 for these rows.
                 string sqlU8 = 
                  "SELECT -1 ID, GETDATE() TS, inv.cInvCode, inv.cInvName, inv.cInvStd, 0 iQuantity, -1 OperatorLoginID, '' OperatorName, "
                 + " '' OperateTime , 0 IsOut, NULL Lotnumber, \r\n"
                 + " po.cPOID SrcBillNo,  NULL BillNo1, NULL BillNo2, '' WareHouseCode, '' WareHouseName, 0 INGQuantity, '' Remark"
                 + ", po.CMaker, po.cmaketime,  ven.cVenName"
-                + ",pod.iQuantity , pod.fPoArrQuantity\r\n"
+                + ",pod.iQuantity pQuantity, pod.fPoArrQuantity\r\n"
                 + "FROM " + Consts.cU8LinkDBServerAddr_SC + ".PO_Pomain po WITH(NOLOCK)\r\n"
                 + "INNER JOIN " + Consts.cU8LinkDBServerAddr_SC + ".PO_Podetails pod  WITH(NOLOCK) ON pod.POID = po.POID\r\n"
                 + "INNER JOIN " + Consts.cU8LinkDBServerAddr_SC + ".Inventory inv  WITH(NOLOCK) ON inv.cInvCode = pod.cInvCode\r\n"
@@ -167,11 +165,9 @@ namespace melvinor.mes.dal
                     sqlU8 += " AND ( inv.cInvCode like '%" + StringExtend.DropNullAndEmpty( inv ).Replace( "'", "''" ) + "%' or inv.cInvName like '%" + StringExtend.DropNullAndEmpty( inv ).Replace( "'", "''" ) + "%' ) ";
                 }
 
-                // This query has no sr alias, so the operator filter makes the statement fail
-                // whenever optor is given.
                 if( !StringExtend.IsEmptyOrNull( optor ) )
                 {
-                    sqlU8 += " and sr.OperatorName like '%" + StringExtend.DropNullAndEmpty( optor ).Replace( "'", "''" ) + "%' ";
+                    sqlU8 += " and mu.UserName like '%" + StringExtend.DropNullAndEmpty( optor ).Replace( "'", "''" ) + "%' ";
                 }
 
                 if( !StringExtend.IsEmptyOrNull( vender ) )

@@ -1,0 +1,242 @@
+using System;
+using System.Data;
+using System.Linq;
+using ga.dal;
+using melvinor.mes.dal;
+using Xunit;
+
+namespace melvinor.mes.Tests
+{
+    /// <summary>Warehouse stock by barcode: stock in, stock in hand, stock out, IQC, stock checks, warehouses and inbound records.</summary>
+    [Collection("db")]
+    public class WarehouseTests
+    {
+        /// <summary>Writes a row that no map of the project covers (U8 tables, unmapped columns).</summary>
+        static void Write(string sql, params object[] values)
+        {
+            using (IDbConnection conn = new DbOperationHelper().OpenConnection())
+            using (IDbCommand cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    IDbDataParameter p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    cmd.Parameters.Add(p);
+                }
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static BaMaterialEx Material(string code)
+        {
+            var mat = new BaMaterialEx { MaterialCode = code, MaterialName = "Linen " + code, Added = true };
+            mat.Save();
+            return mat;
+        }
+
+        static WmBarcodeInfoEx Barcode(BaMaterialEx mat, string warehouseID, string lot, decimal current)
+        {
+            var info = new WmBarcodeInfoEx
+            {
+                BarCode = DalEntityTests.Unique("B"), MaterialID = mat.ID, WarehouseID = warehouseID, LotNumber = lot,
+                RawQty = 100, CurrentQty = current, BarCodeStatusID = "2000", IsEnable = true, Added = true
+            };
+            info.Save();
+            return info;
+        }
+
+        [Fact]
+        public void StockInIsListedByDateTypeAndMaterial()
+        {
+            string code = DalEntityTests.Unique("IM");
+            BaMaterialEx mat = Material(code);
+            var wh = new BaWarehouseEx { Code = DalEntityTests.Unique("W"), Name = "Raw", Added = true };
+            wh.Save();
+            var buy = new WmBarcodeInStockTypeEx { InTypeName = "Purchase", Added = true };
+            var back = new WmBarcodeInStockTypeEx { InTypeName = "Return", Added = true };
+            buy.Save();
+            back.Save();
+            WmBarcodeInfoEx b1 = Barcode(mat, wh.ID, "L1", 10), b2 = Barcode(mat, wh.ID, "L2", 5);
+            Func<WmBarcodeInfoEx, WmBarcodeInStockTypeEx, DateTime, WmBarcodeInStockEx> stockIn = (b, t, d) =>
+            {
+                var ins = new WmBarcodeInStockEx { BarCodeInfoID = b.ID, InTypeID = t.ID, WarehouseID = wh.ID, InQty = b.CurrentQty, InDate = d, Added = true };
+                ins.Save();
+                return ins;
+            };
+            WmBarcodeInStockEx in1 = stockIn(b1, buy, new DateTime(2024, 3, 5, 10, 0, 0));
+            WmBarcodeInStockEx in2 = stockIn(b2, back, new DateTime(2024, 3, 6, 23, 0, 0));
+            stockIn(b1, buy, new DateTime(2024, 3, 7, 8, 0, 0));
+
+            WmBarcodeInStockEx[] rows = new WmBarcodeInStockEx().LoadByFilter(new DateTime(2024, 3, 4), new DateTime(2024, 3, 6), new WmBarcodeInStockEx { MaterialCode = code });
+            Assert.Equal(new[] { in1.ID, in2.ID }, rows.Select(r => r.ID).OrderBy(id => int.Parse(id)));
+            WmBarcodeInStockEx returned = rows.Single(r => r.ID == in2.ID);
+            Assert.Equal("Return", returned.InTypeName);
+            Assert.Equal("Raw", returned.WhName);
+            Assert.Equal("L2", returned.LotNumber);
+            Assert.Equal(b2.BarCode, returned.BarCode);
+
+            Assert.Equal(in2.ID, new WmBarcodeInStockEx().LoadByFilter(new DateTime(2024, 3, 4), new DateTime(2024, 3, 6), new WmBarcodeInStockEx { MaterialCode = code, InTypeID = back.ID }).Single().ID);
+        }
+
+        [Fact]
+        public void StockInHandIsListedAndSummedAndPreShrinkKeepsOnlyFlaggedMaterials()
+        {
+            string prefix = DalEntityTests.Unique("SH");
+            BaMaterialEx flagged = Material(prefix + "A"), plain = Material(prefix + "B");
+            Write("INSERT INTO Inventory (cInvCode) VALUES (@p0)", flagged.MaterialCode);
+            Write("INSERT INTO Inventory (cInvCode) VALUES (@p0)", plain.MaterialCode);
+            Write("INSERT INTO Inventory_extradefine (cInvCode, cidefine27) VALUES (@p0, @p1)", flagged.MaterialCode, "必须垂工艺");
+            var wh = new BaWarehouseEx { Code = DalEntityTests.Unique("W"), Name = "Stock " + prefix, Added = true };
+            wh.Save();
+            WmBarcodeInfoEx a1 = Barcode(flagged, wh.ID, "L1", 30), a2 = Barcode(flagged, wh.ID, "L2", 20);
+            Barcode(flagged, wh.ID, "L3", 0);
+            Barcode(plain, wh.ID, "L4", 15);
+            var item = new WmBarcodeInfoEx { MaterialCode = prefix };
+
+            Assert.Equal(4, new WmBarcodeInfoEx().LoadForInStockQuery(null, null, item, true, false).Length);
+            WmBarcodeInfoEx[] shrink = new WmBarcodeInfoEx().LoadForInStockQuery(null, null, item, false, true);
+            Assert.Equal(new[] { a1.BarCode, a2.BarCode }.OrderBy(b => b), shrink.Select(r => r.BarCode).OrderBy(b => b));
+            Assert.All(shrink, r => Assert.Equal(wh.Code, r.StockCode));
+
+            Assert.Equal(15m, new WmBarcodeInfoEx().LoadForInStockQuerySum(null, null, item, false).Single(s => s.MaterialCode == plain.MaterialCode).CurrentQty);
+            WmBarcodeInfoEx sum = new WmBarcodeInfoEx().LoadForInStockQuerySum(null, null, item, true).Single();
+            Assert.Equal(50m, sum.CurrentQty);
+            Assert.Equal(2, sum.IsCanChangePO);
+            Assert.Equal("Stock " + prefix, sum.StockName);
+        }
+
+        [Fact]
+        public void StockOutIsSummedPerWarehouseMaterialAndType()
+        {
+            string code = DalEntityTests.Unique("OM");
+            BaMaterialEx mat = Material(code);
+            var wh = new BaWarehouseEx { Code = DalEntityTests.Unique("W"), Name = "Out " + code, Added = true };
+            wh.Save();
+            var cut = new WmBarcodeOutStockTypeEx { OutTypeName = "Cut", Added = true };
+            var scrap = new WmBarcodeOutStockTypeEx { OutTypeName = "Scrap", Added = true };
+            cut.Save();
+            scrap.Save();
+            WmBarcodeInfoEx b1 = Barcode(mat, wh.ID, "L1", 40), b2 = Barcode(mat, wh.ID, "L2", 25), b3 = Barcode(mat, wh.ID, "L3", 7);
+            Action<WmBarcodeInfoEx, WmBarcodeOutStockTypeEx, decimal, int> stockOut = (b, t, qty, day) =>
+                new WmBarcodeOutStockEx { BarCodeInfoID = b.ID, OutTypeID = t.ID, WarehouseID = wh.ID, OutQty = qty, OutDate = new DateTime(2024, 3, day, 9, 0, 0), Added = true }.Save();
+            stockOut(b1, cut, 4, 5);
+            stockOut(b2, cut, 6, 6);
+            stockOut(b3, scrap, 2, 6);
+            stockOut(b3, cut, 9, 20);
+
+            WmBarcodeInfoEx[] sums = new WmBarcodeInfoEx().LoadForOutStockQuerySum("2024-03-01", "2024-03-10", new WmBarcodeInfoEx { MaterialCode = code });
+            WmBarcodeInfoEx cutSum = sums.Single(s => s.OutTypeName == "Cut");
+            Assert.Equal(10m, cutSum.StockQty);
+            Assert.Equal(65m, cutSum.CurrentQty);
+            Assert.Equal("Out " + code, cutSum.StockName);
+            Assert.Equal(2m, sums.Single(s => s.OutTypeName == "Scrap").StockQty);
+            Assert.Equal(2, sums.Length);
+            Assert.Null(new WmBarcodeInfoEx().LoadForOutStockQuerySum("2024-03-01", "2024-03-10", new WmBarcodeInfoEx { MaterialCode = code, OutTypeName = "None" }));
+        }
+
+        [Fact]
+        public void InspectionsAreFoundByBarcodeAndRejectsByLot()
+        {
+            string code = DalEntityTests.Unique("QM");
+            BaMaterialEx mat = Material(code);
+            var supplier = new BaProviderEx { Code = code, Name = "Weaver " + code, Added = true };
+            supplier.Save();
+            var passed = new WmBarcodeIQCStatusEx { StautsName = "Passed", Added = true };
+            passed.Save();
+            string lot = DalEntityTests.Unique("LOT");
+            WmBarcodeInfoEx b1 = Barcode(mat, "1", lot, 30), b2 = Barcode(mat, "1", lot, 20);
+            new WmBarcodeFromEx { BarCodeInfoID = b1.ID, SupplierID = supplier.ID, BillDate = new DateTime(2024, 3, 1), Added = true }.Save();
+            Func<WmBarcodeInfoEx, int, bool, string, WmBarcodeIQCEx> inspect = (b, day, disabled, reject) =>
+            {
+                var iqc = new WmBarcodeIQCEx { BarCodeInfoID = b.ID, CheckStatusID = passed.ID, CheckDate = new DateTime(2024, 3, day), IsDisable = disabled, RejectBillNo = reject, Added = true };
+                iqc.Save();
+                return iqc;
+            };
+            WmBarcodeIQCEx first = inspect(b1, 2, false, null), second = inspect(b1, 4, false, "");
+            inspect(b1, 5, true, null);
+            WmBarcodeIQCEx rejected = inspect(b2, 3, false, "RJ-1");
+
+            WmBarcodeIQCEx[] rows = new WmBarcodeIQCEx().LoadByBarCodeInfo(b1.BarCode);
+            Assert.Equal(new[] { second.ID, first.ID }, rows.Select(r => r.ID));
+            Assert.Equal("Weaver " + code, rows[0].SupplierName);
+            Assert.Equal("Passed", rows[0].StautsName);
+            Assert.Equal(30m, rows[0].CurrentQty);
+            Assert.Equal("2024-03-01", rows[0].BillDate);
+            Assert.Null(new WmBarcodeIQCEx().LoadByBarCodeInfo(b1.BarCode + "-none"));
+
+            Assert.Equal(rejected.ID, new WmBarcodeIQCEx().LoadRejectByLotnumber(lot).Single().ID);
+        }
+
+        [Fact]
+        public void StockCheckOptionsSplitBarcodesKeptOutOfTheCheck()
+        {
+            string code = DalEntityTests.Unique("CM");
+            BaMaterialEx mat = Material(code);
+            WmBarcodeInfoEx counted = Barcode(mat, "500000011", "L1", 12), kept = Barcode(mat, "500000011", "L2", 8);
+            Barcode(mat, "500000011", "L3", 0);
+            kept.IsNotStockCheck = true;
+            kept.Edited = true;
+            kept.Save();
+            var item = new WmBarcodeInfoEx { MaterialCode = code };
+
+            Assert.Equal(2, new WmBarcodeInfoEx().OpenMaterialStockQuery(null, null, item, 0).Length);
+            Assert.Equal(counted.ID, new WmBarcodeInfoEx().OpenMaterialStockQuery(null, null, item, 1).Single().ID);
+            WmBarcodeInfoEx left = new WmBarcodeInfoEx().OpenMaterialStockQuery(null, null, item, 2).Single();
+            Assert.Equal(kept.ID, left.ID);
+            Assert.Equal(8m, left.CurrentQty);
+            Assert.Equal("公用", left.EmployeeName);
+        }
+
+        [Fact]
+        public void WarehousesOfAFactoryAreListedBehindABlankChoice()
+        {
+            int factory = new Random().Next(1000, 100000);
+            var raw = new BaWarehouseEx { Code = DalEntityTests.Unique("WR"), Name = "Raw", IsjoinQuery = true, IsFIFO = true, FactoryCode = factory, Added = true };
+            var cloth = new BaWarehouseEx { Code = DalEntityTests.Unique("WC"), Name = "Cloth", IsjoinQuery = true, FactoryCode = factory, Added = true };
+            var hidden = new BaWarehouseEx { Code = DalEntityTests.Unique("WH"), Name = "Hidden", FactoryCode = factory, Added = true };
+            raw.Save();
+            cloth.Save();
+            hidden.Save();
+            var user = new SyUserEx { FactoryCode = factory };
+
+            BaWarehouseEx[] joined = new BaWarehouseEx().loadWarehouseByFactory("", "", user, false, "");
+            Assert.Equal(new[] { "0", raw.ID, cloth.ID }, joined.Select(w => w.ID));
+            Assert.Equal(4, new BaWarehouseEx().loadWarehouseByFactory("", "", user, true, "").Length);
+            Assert.Equal(raw.ID, new BaWarehouseEx().loadWarehouseByFactory("", "", user, false, "and IsFIFO = 1").Last().ID);
+            Assert.Equal(cloth.ID, new BaWarehouseEx().loadWarehouseByFactory(cloth.Code, "", user, true, "").Last().ID);
+            Assert.Null(new BaWarehouseEx().loadWarehouseByFactory("", "None", user, true, ""));
+        }
+
+        [Fact]
+        public void OrderLinesNotYetStoredCarryTheirQuantityAndAreFoundByKeeper()
+        {
+            string prefix = DalEntityTests.Unique("SR");
+            int poid = new Random().Next(100000, 900000);
+            string ven = prefix + "V";
+            Write("INSERT INTO PO_Pomain (POID, cPOID, dPODate, cVenCode, cMaker) VALUES (@p0, @p1, '2024-03-05', @p2, 'Maker')", poid, prefix + "PO", ven);
+            Write("INSERT INTO Vendor (cVenCode, cVenName) VALUES (@p0, 'Weaver')", ven);
+            Action<string, string, decimal, object> line = (mat, keeper, qty, arrived) =>
+            {
+                BaMaterialEx m = Material(prefix + mat);
+                var mu = new BaMaterialAndUserEx { MaterialID = m.ID, UserID = "1", DispatchType = 1, Added = true };
+                mu.Save();
+                Write("UPDATE baMaterialAndUser SET UserName = @p0 WHERE ID = @p1", keeper, mu.ID);
+                Write("INSERT INTO Inventory (cInvCode, cInvName) VALUES (@p0, @p1)", m.MaterialCode, "Cloth " + mat);
+                Write("INSERT INTO PO_Podetails (POID, cInvCode, iQuantity, fPoArrQuantity) VALUES (@p0, @p1, @p2, @p3)", poid, m.MaterialCode, qty, arrived);
+            };
+            line("A", "Ann Keeper", 100m, 40m);
+            line("B", "Bob Keeper", 50m, DBNull.Value);
+            line("C", "Ann Keeper", 30m, 30m);
+            DateTime from = new DateTime(2024, 3, 1), to = new DateTime(2024, 3, 10);
+
+            WmStorageRecordEx[] open = new WmStorageRecordEx().LoadInByConditions(from, to, prefix, "", "", 1);
+            Assert.Equal(new[] { 100m, 50m }, open.OrderBy(r => r.cInvCode).Select(r => r.pQuantity));
+            Assert.Equal(40m, open.Single(r => r.cInvCode == prefix + "A").fPoArrQuantity);
+            Assert.All(open, r => Assert.Equal("Weaver", r.cVenName));
+            Assert.Equal(prefix + "B", new WmStorageRecordEx().LoadInByConditions(from, to, prefix, "", "Bob", 1).Single().cInvCode);
+            Assert.Null(new WmStorageRecordEx().LoadInByConditions(from, to, prefix, "", "", 2));
+        }
+    }
+}
