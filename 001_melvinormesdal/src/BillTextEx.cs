@@ -9,9 +9,9 @@ namespace melvinor.mes.dal
         public string BuildCode(string strTableName, string strWhere, string strCodeColumn, string strHeader, int intLength)
         {
             string strCode = "";
-            string tempsql = "SELECT MAX(" + strCodeColumn + ") FROM " + strTableName + " " + strWhere;
+            string tempsql = "SELECT MAX(" + strCodeColumn + ") AS ExpressBillCode FROM " + strTableName + " " + strWhere;
             BillTextEx[] list = LoadBySql(tempsql);
-            if (list == null || list.Length == 0)
+            if (list == null || list.Length == 0 || StringExtend.IsEmptyOrNull(list[0].ExpressBillCode))
             {
                 strCode = strHeader + FormatString(intLength);
             }

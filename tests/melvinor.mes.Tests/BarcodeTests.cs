@@ -89,5 +89,17 @@ namespace melvinor.mes.Tests
             Assert.Contains(code + "SF", enabled);
             Assert.DoesNotContain(code + "YT", enabled);
         }
+
+        [Fact]
+        public void NextBillCodeFollowsTheHighestAndStartsAtOneOnAnEmptySet()
+        {
+            string tag = DalEntityTests.Unique("EX");
+            foreach (string code in new[] { "SF000011", "SF000012" })
+                new BillTextEx { ControlText = tag, ExpressBillCode = code, Added = true }.Save();
+            new BillTextEx { ControlText = tag + "x", ExpressBillCode = "SF000099", Added = true }.Save();
+
+            Assert.Equal("SF000013", new BillTextEx().BuildCode("BillText", "where ControlText = '" + tag + "'", "ExpressBillCode", "SF", 6));
+            Assert.Equal("YT000001", new BillTextEx().BuildCode("BillText", "where ControlText = '" + tag + "-none'", "ExpressBillCode", "YT", 6));
+        }
     }
 }
