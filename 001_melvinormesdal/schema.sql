@@ -4663,7 +4663,8 @@ CREATE TABLE plAssemblyPlanDetail (
   ExtendOne TEXT COLLATE NOCASE,
   ExtendTwo TEXT COLLATE NOCASE,
   ExtendThree TEXT COLLATE NOCASE,
-  AssemblyLineID INT
+  AssemblyLineID INT,
+  AssemblyDate TEXT COLLATE NOCASE
 );
 
 CREATE TABLE plCallSlipDetail (
@@ -5376,8 +5377,8 @@ CREATE TABLE PsRuleWeight (
 );
 
 CREATE TABLE pu_ArrBody (
-  ID INTEGER PRIMARY KEY,
-  autoid TEXT COLLATE NOCASE,
+  ID INT,
+  autoid INTEGER PRIMARY KEY,
   cinvcode TEXT COLLATE NOCASE,
   cinvname TEXT COLLATE NOCASE,
   cinvstd TEXT COLLATE NOCASE,

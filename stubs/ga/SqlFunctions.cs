@@ -1,6 +1,7 @@
 // Part of the stand-in for the in-house library "ga" (not available from any registry): SQL Server and Oracle
 // functions registered on SQLite (Mono.Data.Sqlite) for the adapted SQL: getdate, datediff, dateadd, datename,
-// datepart, ga_convert (CONVERT/CAST), concat, to_date. A value they cannot read gives NULL.
+// datepart, ga_convert (CONVERT/CAST), concat, to_date. A value they cannot read gives NULL. The collation NOCASE
+// (of the schema's text columns and of compared literals) is replaced by SQL Server's way of comparing text.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -17,7 +18,7 @@ namespace ga.dal
         {
             if (sDone) return;
             sDone = true;
-            foreach (Type t in new[] { typeof(GetDate), typeof(DateDiff), typeof(DateAdd), typeof(DateName), typeof(DatePart), typeof(GaConvert2), typeof(GaConvert3), typeof(Concat), typeof(ToDate) })
+            foreach (Type t in new[] { typeof(GetDate), typeof(DateDiff), typeof(DateAdd), typeof(DateName), typeof(DatePart), typeof(GaConvert2), typeof(GaConvert3), typeof(Concat), typeof(ToDate), typeof(NoCase) })
                 SqliteFunction.RegisterFunction(t);
         }
 
@@ -231,6 +232,38 @@ namespace ga.dal
             {
                 return string.Concat(args.Select(a => a == null || a is DBNull ? "" : a is double ? ((double)a).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(a, CultureInfo.InvariantCulture)));
             }
+        }
+
+        /// <summary>
+        /// NOCASE as SQL Server compares text: case-insensitive (ASCII, as SQLite's own NOCASE), trailing spaces
+        /// ignored, and a date at midnight ('2024-03-10 00:00:00', as the stand-in stores datetimes) equal to the
+        /// date alone ('2024-03-10').
+        /// </summary>
+        [SqliteFunction(Name = "NOCASE", FuncType = FunctionType.Collation)]
+        sealed class NoCase : SqliteFunction
+        {
+            static readonly Regex Midnight = new Regex(@"^\d{4}-\d{2}-\d{2} 00:00:00(\.0+)?$");
+
+            public override int Compare(string a, string b)
+            {
+                a = Key(a);
+                b = Key(b);
+                int n = Math.Min(a.Length, b.Length);
+                for (int i = 0; i < n; i++)
+                {
+                    int d = Lower(a[i]) - Lower(b[i]);
+                    if (d != 0) return d;
+                }
+                return a.Length - b.Length;
+            }
+
+            static string Key(string s)
+            {
+                s = s.TrimEnd(' ');
+                return s.Length >= 19 && s[10] == ' ' && Midnight.IsMatch(s) ? s.Substring(0, 10) : s;
+            }
+
+            static int Lower(char c) { return c >= 'A' && c <= 'Z' ? c + 32 : c; }
         }
 
         /// <summary>Oracle to_date(text, format): the text read as a date.</summary>

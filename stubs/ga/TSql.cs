@@ -218,6 +218,7 @@ namespace ga.dal
             t = StripPrefixes(t);
             t = Functions(t);
             t = Top(t);
+            t = SelectAliases(t);
             t = Concat(t);
             t = Literals(t);
             t = InsertDelete(t);
@@ -446,6 +447,42 @@ namespace ga.dal
             return t;
         }
 
+        /// <summary>A select item "name = expr" (T-SQL's column alias) becomes "expr AS name"; only at the top level of a select list.</summary>
+        static List<Tok> SelectAliases(List<Tok> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (!t[i].Is("select")) continue;
+                int k = Next(t, i);
+                if (At(t, k) != null && t[k].IsAny("distinct", "all")) k = Next(t, k);
+                int depth = 0, start = k;
+                for (int j = k; j <= t.Count; j++)
+                {
+                    Tok x = At(t, j);
+                    if (x != null && x.Kind == K.LParen) { depth++; continue; }
+                    if (x != null && x.Kind == K.RParen && depth > 0) { depth--; continue; }
+                    if (depth > 0) continue;
+                    bool end = x == null || x.Kind == K.RParen || x.IsAny("from", "into", "where", "group", "order", "having", "union", "except", "intersect");
+                    if (!end && x.Kind != K.Comma) continue;
+                    int name = start < t.Count && t[start].Kind == K.Space ? Next(t, start) : start;
+                    int eq = Next(t, name);
+                    if (name < j && Next(t, eq) < j && IsName(t[name]) && !t[name].Text.StartsWith("@", StringComparison.Ordinal) && !Keyword(t[name]) && t[eq].Kind == K.Op && t[eq].Text == "=")
+                    {
+                        int last = Prev(t, j);
+                        var item = t.GetRange(Next(t, eq), last - Next(t, eq) + 1);
+                        item.AddRange(Toks(" AS "));
+                        item.Add(t[name]);
+                        t.RemoveRange(name, last - name + 1);
+                        t.InsertRange(name, item);
+                        j += item.Count - (last - name + 1);
+                    }
+                    if (end) break;
+                    start = j + 1;
+                }
+            }
+            return t;
+        }
+
         /// <summary>'+' in a chain of operands that holds a string (a literal or a string function) becomes '||'.</summary>
         static List<Tok> Concat(List<Tok> t)
         {
@@ -556,10 +593,12 @@ namespace ga.dal
         static readonly Regex DateLiteral = new Regex(@"^(\d{4})[-/.](\d{1,2})[-/.](\d{1,2})(?:[ T](\d{1,2}):(\d{1,2})(?::(\d{1,2})(?:\.(\d{1,7}))?)?)?$");
         static readonly Regex UsDateLiteral = new Regex(@"^(\d{1,2})/(\d{1,2})/(\d{4})(?: (\d{1,2}):(\d{1,2})(?::(\d{1,2}))?(?: ?([AaPp][Mm]))?)?$");
 
-        /// <summary>Date literals become yyyy-MM-dd[ HH:mm:ss[.fff]]; 'True'/'False' compared with = or &lt;&gt;, or given as an INSERT value, become 1/0.</summary>
+        /// <summary>Date literals become yyyy-MM-dd[ HH:mm:ss[.fff]]; 'True'/'False' compared with = or &lt;&gt;, or given as an INSERT value, become 1/0;
+        /// a literal compared with a value (=, &lt;&gt;, &lt;, &gt;, BETWEEN) takes COLLATE NOCASE, SQL Server's text comparison (SqlFunctions.NoCase).</summary>
         static List<Tok> Literals(List<Tok> t)
         {
             bool insert = t[First(t)].Is("insert");
+            var upper = new HashSet<Tok>();
             for (int i = 0; i < t.Count; i++)
             {
                 if (t[i].Kind != K.Str) continue;
@@ -567,6 +606,8 @@ namespace ga.dal
                 Tok p = At(t, Prev(t, i));
                 Tok nx = At(t, Next(t, i));
                 bool compared = p != null && p.Kind == K.Op && (p.Text == "=" || p.Text == "<>" || p.Text == "!=");
+                bool collate = Comparison(p) || Comparison(nx) || (p != null && p.Is("between")) || upper.Contains(t[i]);
+                if (p != null && p.Is("between") && nx != null && nx.Is("and") && At(t, Next(t, Next(t, i))) != null) upper.Add(t[Next(t, Next(t, i))]);
                 bool value = insert && p != null && (p.Kind == K.Comma || p.Kind == K.LParen) && nx != null && (nx.Kind == K.Comma || nx.Kind == K.RParen);
                 if ((v.Equals("true", StringComparison.OrdinalIgnoreCase) || v.Equals("false", StringComparison.OrdinalIgnoreCase)) && (compared || value))
                 {
@@ -575,8 +616,14 @@ namespace ga.dal
                 }
                 string norm = NormalizeDate(v);
                 if (norm != null) t[i] = new Tok(K.Str, "'" + norm + "'");
+                if (collate) t.InsertRange(i + 1, Toks(" COLLATE NOCASE"));
             }
             return t;
+        }
+
+        static bool Comparison(Tok x)
+        {
+            return x != null && x.Kind == K.Op && (x.Text == "=" || x.Text == "<>" || x.Text == "!=" || x.Text == "<" || x.Text == ">" || x.Text == "<=" || x.Text == ">=");
         }
 
         internal static string NormalizeDate(string v)
