@@ -94,6 +94,19 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { "P1", "P2" }, packs.Select(p => p.ProductCode).OrderBy(c => c));
         }
 
+        [Fact]
+        public void CheckLinesOfOneArrivalBillInTheDateRange()
+        {
+            string bill = DalEntityTests.Unique("QC");
+            SaveArrival(bill, "2024-04-02 10:00:00", "INV-2", "INV-1");
+            SaveArrival(bill + "x", "2024-04-02 10:00:00", "INV-3");
+            SaveArrival(bill.ToLowerInvariant(), "2024-05-02 10:00:00", "INV-4");
+
+            QlCheckEx[] lines = new QlCheckEx().LoadBy_BillNo("2024-04-01", "2024-04-30", bill);
+            Assert.Equal(new[] { "INV-1", "INV-2" }, lines.Select(l => l.cinvcode).OrderBy(c => c));
+            Assert.All(lines, l => Assert.Equal(bill, l.ccode));
+        }
+
         /// <summary>An audited arrival (U8 rows) with one line per inventory code; returns the head's id.</summary>
         static int SaveArrival(string bill, string made, params string[] inventories)
         {
