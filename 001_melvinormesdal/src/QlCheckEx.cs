@@ -38,37 +38,7 @@ namespace melvinor.mes.dal
         {
             List<QlCheckEx> rtv = new List<QlCheckEx>();
 
-            startdate = Convert.ToDateTime(startdate).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            enddate = Convert.ToDateTime(enddate).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            config = U8Config.Instance;
-            DbOperationHelper dbh = new DbOperationHelper(config.U8CONNECTION_STRING);
-            string strsql = @"select -1 as ID,getdate() as TS,-1 as canUserdQty,null as Memo,0 as IsOk,null as InstoreOrder,null as RejectOrder,null as Item1,null as Item2,null as Item3,null as Item4,null as Item5,null as Item6,null as Item7,null as Item8,
-                            cordercode ,cinvcode ,cinvname ,cinvstd ,fRealQuantity as iquantity,cvencode  ,cvenabbname ,cvenname  
-                             ,ccode ,cmaker,cauditdate,autoid, cinvm_unit,fValidInQuan as frealquantity,fretquantity   as fsumrefusequantity,cmaketime from pu_ArrBody as b inner join  pu_ArrHead as a on a.id = b.id
-                             where iverifystateex =2 and ibilltype = 0 and cmaketime>=@startdate and cmaketime<=@enddate and ccode = @billno ";
-            using (IDbConnection conn = dbh.OpenConnection())
-            using (IDbCommand cmd = dbh.CreateCommand())
-            {
-                cmd.Connection = conn;
-                cmd.CommandText = strsql;
-                foreach (string[] p in new[] { new[] { "@startdate", startdate }, new[] { "@enddate", enddate }, new[] { "@billno", billno } })
-                {
-                    IDbDataParameter par = cmd.CreateParameter();
-                    par.ParameterName = p[0];
-                    par.Value = p[1];
-                    cmd.Parameters.Add(par);
-                }
-                using (IDataReader dr = cmd.ExecuteReader())
-                {
-                    while (dr.Read())
-                    {
-                        QlCheckEx item = new QlCheckEx();
-                        item.LoadToFields(dr);
-                        rtv.Add(item);
-                    }
-                }
-            }
-            return rtv.OrderBy(item => item.ccode).ToArray();
+            return LoadByBillNo(startdate, enddate, billno) ?? rtv.ToArray();
         }
 
         #region 查询所有单号
