@@ -439,6 +439,7 @@ namespace melvinor.mes.dal
             queryResult.Gender = dr["Gender"].DropNullAndEmpty();
             queryResult.Jobreward = dr["Jobreward"].DropNullAndEmpty();
             queryResult.JobwarNum = dr["Jobreward"].DropNullAndEmpty().IsEmptyOrNull() ? 0 : Convert.ToDecimal(dr["Jobreward"].DropNullAndEmpty());
+            queryResult.Organizationmoney = dr["Organizationmoney"].DropNullAndEmpty().IsEmptyOrNull() ? 0 : Convert.ToDecimal(dr["Organizationmoney"].DropNullAndEmpty());
             queryResult.SUMSoirabutie = dr["SUMSoirabutie"].DropNullAndEmpty();
             // Every sum starts at the string "0" so that the Convert.ToDecimal accumulations below
             // never parse null.
@@ -529,8 +530,6 @@ namespace melvinor.mes.dal
 
             //假期
             decimal d_Jobreward = Convert.ToDecimal(queryResult.Jobreward); //基本工资
-            // Organizationmoney is never set on queryResult in this method, so this adds its
-            // default value and not the queried column.
             decimal d_Organizationmoney = Convert.ToDecimal(queryResult.Organizationmoney); //单位标准
             decimal d_FullattendanceSum = Convert.ToDecimal(queryResult.FullattendanceSum); //全勤奖
             decimal d_VacationRealChargeRaw = d_Jobreward + d_Organizationmoney + d_FullattendanceSum;

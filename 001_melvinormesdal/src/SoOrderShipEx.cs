@@ -70,7 +70,7 @@ WHERE CONVERT(varchar(100), a.shipdate, 112)>= CONVERT(varchar(100), '" + (date 
 inner join soOrder so with(nolock) on so.ID = os.SoorderID
 where os.ShipDate >= CONVERT(varchar(100), GETDATE(), 23) and so.CustomID = {0} ", customerID);
             DbOperationHelper helper = new DbOperationHelper();
-            string strBoxNo = ObjectExtend.DropNullAndEmpty(helper.ExcuteNonQuery(sql));
+            string strBoxNo = ObjectExtend.DropNullAndEmpty(helper.ExcuteScalar(sql));
             if (StringExtend.IsEN(strBoxNo))
             {
                 return 0;

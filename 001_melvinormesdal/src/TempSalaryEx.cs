@@ -79,9 +79,70 @@ namespace melvinor.mes.dal
             return value == null ? null : value.Replace("'", "''");
         }
 
+        /// <summary>
+        /// The stored rows with jdate between startDate and endDate, both inclusive, that pass the
+        /// filters of loadDetail, each with its net Dmoney and DQty; null when nothing matches.
+        /// </summary>
         public TempSalaryEx[] LoadAllByCondition(string startDate,string endDate,TempSalaryEx item)
         {
-            return null;
+            List<TempSalaryEx> evals = new List<TempSalaryEx>();
+            string strSql = @"SELECT a.*,a.Jmoney-a.KMoney as Dmoney,a.JQty-a.Kqty as DQty
+                         FROM tempSalary as a 
+                         inner join syUser as us on us.LoginID=a.EmployeeNo
+                         left join syOrganization as sor on sor.id = us.OrganizationID
+                        WHERE 1 = 1 and jdate>= @startDate and jdate<=@endDate ";
+            using (IDbConnection conn = this.DbHelper.OpenConnection())
+            using (IDbCommand cmd = this.DbHelper.CreateCommand())
+            {
+                AddParameter(cmd, "@startDate", startDate);
+                AddParameter(cmd, "@endDate", endDate);
+                if (!string.IsNullOrEmpty(item.SalaryType.Trim()))
+                {
+                    strSql += @"  AND SalaryType LIKE @SalaryType";
+                    AddParameter(cmd, "@SalaryType", "%" + item.SalaryType.Trim() + "%");
+                }
+
+                //部门
+                if (!StringExtend.IsEmptyOrNull(StringExtend.DropNullAndEmpty(item.Remark)))
+                {
+                    strSql += @"  AND sor.DepartName LIKE @DepartName";
+                    AddParameter(cmd, "@DepartName", "%" + item.Remark.Trim() + "%");
+                }
+
+                if (!string.IsNullOrEmpty(item.EmployeeNo.Trim()))
+                {
+                    strSql += @"  AND EmployeeNo LIKE @EmployeeNo";
+                    AddParameter(cmd, "@EmployeeNo", "%" + item.EmployeeNo.Trim() + "%");
+                }
+
+                if (!string.IsNullOrEmpty(item.EmployeeName.Trim()))
+                {
+                    strSql += @"  AND EmployeeName LIKE @EmployeeName";
+                    AddParameter(cmd, "@EmployeeName", "%" + item.EmployeeName.Trim() + "%");
+                }
+
+                cmd.Connection = conn;
+                cmd.CommandText = strSql;
+                using (IDataReader dr = cmd.ExecuteReader())
+                {
+                    while (dr.Read())
+                    {
+                        TempSalaryEx one = new TempSalaryEx();
+                        one.LoadToFields(dr);
+                        evals.Add(one);
+                    }
+                }
+            }
+
+            return evals.Count > 0 ? evals.ToArray() : null;
+        }
+
+        private static void AddParameter(IDbCommand cmd, string name, object value)
+        {
+            IDbDataParameter parameter = cmd.CreateParameter();
+            parameter.ParameterName = name;
+            parameter.Value = value ?? DBNull.Value;
+            cmd.Parameters.Add(parameter);
         }
 
         #region 计时工资汇总导出

@@ -75,9 +75,66 @@ namespace melvinor.mes.dal
             return value == null ? null : value.Replace("'", "''");
         }
 
+        /// <summary>
+        /// The stored rows with jdate between startDate and endDate, both inclusive, that pass the
+        /// filters of loadDetail, each with its net Dmoney and DQty; null when nothing matches.
+        /// </summary>
         public TempSalary_PackEx[] LoadAllByCondition(string startDate, string endDate, TempSalary_PackEx item)
         {
-            return null;
+            List<TempSalary_PackEx> er = new List<TempSalary_PackEx>();
+            var sql = @"SELECT a.*,a.Jmoney-a.KMoney as Dmoney,a.JQty-a.Kqty as DQty
+                         FROM TempSalary_Pack as a 
+                         inner join syUser as us on us.UserName=a.EmployeeName
+                         left join syOrganization as sor on sor.id = us.OrganizationID
+                        WHERE 1 = 1 and jdate>= @startDate and jdate<=@endDate ";
+            using (System.Data.IDbConnection conn = DbHelper.OpenConnection())
+            using (System.Data.IDbCommand cmd = DbHelper.CreateCommand())
+            {
+                AddParameter(cmd, "@startDate", startDate);
+                AddParameter(cmd, "@endDate", endDate);
+                if (!string.IsNullOrEmpty(item.SalaryType.Trim()))
+                {
+                    sql += @"  AND SalaryType LIKE @SalaryType";
+                    AddParameter(cmd, "@SalaryType", "%" + item.SalaryType.Trim() + "%");
+                }
+                if (!StringExtend.IsEmptyOrNull(item.Remark.DropNullAndEmpty()))
+                {
+                    sql += @"  AND sor.DepartName LIKE @DepartName";
+                    AddParameter(cmd, "@DepartName", "%" + item.Remark.Trim() + "%");
+                }
+                if (!string.IsNullOrEmpty(item.EmployeeNo.Trim()))
+                {
+                    sql += @"  AND EmployeeNo LIKE @EmployeeNo";
+                    AddParameter(cmd, "@EmployeeNo", "%" + item.EmployeeNo.Trim() + "%");
+                }
+                if (!string.IsNullOrEmpty(item.EmployeeName.Trim()))
+                {
+                    sql += @"  AND EmployeeName LIKE @EmployeeName";
+                    AddParameter(cmd, "@EmployeeName", "%" + item.EmployeeName.Trim() + "%");
+                }
+
+                cmd.Connection = conn;
+                cmd.CommandText = sql;
+                using (System.Data.IDataReader dr = cmd.ExecuteReader())
+                {
+                    while (dr.Read())
+                    {
+                        TempSalary_PackEx one = new TempSalary_PackEx();
+                        one.LoadToFields(dr);
+                        er.Add(one);
+                    }
+                }
+            }
+
+            return er.Count > 0 ? er.ToArray() : null;
+        }
+
+        private static void AddParameter(System.Data.IDbCommand cmd, string name, object value)
+        {
+            System.Data.IDbDataParameter parameter = cmd.CreateParameter();
+            parameter.ParameterName = name;
+            parameter.Value = value ?? DBNull.Value;
+            cmd.Parameters.Add(parameter);
         }
 
         /// <summary>
