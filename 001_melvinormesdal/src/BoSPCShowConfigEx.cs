@@ -53,7 +53,9 @@ namespace melvinor.mes.dal
         #region
         public BoSPCShowConfigEx[] LoadByProcedureID(int procedureID)
         {
-            return null;
+            BoSPCShowConfigEx cf = new BoSPCShowConfigEx();
+            cf.ProcedureID = procedureID.ToString();
+            return cf.LoadAll("ProcedureID");
         }
         #endregion
 
@@ -70,6 +72,11 @@ namespace melvinor.mes.dal
             string sql = string.Format(@" SELECT * FROM dbo.boSPCShowConfig WITH(NOLOCK) WHERE ProcedureID = {0} ", srcProcedureID);
             BoSPCShowConfigEx[] list = this.LoadBySql(sql);
             if (list.IsEmptyOrNull()) { return; }
+            foreach (BoSPCShowConfigEx item in list)
+            {
+                var one = new BoSPCShowConfigEx() { ProcedureID = targetProcedureID.ToString(), ShowOptionID = item.ShowOptionID, Added = true };
+                one.Save();
+            }
         }
         #endregion
 

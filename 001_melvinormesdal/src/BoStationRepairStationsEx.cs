@@ -106,9 +106,7 @@ namespace melvinor.mes.dal
         }
         public void DeleteByStationID(string stationID)
         { 
-           // The literal puts a space before the value, as "' 5'", so the comparison uses that
-           // padded text.
-           string sql= string.Format(@"delete BoStationRepairStations where StationID  =' {0}'",(stationID ?? "").Replace("'", "''"));
+           string sql= string.Format(@"delete BoStationRepairStations where StationID  ='{0}'",(stationID ?? "").Replace("'", "''"));
            // Runs on its own new helper rather than this.DbHelper, so it does not share that
            // helper's connection or transaction.
            DbOperationHelper db = new DbOperationHelper();

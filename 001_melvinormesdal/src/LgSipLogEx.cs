@@ -48,11 +48,11 @@ namespace melvinor.mes.dal
         }
 
         /// <summary>
-        /// Saves nothing. It only looks up an existing row with the same ExeTime and SIPCode, and
-        /// returns null if there is none.
+        /// Saves the log, then reads it back by its ExeTime and SIPCode.
         /// </summary>
         public LgSipLogEx SaveToDB(LgSipLogEx lg)
         {
+            lg.Save();
             LgSipLogEx[] lgArr = LoadByTimeAndSipcode(lg.ExeTime, lg.SIPCode);
 
             if (lgArr == null || lgArr.Length < 1)

@@ -156,6 +156,18 @@ namespace melvinor.mes.dal
 
         public void AuthOne(string userid, string formid)
         {
+            if (userid == "0" || String.IsNullOrEmpty(userid))
+                return;
+            if (formid == "0" || String.IsNullOrEmpty(formid))
+                return;
+
+            this._UserID = Convert.ToInt32(userid);
+            this._TypeID = Convert.ToInt32(formid);
+            if (this.Exist("UserID", "TypeID"))
+                return;
+
+            var one = new MsgUserAndTypeEx() { UserID = this._UserID, TypeID = this._TypeID, Added = true };
+            one.Save();
         }
 
         /// <summary>

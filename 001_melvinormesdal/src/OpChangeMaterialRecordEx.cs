@@ -212,9 +212,7 @@ namespace melvinor.mes.dal
         /// </summary>
         public OpChangeMaterialRecordEx GetLastNotDealOKRecord(string orderID)
         {
-            // The literal has a space before {0}, so the compared value is the ID with a leading
-            // space.
-            string SQL = string.Format(@"select top(1) * from OpChangeMaterialRecord with(nolock) where MainPlanID =' {0}' and Status <> {1} and Status <> {2} order by OriginalTime desc",
+            string SQL = string.Format(@"select top(1) * from OpChangeMaterialRecord with(nolock) where MainPlanID ='{0}' and Status <> {1} and Status <> {2} order by OriginalTime desc",
                 (orderID ?? string.Empty).Replace("'", "''"), EChangeMaterialStatus.已停线.GetHashCode(), EChangeMaterialStatus.已取消.GetHashCode());
 
             OpChangeMaterialRecordEx[] records = LoadBySql(SQL);

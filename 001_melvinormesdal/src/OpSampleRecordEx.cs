@@ -139,7 +139,7 @@ namespace melvinor.mes.dal
     /// <returns></returns>
     public bool IsHasNoDealOKRecord(int orderID)
     {
-        string SQL = string.Format("SELECT count(*) FROM  opSampleRecord WHERE  [OrderID]  = {0} AND [IsDealOK] = 0 ", orderID);
+        string SQL = string.Format("SELECT count(*) FROM  opSampleRecord WHERE  [OrderID]  = {0} AND [IsConfirmOK] = 0 ", orderID);
         var ret = DbHelper.ExcuteScalar(SQL);
         if (ret == null)
         {

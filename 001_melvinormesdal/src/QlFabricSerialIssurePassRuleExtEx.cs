@@ -30,7 +30,7 @@ namespace melvinor.mes.dal
     /// </summary>
     public void DeleteByMainID(string mainID)
     {
-       string Sql = "delete from [QlFabricSerialIssurePassRuleExt] where IssureRuleID =' " + SqlLiteral.Escape(mainID) + "'";
+       string Sql = "delete from [QlFabricSerialIssurePassRuleExt] where IssureRuleID ='" + SqlLiteral.Escape(mainID) + "'";
        this.DbHelper.ExcuteNonQuery(Sql);
     }
 

@@ -36,7 +36,7 @@ namespace melvinor.mes.dal
     /// </summary>
     public void DeleteByMainID(string mainID)
     {
-       string Sql = "delete from [QlFabricSerialIssurePassRuleImg] where IssureRuleID =' " + SqlLiteral.Escape(mainID) + "' ";
+       string Sql = "delete from [QlFabricSerialIssurePassRuleImg] where IssureRuleID ='" + SqlLiteral.Escape(mainID) + "' ";
        this.DbHelper.ExcuteNonQuery(Sql);
     }
 

@@ -44,7 +44,7 @@ namespace melvinor.mes.dal{
             // null, takes the first branch.
             if (orderid != "0")
             {
-                sql += @" WHERE OrderID =' " + SqlValue.Escape(orderid) + "' ";
+                sql += @" WHERE OrderID ='" + SqlValue.Escape(orderid) + "' ";
             }
             else if(!StringExtend.IsEmptyOrNull(orderno))
             {

@@ -186,8 +186,7 @@ namespace melvinor.mes.dal
         }
 
         /// <summary>
-        /// Deletes all the user's screen grants, then loads the screens and the user; no grant rows
-        /// are written here.
+        /// Deletes all the user's screen grants, then grants every screen.
         /// </summary>
         public void AuthAll(string userid)
         {
@@ -208,6 +207,13 @@ namespace melvinor.mes.dal
             SyUserEx us = new SyUserEx();
             us.ID = userid;
             us.Load();
+
+            //授权        
+            foreach (SyFormTabletEx item in fmarr)
+            {
+                var one = new SyUserBoardAuthEx() { UserID = userid, FormID = item.ID, Added = true };
+                one.Save();
+            }
         }
 
         public void CancelAll(string userid)

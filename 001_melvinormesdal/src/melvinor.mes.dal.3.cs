@@ -1078,7 +1078,7 @@ namespace melvinor.mes.dal
 
         public Userinfo[] LoadAllJob(string deaprtName, string departcode, string jobname, string jobcode)
         {
-            string strsql = @"SELECT job.*,depart,depart.sNum,depart.sName FROM U8V13.UFDATA_006_2019.dbo.hr_om_job   job   
+            string strsql = @"SELECT job.*,depart.sNum,depart.sName FROM U8V13.UFDATA_006_2019.dbo.hr_om_job   job   
 LEFT JOIN U8V13.UFDATA_006_2019.dbo.fa_Departments   depart ON depart.sNum=job.cDepCode  where 1=1  ";
             if (!deaprtName.IsEmptyOrNull())
             {
@@ -1090,14 +1090,13 @@ LEFT JOIN U8V13.UFDATA_006_2019.dbo.fa_Departments   depart ON depart.sNum=job.c
             }
             if (!jobname.IsEmptyOrNull())
             {
-                // jobname is matched against the job code and jobcode against the job name. The
-                // first two clauses start with no leading space and rely on the trailing spaces of
-                // the text before them.
-                strsql = strsql + string.Format(" and job.cJobcode   like'%{0}%'", SqlText.Escape(jobname));
+                // The first two clauses start with no leading space and rely on the trailing spaces
+                // of the text before them.
+                strsql = strsql + string.Format(" and job.vjobname   like'%{0}%'", SqlText.Escape(jobname));
             }
             if (!jobcode.IsEmptyOrNull())
             {
-                strsql = strsql + string.Format("and  job.vjobname   like '%{0}%'", SqlText.Escape(jobcode));
+                strsql = strsql + string.Format("and  job.cJobcode   like '%{0}%'", SqlText.Escape(jobcode));
             }
             return this.LoadBySql(strsql);
         }

@@ -110,6 +110,17 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void SipLogsAreSavedAndFoundByTimeAndCode()
+        {
+            string code = Unique("SIP");
+            LgSipLogEx first = new LgSipLogEx().SaveToDB(new LgSipLogEx().CreateLog(code, "Orders"));
+            LgSipLogEx second = new LgSipLogEx().SaveToDB(new LgSipLogEx().CreateLog(code + "b", "Stock"));
+
+            Assert.NotEqual(first.ID, second.ID);
+            Assert.Equal("Stock", new LgSipLogEx().LoadByTimeAndSipcode(second.ExeTime, code + "b").Single().SipName);
+        }
+
+        [Fact]
         public void DeletingTheBomClearsTheOrderFlag()
         {
             var order = new SoOrderEx { SOOrderNo = Unique("SO"), IsHasBom = true, Added = true };

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -88,6 +89,54 @@ namespace melvinor.mes.Tests
             order.Save();
             Assert.Equal(int.Parse(order.ID), new SoOrderEx().GetIDByOrderNo(order.SOOrderNo));
             Assert.Null(new SoOrderEx().GetIDByOrderNo(order.SOOrderNo + "-none"));
+        }
+
+        [Fact]
+        public void OrderArgumentsAreFoundByOrderIdOrByNumber()
+        {
+            var order = new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), Added = true };
+            order.Save();
+            new SoOrderArgEx { OrderID = order.ID, ParaCode = "W", ParaValue = "1200", Added = true }.Save();
+            new SoOrderArgEx { OrderID = order.ID, ParaCode = "H", ParaValue = "850", Added = true }.Save();
+            new SoOrderArgEx { OrderID = order.ID + "0", ParaCode = "W", Added = true }.Save();
+
+            Assert.Equal(new[] { "H", "W" }, new SoOrderArgEx().LoadByOrderIDOrNo(order.ID, null).Select(a => a.ParaCode).OrderBy(c => c));
+            Assert.Equal(2, new SoOrderArgEx().LoadByOrderIDOrNo("0", order.SOOrderNo).Length);
+        }
+
+        [Fact]
+        public void U8JobsAreFilteredByDepartmentAndByJobNameOrCode()
+        {
+            string u = DalEntityTests.Unique("");
+            Insert("INSERT INTO fa_Departments (sNum, sName) VALUES (@p0, @p1)", "D1" + u, "Cutting " + u);
+            Insert("INSERT INTO fa_Departments (sNum, sName) VALUES (@p0, @p1)", "D2" + u, "Sewing " + u);
+            Insert("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J1" + u, "Cutter " + u);
+            Insert("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J2" + u, "Packer " + u);
+            Insert("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D2" + u, "J3" + u, "Sewer " + u);
+
+            Assert.Equal(2, new Userinfo().LoadAllJob("Cutting " + u, "", "", "").Length);
+            Assert.Equal(3, new Userinfo().LoadAllJob("", u, "", "").Length);
+            Assert.Single(new Userinfo().LoadAllJob("", "", "Sewer " + u, ""));
+            Assert.Single(new Userinfo().LoadAllJob("", "", "", "J2" + u));
+        }
+
+        static void Insert(string sql, params object[] values)
+        {
+            var db = new DbOperationHelper();
+            using (IDbConnection conn = db.OpenConnection())
+            using (IDbCommand cmd = db.CreateCommand())
+            {
+                cmd.Connection = conn;
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    IDbDataParameter p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    cmd.Parameters.Add(p);
+                }
+                cmd.ExecuteNonQuery();
+            }
         }
 
         [Fact]

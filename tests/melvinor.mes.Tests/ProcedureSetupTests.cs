@@ -1,0 +1,45 @@
+using System;
+using System.Linq;
+using melvinor.mes.dal;
+using Xunit;
+
+namespace melvinor.mes.Tests
+{
+    /// <summary>Station and procedure set-up: repair stations of a station and the SPC display options of a procedure.</summary>
+    [Collection("db")]
+    public class ProcedureSetupTests
+    {
+        [Fact]
+        public void RepairStationsOfAStationAreDeletedAndOthersStay()
+        {
+            var station = new BoStationEx { StationCode = DalEntityTests.Unique("ST"), Added = true };
+            var other = new BoStationEx { StationCode = DalEntityTests.Unique("ST"), Added = true };
+            var repair = new BoStationEx { StationCode = DalEntityTests.Unique("RS"), Added = true };
+            station.Save();
+            other.Save();
+            repair.Save();
+            new BoStationRepairStationsEx { StationID = station.ID, RepairStationID = repair.ID, Added = true }.Save();
+            new BoStationRepairStationsEx { StationID = station.ID, RepairStationID = other.ID, Added = true }.Save();
+            new BoStationRepairStationsEx { StationID = other.ID, RepairStationID = repair.ID, Added = true }.Save();
+
+            new BoStationRepairStationsEx().DeleteByStationID(station.ID);
+
+            Assert.Null(new BoStationRepairStationsEx().LoadByStationID(station.ID));
+            Assert.Equal(repair.StationCode, new BoStationRepairStationsEx().LoadByStationID(other.ID).Single().RepairStationCode);
+        }
+
+        [Fact]
+        public void SpcShowConfigIsCopiedOverTheTargetProcedure()
+        {
+            int source = new Random().Next(100000, 900000), target = source + 1;
+            new BoSPCShowConfigEx { ProcedureID = source.ToString(), ShowOptionID = "11", Added = true }.Save();
+            new BoSPCShowConfigEx { ProcedureID = source.ToString(), ShowOptionID = "12", Added = true }.Save();
+            new BoSPCShowConfigEx { ProcedureID = target.ToString(), ShowOptionID = "13", Added = true }.Save();
+
+            new BoSPCShowConfigEx().DoCopy(source, target);
+
+            Assert.Equal(new[] { "11", "12" }, new BoSPCShowConfigEx().LoadByProcedureID(target).Select(c => c.ShowOptionID).OrderBy(o => o));
+            Assert.Equal(new[] { "11", "12" }, new BoSPCShowConfigEx().LoadByProcedureID(source).Select(c => c.ShowOptionID).OrderBy(o => o));
+        }
+    }
+}
