@@ -138,6 +138,8 @@ namespace melvinor.mes.dal
             user.Load();
             foreach (MsgTypeEx item in res)
             {
+                var one = new MsgUserAndTypeEx() { UserID = Convert.ToInt32(userid), TypeID = Convert.ToInt32(item.ID), Added = true };
+                one.Save();
             }
         }
 

@@ -30,7 +30,7 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
-        public void MessageTypeGrantIsWrittenOnceAndListedAgainstEveryType()
+        public void MessageTypesAreGrantedOneOrAllAndListedAgainstEveryType()
         {
             var type = new MsgTypeEx { TypeCode = DalEntityTests.Unique("T"), Added = true };
             var notGranted = new MsgTypeEx { TypeCode = DalEntityTests.Unique("T"), Added = true };
@@ -45,6 +45,11 @@ namespace melvinor.mes.Tests
             List<MsgUserAndTypeEx> list = auth.LoadAllByUserID(user);
             Assert.Equal(type.TypeCode, list.Single(t => t.IsAuth).TypeCode);
             Assert.Contains(list, t => t.TypeCode == notGranted.TypeCode && !t.IsAuth);
+
+            auth.AuthAll(user);
+            list = auth.LoadAllByUserID(user);
+            Assert.Equal(new MsgTypeEx().LoadAll().Length, list.Count);
+            Assert.All(list, t => Assert.True(t.IsAuth));
         }
     }
 }
