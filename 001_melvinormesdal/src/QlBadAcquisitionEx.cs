@@ -453,7 +453,7 @@ namespace melvinor.mes.dal
         /// <summary>
         /// Rows grouped per barcode and procedure, limited to the default routing of the product;
         /// the nested subqueries restrict barcodes to those passed through execution in the date
-        /// range. customerid and stationid are accepted but not applied.
+        /// range. stationid is accepted but not applied.
         /// </summary>
         public QlBadAcquisitionEx[] GetBadProcedure_ZTLEx(int Materialid, int customerid, string startdate, string enddate, int stationid)
         {
@@ -462,6 +462,8 @@ namespace melvinor.mes.dal
             string strWhere = " SELECT  a.BarCode,a.ProcedureID,a.ProcedureCode,a.ProcedureName, count(*) as BadQuantity  FROM dbo.qlBadAcquisition as a \r\n                            inner join syQPoor as qp1 on a.FirstPoor= qp1.ID  \r\n                            inner join syQPoor as qp2 on a.SecondPoor= qp2.ID \r\n                            inner join  plAssemblyPlanDetail as pl on pl.WorOrder = a.WorOrder\r\n                            inner join boRouting rt on rt.ProductID = pl.MaterialID\r\n                            inner join boRoutingProcedure as rp on rp.boRoutingID =rt.id\r\n                            where a.IsRepair = 0 and rt.IsDefault='1'  and a.BarCode in ( \r\n                            \r\n                            SELECT  a.BarCode  FROM dbo.qlBadAcquisition as a \r\n                            inner join syQPoor as qp1 on a.FirstPoor= qp1.ID  \r\n                            inner join syQPoor as qp2 on a.SecondPoor= qp2.ID \r\n                            inner join plAssemblyPlanDetail as b on b.WorOrder = a.WorOrder\r\n                            where a.IsRepair = 0  and a.BarCode in ( select distinct excutemain.InternalCode\r\n                             from opPlanExecutDetail as excutedetail inner join opPlanExecutMain as excutemain on excutedetail.PlanExecutMainID = excutemain.id\r\n                             inner join plAssemblyPlanDetail as plandetail on excutemain.AssemblyPlanDetailID = plandetail.ID\r\n                   where excutedetail.PassTime is not null and excutemain.createdate>='" + startdate + "' and excutemain.createdate<='" + enddate + "'  ";
             if (Materialid > 0)
                 strWhere += " and plandetail.Materialid = " + Materialid.ToString() + " ";
+            if (customerid > 0)
+                strWhere += " and plandetail.customerid = " + customerid.ToString() + " ";
             // The first closing bracket ends the innermost IN list and groups its barcodes; the
             // second ends the middle subquery. Both must stay in this order.
             strWhere += "   ) group by a.BarCode ";
