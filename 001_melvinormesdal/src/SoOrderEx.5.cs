@@ -1276,6 +1276,22 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date
 
 
 
+            if (!isSetinglogictics)
+
+            {
+
+                strTemp = string.Format(" and  ( CourierNumber  =''OR  CourierNumber IS NULL)  ");
+
+            }
+
+            else
+
+            {
+
+                strTemp = string.Format(" and  CourierNumber is    not  NULL");
+
+            }
+
             strTemp += string.Format("   and   FactoryCode={0} ", userEx.FactoryCode);
 
             if (!so.SOOrderNo.IsEmptyOrNull())
@@ -1314,7 +1330,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date
 
                                  WHERE 1=1  " + strWhereSql + @"
 
-                                 and  ( CourierNumber  =''OR  CourierNumber IS NULL)     and   FactoryCode=0    AND  so.IsshipOut=1    and so.SoOrgID is null 
+                                 " + strTemp + @"  AND  so.IsshipOut=1    and so.SoOrgID is null 
 
                                  AND so.OrderType   NOT IN ('墙布','墙背景','杆轨', '工艺品')
 
@@ -1326,7 +1342,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date
 
                                  WHERE 1=1 " + strWhereSql + @"
 
-                                 and  ( CourierNumber  =''OR  CourierNumber IS NULL)     and   FactoryCode=0  AND  so.IsshipOut=1    and so.SoOrgID is null 
+                                 " + strTemp + @"  AND  so.IsshipOut=1    and so.SoOrgID is null 
 
                                  and ( so.OrderType IN ('墙布','墙背景','杆轨', '工艺品') or  so.item25 = '成品绑绳') )  so     where 1=1
 
