@@ -509,7 +509,7 @@ namespace melvinor.mes.dal
 
                 ServiceFlow = this.ReadDataReaderValue(dr, "ServiceFlow").DropNullAndEmpty();
                 OrderResponse = this.ReadDataReaderValue(dr, "OrderResponse").DropNullAndEmpty();
-                OrderType = this.ReadDataReaderValue(dr, " OrderType").DropNullAndEmpty();
+                OrderType = this.ReadDataReaderValue(dr, "OrderType").DropNullAndEmpty();
                 CustomName = this.ReadDataReaderValue(dr, "CustomName").DropNullAndEmpty();
                 MaterialName = this.ReadDataReaderValue(dr, "MaterialName").DropNullAndEmpty();
                 dealStates = this.ReadDataReaderValue(dr, "dealStates").DropNullAndEmpty();
@@ -607,8 +607,7 @@ namespace melvinor.mes.dal
 
 
             //服务处理
-            StringBuilder strBuilder = new StringBuilder(@" SELECT * FROM (//SELECT p_id, ser.fk_order_code ,  ser.fk_franchisee_code , ser.fk_franchisee_user_logid , ser.s_category , ser.s_desc , ser.assignmentPeople , ser.s_duty , ser.s_duty_who , ser.s_mobile , ser.s_who , ser.s_modify_code , ser.d_refund_amount , ser.s_status , ser.dt_create_date , ser.dt_modify_date , ser.s_order_category ,   ser.s_service_suggestion ,  ser.dt_service_confirm ,   ser.dt_service_sign ,   ser.s_express_name ,   ser.s_express_code ,   ser.s_express_attachment ,   ser.s_duty_whoTime ,    ser.s_merchandiser , ser.s_produce_suggestion , ser.s_finance_suggestion ,  ser.dt_service_accept , ser.dt_service_finash ,ser.s_sercice_back ,ser.s_disaccept_handle ,ser.dt_kf_Response ,ser.s_kf_ResponseTime ,ser.s_two_DealResponse ,ser.dt_two_dealResponsetime ,ser.s_two_dealResponseRemark ,ser.s_Three_DealResponse ,ser.dt_Three_dealResponsetime ,ser.s_three_dealResponseRemark ,ser.s_Four_dealResponseRemark ,ser.s_Four_DealResponse ,ser.dt_Four_dealResponsetime ,s_kf_QuestiionType,ser.b_HadTicket,fk_service_name,'OMS'OrderFrom,ser.b_service_end,ser.b_service_accept,ser.dt_service_back,ser.dt_disaccept_handle,ser.s_advice_merchandiser,ser.s_ExpressMoney,ser.dt_factory_date,
-                    SELECT
+            StringBuilder strBuilder = new StringBuilder(@" SELECT * FROM (SELECT p_id, ser.fk_order_code ,  ser.fk_franchisee_code , ser.fk_franchisee_user_logid , ser.s_category , ser.s_desc , ser.assignmentPeople , ser.s_duty , ser.s_duty_who , ser.s_mobile , ser.s_who , ser.s_modify_code , ser.d_refund_amount , ser.s_status , ser.dt_create_date , ser.dt_modify_date , ser.s_order_category ,   ser.s_service_suggestion ,  ser.dt_service_confirm ,   ser.dt_service_sign ,   ser.s_express_name ,   ser.s_express_code ,   ser.s_express_attachment ,   ser.s_duty_whoTime ,    ser.s_merchandiser , ser.s_produce_suggestion , ser.s_finance_suggestion ,  ser.dt_service_accept , ser.dt_service_finash ,ser.s_sercice_back ,ser.s_disaccept_handle ,ser.dt_kf_Response ,ser.s_kf_ResponseTime ,ser.s_two_DealResponse ,ser.dt_two_dealResponsetime ,ser.s_two_dealResponseRemark ,ser.s_Three_DealResponse ,ser.dt_Three_dealResponsetime ,ser.s_three_dealResponseRemark ,ser.s_Four_dealResponseRemark ,ser.s_Four_DealResponse ,ser.dt_Four_dealResponsetime ,s_kf_QuestiionType,ser.b_HadTicket,fk_service_name,'OMS'OrderFrom,ser.b_service_end,ser.b_service_accept,ser.dt_service_back,ser.dt_disaccept_handle,ser.s_advice_merchandiser,ser.s_ExpressMoney,ser.dt_factory_date,
                       CASE WHEN   ser.b_sign=1 THEN '已签收' ELSE '未签收' END AS IsSign,  '' AS IsReturn, ser.s_status   ser_status,
                      CASE  WHEN  ser.b_refund=1 THEN '√'  ELSE '×'  END AS IsRefund,
                      CASE  WHEN b_agree_refund =1 THEN '同意'ELSE '不同意'  END IsAgree_refund,

@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using melvinor.mes.dal;
+using melvinor.mes.dal.oms;
+using Xunit;
+
+namespace melvinor.mes.Tests
+{
+    /// <summary>After-sales service tickets with their log, and OMS orders with their audit entries.</summary>
+    [Collection("db")]
+    public class OmsServiceTests
+    {
+        [Fact]
+        public void ServiceTicketsAreListedWithTheirOrderAndLogged()
+        {
+            string pre = DalEntityTests.Unique("SV");
+            new SoOrderEx { SOOrderNo = pre + "A", OrderType = "Curtain", MaterialName = "Linen", Item13 = "2024-01-01", Added = true }.Save();
+            new SoOrderEx { SOOrderNo = pre + "B", OrderType = "Wall", MaterialName = "Silk", Item13 = "2024-01-05", Added = true }.Save();
+            foreach (var code in new[] { "A", "B", "C" })
+                new T_serviceEx { fk_order_code = pre + code, b_admin_agree = true, b_delete = code == "C", s_status = "100", dt_create_date = new DateTime(2024, 1, 11), Added = true }.Save();
+
+            T_serviceEx[] listed = new T_serviceEx().OMS_LoadServiceByCCPeopleNo(null, null, null, null, new T_serviceEx { fk_order_code = pre }).OrderBy(s => s.fk_order_code).ToArray();
+            Assert.Equal(new[] { "Curtain", "Wall" }, listed.Select(s => s.OrderType));
+            Assert.Equal(pre + "B", new T_serviceEx().OMS_LoadServiceByCCPeopleNo(null, null, null, null, new T_serviceEx { fk_order_code = pre, OrderType = "Wall" }).Single().fk_order_code);
+
+            Assert.Null(new T_serviceEx().OMS_serviceEx_LoadServiceInfo(null, null, null, null, new T_serviceEx { fk_order_code = pre + "none" }, null, null, 0, 0, 0, null, null, null, null));
+
+            T_serviceEx curtain = listed[0];
+            curtain.ServiceFlow = "registered";
+            curtain.dt_modify_date = new DateTime(2024, 1, 11, 9, 0, 0);
+            curtain.Add(curtain, "Ann", 1);
+            curtain.ServiceFlow = "accepted";
+            curtain.dt_service_accept = new DateTime(2024, 1, 12);
+            curtain.Add(curtain, "Bo", 2);
+            T_service_logEx[] log = new T_service_logEx().OMS_GetServiseLog(curtain.p_id);
+            Assert.Equal(new[] { "registered", "accepted" }, log.OrderBy(l => l.p_id).Select(l => l.s_desc));
+            Assert.Equal(new[] { "Ann", "Bo" }, log.OrderBy(l => l.p_id).Select(l => l.s_who));
+            Assert.Equal(new DateTime?[] { new DateTime(2024, 1, 11, 9, 0, 0), new DateTime(2024, 1, 12) }, log.OrderBy(l => l.p_id).Select(l => l.dt_modify_date));
+            new T_service_logEx().Edit(new T_service_logEx { p_id = curtain.p_id, s_desc = "closed", s_who = "Cy", fk_service_status = "300" });
+            Assert.Equal(new[] { "closed", "closed" }, new T_service_logEx().OMS_GetServiseLog(curtain.p_id).Select(l => l.s_desc));
+            Assert.Null(new T_service_logEx().OMS_GetServiseLog(listed[1].p_id));
+        }
+
+        [Fact]
+        public void ClothOrdersAreFoundByStatusWithTheirAuditEntries()
+        {
+            string pre = DalEntityTests.Unique("O").Substring(0, 9), group = "G" + pre, shop = "F" + pre;
+            long customer = (long)Insert("INSERT INTO t_customer (fk_franchisee_id, s_name) VALUES (@p0, 'Buyer'); SELECT last_insert_rowid()", shop);
+            Insert("INSERT INTO t_franchisee (p_code, s_name) VALUES (@p0, 'Shop East')", shop);
+            Insert("INSERT INTO t_customer_order_group (p_code, fk_customer_id, dt_approval_date3) VALUES (@p0, @p1, '2024-03-02 08:00:00')", group, customer);
+            decimal key = new Random().Next(1, 100000000) * 10m;
+            foreach (var o in new[] { new[] { "1", "墙布", "cg_order" }, new[] { "2", "墙布", "storage" }, new[] { "3", "墙背景", "cg_order" }, new[] { "4", "墙布", "waiting" } })
+                new T_customer_orderEx { p_id = key + int.Parse(o[0]), s_code = pre + o[0], fk_group_id = group, e_category = o[1], e_status = o[2], Added = true }.Save();
+            new Ry_order_auditEx { order_id = pre + "1", order_state = "cg_order", create_date = new DateTime(2024, 3, 5), czy = "Li", u8_no = "PO1", Added = true }.Save();
+            new Ry_order_auditEx { order_id = pre + "2", order_state = "cg_order", create_date = new DateTime(2024, 3, 4), czy = "Li", u8_no = "PO2", Added = true }.Save();
+            new Ry_order_auditEx { order_id = pre + "2", order_state = "storage", create_date = new DateTime(2024, 3, 6), czy = "Wang", Added = true }.Save();
+            DateTime from = new DateTime(2024, 3, 1), to = new DateTime(2024, 3, 10);
+
+            T_customer_orderEx ordered = new T_customer_orderEx().LoadByConditions("墙布", from, to, "cg_order", "", "", group, "", "", "", "", false).Single();
+            Assert.Equal(pre + "1", ordered.s_code);
+            Assert.Equal("Shop East", ordered.s_customer_name);
+            Assert.Equal("PO1", ordered.cg_order_u8_no);
+
+            T_customer_orderEx[] all = new T_customer_orderEx().LoadByConditions("墙布", from, to, "", "", "", group, "", "", "", "", false).OrderBy(o => o.s_code).ToArray();
+            Assert.Equal(new[] { pre + "1", pre + "2" }, all.Select(o => o.s_code));
+            Assert.Equal(new DateTime(2024, 3, 4), all[1].cg_order_time);
+            Assert.Equal("Wang", all[1].storage_person);
+            Assert.Equal(pre + "2", new T_customer_orderEx().LoadByConditions("墙布", from, to, "storage", "", "", group, "", "", "", "", false).Single().s_code);
+            Assert.Null(new T_customer_orderEx().LoadByConditions("墙布", from, to, "storage", "", "", group, "", "", "", "", true));
+
+            Assert.Equal(pre + "2", new Ry_order_auditEx().LoadGivenInfo(new[] { pre + "1", pre + "2" }, "storage", "Wang").Single().order_id);
+            Assert.Null(new Ry_order_auditEx().LoadByCodes(new string[0]));
+        }
+
+        static object Insert(string sql, params object[] values)
+        {
+            var db = new ga.dal.DbOperationHelper();
+            using (var conn = db.OpenConnection())
+            using (var cmd = db.CreateCommand())
+            {
+                cmd.Connection = conn;
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    var p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    cmd.Parameters.Add(p);
+                }
+                return cmd.ExecuteScalar();
+            }
+        }
+    }
+}
