@@ -326,11 +326,9 @@ namespace melvinor.mes.dal
                 _ProcedureCode = this.ReadDataReaderValue(dr, "ProcedureCode").DropNullAndEmpty();
                 _ProcedureName = this.ReadDataReaderValue(dr, "ProcedureName").DropNullAndEmpty();
                 _WorkSection = this.ReadDataReaderValue(dr, "WorkSection").DropNullAndEmpty();
-                // A null or empty IsMonitor reads as true, and any non-empty value, including "0"
-                // or "False", reads as false.
-                _IsMonitor = Convert.ToBoolean(this.ReadDataReaderValue(dr, "IsMonitor").DropNullAndEmpty() == "" ? true : false);
-                // Same inversion as IsMonitor: only a missing or empty IsOutput column gives true.
-                _IsOutput = Convert.ToBoolean(this.ReadDataReaderValue(dr, "IsOutput").DropNullAndEmpty() == "" ? true : false);
+                // A null or empty IsMonitor or IsOutput reads as false.
+                _IsMonitor = Convert.ToBoolean(this.ReadDataReaderValue(dr, "IsMonitor").DropNullAndEmpty() == "" ? "False" : this.ReadDataReaderValue(dr, "IsMonitor").DropNullAndEmpty());
+                _IsOutput = Convert.ToBoolean(this.ReadDataReaderValue(dr, "IsOutput").DropNullAndEmpty() == "" ? "False" : this.ReadDataReaderValue(dr, "IsOutput").DropNullAndEmpty());
 
                 // A missing or empty value becomes 0; a non-numeric string throws and is swallowed
                 // by the catch, skipping every field after this one.
@@ -343,10 +341,7 @@ namespace melvinor.mes.dal
                 //工位资料
                 if (!this.ReadDataReaderValue(dr, "WorkPartID").DropNullAndEmpty().IsEmptyOrNull())
                 {
-                    // When WorkPartID is present it is written to both _WorkPartID and
-                    // _MaterialName, overwriting the material name read just above; when it is
-                    // absent both keep their earlier values.
-                    _WorkPartID = _MaterialName = this.ReadDataReaderValue(dr, "WorkPartID").DropNullAndEmpty();
+                    _WorkPartID = this.ReadDataReaderValue(dr, "WorkPartID").DropNullAndEmpty();
                 }
                 _WorkPartCode = this.ReadDataReaderValue(dr, "WorkPartCode").DropNullAndEmpty();
                 _WorkPartName = this.ReadDataReaderValue(dr, "WorkPartName").DropNullAndEmpty();

@@ -548,9 +548,7 @@ namespace melvinor.mes.dal
             string sql = "select detail.*,plans.AssemblyDate,plans.AssemblyLineID,line.Code as AssemblyLineCode,line.Name as AssemblyLineName, ";
             sql += " plans.CreateUserID as PlanCreateID,users.UserName as PlanCreateName, ";
             sql += " plans.EditUserID as PlanEditID,usere.UserName as PlanEditName,plans.VesionNo  ";
-            // The subquery matches AssemblyPlanDetailID against the plan header id, not the line
-            // id as the other queries do. Filtering in memory below depends on that value.
-            sql += " ,(select count(AssemblyPlanDetailID) from opPlanExecutMain where AssemblyPlanDetailID= plans.ID) as OnlineQty  ";
+            sql += " ,(select count(AssemblyPlanDetailID) from opPlanExecutMain where AssemblyPlanDetailID= detail.ID) as OnlineQty  ";
             sql += " from plAssemblyPlanDetail as detail ";
             sql += " inner join plAssemblyPlan as plans on detail.AssemblyPlanID = plans.ID  ";
             sql += " inner join baAssemblyLine as line on plans.AssemblyLineID = line.id ";
@@ -836,12 +834,15 @@ namespace melvinor.mes.dal
         /// <param name="planDetail">计划明细</param>
         public void PlAssemblyPlanDetail_Save(bool isadd, PlAssemblyPlanDetailEx planDetail)
         {
-            // Only the add branch does anything. It saves a new, empty instance, and planDetail is
-            // never read.
             if (isadd == true)
             {
-                PlAssemblyPlanDetailEx addplan = new PlAssemblyPlanDetailEx();
-                addplan.Save();
+                planDetail.Added = true;
+                planDetail.Save();
+            }
+            else
+            {
+                planDetail.Edited = true;
+                planDetail.Save();
             }
         }
 

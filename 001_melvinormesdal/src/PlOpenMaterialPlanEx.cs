@@ -899,7 +899,7 @@ namespace melvinor.mes.dal
                             INNER JOIN dbo.soOrder so WITH(NOLOCK) ON so.ID = pl.SOOrderID
                             left join baMaterial as material on material.ID = a.MaterialID
                             left join baMaterialType as materialtype on materialtype.ID= material.MaterialTypeID
-                            where a.MainPlanID =  ' " + mainplanid + "' ";
+                            where a.MainPlanID =  '" + mainplanid + "' ";
             switch (matType)
             {
                 case 0:

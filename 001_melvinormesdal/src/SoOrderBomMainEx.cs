@@ -296,7 +296,7 @@ WHERE  1=1 and a.OrderID = " + orderid.ToString() + " ";
                 + "and ProcedureID not in (select ProcedureID from opMainPlanDetail as a   "
                 + "inner join opMainPlanMain as b on b.ID = a.MainPlanMainlID "
                 + "inner join plMainProductPlan as c on c.ID = b.MainProductPlanID   "
-                + "where SOOrderNo = '" + EscapeSql(soorderno.DropNullAndEmpty()) + "') order by a.OrderNumber asc ";
+                + "where c.SOOrderNo = '" + EscapeSql(soorderno.DropNullAndEmpty()) + "') order by a.OrderNumber asc ";
             SoOrderBomMainEx[] results = base.LoadBySql(sqlcmd);
             return results;
         }
@@ -311,7 +311,7 @@ WHERE  1=1 and a.OrderID = " + orderid.ToString() + " ";
             string sqlcmd = @" select * from soOrderBomMain as a with(nolock)
                              where SOOrderNo = '" + EscapeSql(soorderno.DropNullAndEmpty()) + @"'and ProcessID not in (select StationID from opMainPlanDetail as a with(nolock)
                              inner join opMainPlanMain as b with(nolock) on b.ID = a.MainPlanMainlID inner join plMainProductPlan as c with(nolock) on c.ID = b.MainProductPlanID 
-                             where SOOrderNo = '" + EscapeSql(soorderno.DropNullAndEmpty()) + @"') order by a.OrderNumber asc ";
+                             where c.SOOrderNo = '" + EscapeSql(soorderno.DropNullAndEmpty()) + @"') order by a.OrderNumber asc ";
             SoOrderBomMainEx[] results = base.LoadBySql(sqlcmd);
             return results;
         }

@@ -65,7 +65,7 @@ namespace melvinor.mes.dal
             }
             if (!StringExtend.IsEmptyOrNull(obj.MaterialCode))
             {
-                sql += string.Format("  and  so.MaterialName  = '{0}'", obj.MaterialCode.Replace("'", "''"));
+                sql += string.Format("  and  so.MaterialCode  = '{0}'", obj.MaterialCode.Replace("'", "''"));
             }
             if (!StringExtend.IsEmptyOrNull(obj.SOOrderNo))
             {

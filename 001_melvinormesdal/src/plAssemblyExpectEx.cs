@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using ga.cache;
 
 namespace melvinor.mes.dal
@@ -26,8 +27,20 @@ namespace melvinor.mes.dal
         /// </summary>
         public plAssemblyExpectEx[] LoadAllData1(string assemblydate, string lineid)
         {
-            // This always returns null whatever the arguments, so callers get no rows.
-            return null;
+            // The day goes to the database as a parameter; the line is matched on the rows.
+            plAssemblyExpectEx expect = new plAssemblyExpectEx();
+            expect.AssemblyDate = assemblydate;
+            plAssemblyExpectEx[] list = expect.LoadAll("AssemblyDate");
+            if (list == null)
+            {
+                return null;
+            }
+            list = list.Where(item => item.AssemblyLineID.ToString() == lineid).ToArray();
+            if (list.Length == 0)
+            {
+                return null;
+            }
+            return list;
         }
 
        

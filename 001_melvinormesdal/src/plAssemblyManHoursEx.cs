@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using ga.cache;
 
 namespace melvinor.mes.dal
@@ -22,8 +23,20 @@ namespace melvinor.mes.dal
 
         public plAssemblyManHoursEx[] LoadAllData(string worOrder, string assemblydate, string lineid)
         {
-            // This always returns null whatever the arguments, so callers get no rows.
-            return null;
+            // The work order goes to the database as a parameter; day and line are matched on the rows.
+            plAssemblyManHoursEx hours = new plAssemblyManHoursEx();
+            hours.WorOrder = worOrder;
+            plAssemblyManHoursEx[] list = hours.LoadAll("WorOrder");
+            if (list == null)
+            {
+                return null;
+            }
+            list = list.Where(item => item.AssemblyDate == assemblydate && item.AssemblyLineID.ToString() == lineid).ToArray();
+            if (list.Length == 0)
+            {
+                return null;
+            }
+            return list;
         }
     }
 }
