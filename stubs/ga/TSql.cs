@@ -616,7 +616,7 @@ namespace ga.dal
                 }
                 string norm = NormalizeDate(v);
                 if (norm != null) t[i] = new Tok(K.Str, "'" + norm + "'");
-                if (collate) t.InsertRange(i + 1, Toks(" COLLATE NOCASE"));
+                if (collate) t.InsertRange(i + 1, Toks(" COLLATE NOCASE "));
             }
             return t;
         }
