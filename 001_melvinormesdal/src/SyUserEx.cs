@@ -442,7 +442,7 @@ namespace melvinor.mes.dal
             if (cfg != null && !cfg.ParaValue.IsEmptyOrNull())
             {
                 string[] list = cfg.ParaValue.Split(new char[] { ',', '，' });
-                return new SyUserEx().LoadByIDs(list.ToList() , 1);
+                return new SyUserEx().LoadByIDs(list.ToList() , factoryID);
             }
             return null;
         }

@@ -110,6 +110,26 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void CutTeamIsTheConfiguredUsersOfTheGivenFactory()
+        {
+            int factory = new Random().Next(1000, 100000);
+            var org = new SyOrganizationEx { DepartCode = Unique("CT"), FactoryCode = factory, Added = true };
+            var other = new SyOrganizationEx { DepartCode = Unique("CT"), FactoryCode = factory + 1, Added = true };
+            org.Save();
+            other.Save();
+            var cutter = new SyUserEx { LoginID = Unique("CT"), OrganizationID = org.ID, Added = true };
+            var elsewhere = new SyUserEx { LoginID = Unique("CT"), OrganizationID = other.ID, Added = true };
+            cutter.Save();
+            elsewhere.Save();
+            var item = new SyConfigItemEx { Code = "SystemSetting", Added = true };
+            item.Save();
+            new SyConfigParEx { itemid = item.ID, ParaCode = "cutByBill", ParaValue = cutter.ID + "，" + elsewhere.ID, Added = true }.Save();
+
+            Assert.Equal(cutter.LoginID, new SyUserEx().CutEntire_LoadAll(factory).Single().LoginID);
+            Assert.Equal(elsewhere.LoginID, new SyUserEx().CutEntire_LoadAll(factory + 1).Single().LoginID);
+        }
+
+        [Fact]
         public void SipLogsAreSavedAndFoundByTimeAndCode()
         {
             string code = Unique("SIP");
