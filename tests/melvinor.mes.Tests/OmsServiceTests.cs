@@ -72,6 +72,29 @@ namespace melvinor.mes.Tests
             Assert.Null(new Ry_order_auditEx().LoadByCodes(new string[0]));
         }
 
+        [Fact]
+        public void WallClothOrdersWithSpareStockAreFoundByModel()
+        {
+            string pre = DalEntityTests.Unique("W").Substring(0, 9), group = "G" + pre, shop = "F" + pre;
+            long customer = (long)Insert("INSERT INTO t_customer (fk_franchisee_id, s_name) VALUES (@p0, 'Buyer'); SELECT last_insert_rowid()", shop);
+            Insert("INSERT INTO t_franchisee (p_code, s_name) VALUES (@p0, 'Shop West')", shop);
+            Insert("INSERT INTO t_customer_order_group (p_code, fk_customer_id, dt_approval_date3) VALUES (@p0, @p1, '2024-04-02 08:00:00')", group, customer);
+            foreach (var inv in new[] { new[] { "1", "A-100" }, new[] { "2", "B-200" } })
+            {
+                Insert("INSERT INTO Inventory (cInvCode, cInvStd) VALUES (@p0, @p1)", pre + "P" + inv[0], inv[1] + pre);
+                new CurrentStockEx { cInvCode = pre + "P" + inv[0], cWhCode = "21", iQuantity = 10m, Added = true }.Save();
+            }
+            decimal key = new Random().Next(1, 100000000) * 10m;
+            foreach (var o in new[] { new[] { "1", "P1", "2" }, new[] { "2", "P2", "3" }, new[] { "3", "P1", "20" } })
+                new T_customer_orderEx { p_id = key + int.Parse(o[0]), s_code = pre + o[0], fk_group_id = group, e_category = "墙布", e_status = "process", s_product_code = pre + o[1], d_width = double.Parse(o[2]), Added = true }.Save();
+            DateTime day = new DateTime(2024, 4, 2);
+
+            T_customer_orderEx[] spare = new T_customer_orderEx().ClothWall_GetIsshowSupplier(day, day, "", pre, "", "").OrderBy(o => o.s_code).ToArray();
+            Assert.Equal(new[] { pre + "1", pre + "2" }, spare.Select(o => o.s_code));
+            Assert.Equal(new[] { 8m, 7m }, spare.Select(o => o.ICount));
+            Assert.Equal(pre + "2", new T_customer_orderEx().ClothWall_GetIsshowSupplier(day, day, "B-2", pre, "", "").Single().s_code);
+        }
+
         static object Insert(string sql, params object[] values)
         {
             var db = new ga.dal.DbOperationHelper();

@@ -1020,6 +1020,10 @@ namespace melvinor.mes.dal.oms
                    "\r\n\t\t\tWHERE   ord.e_category in ('墙布') ) AS A" + @"
 			WHERE   (ISNULL(iQuantity, 0) - d_width > 0  AND  s_isShowSupplier = 0 AND s_isUseStocok=0 AND A.e_status='process') AND  dt_submit_time BETWEEN '" + strDtStart + "' AND '" + strDtEnd + "' ";
 
+            if (!StringExtend.IsEmptyOrNull(model))
+            {
+                sql += " AND cInvStds LIKE '%" + EscapeSqlValue(model.DropNullAndEmpty()) + "%' ";
+            }
             if (!StringExtend.IsEmptyOrNull(materialCode))
             {
                 sql += " AND s_product_code LIKE '%" + EscapeSqlValue(materialCode.DropNullAndEmpty()) + "%' ";
