@@ -1194,6 +1194,11 @@ where 1=1 and b_admin_agree=1   and b_delete =0";
             {
                 strServiceInfo += string.Format(" AND dt_create_date BETWEEN '{0}' AND '{1}'", SqlSafe(dtStartTime), SqlSafe(dtEndTime));
             }
+            //订单状态
+            if (!string.IsNullOrEmpty(OrderType))
+            {
+                strServiceInfo += string.Format(" AND s_status like '%{0}%'", SqlSafe(OrderType));
+            }
             //订单号
             if (!string.IsNullOrEmpty(obj.fk_order_code))
             {

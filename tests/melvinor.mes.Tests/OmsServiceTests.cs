@@ -17,11 +17,12 @@ namespace melvinor.mes.Tests
             new SoOrderEx { SOOrderNo = pre + "A", OrderType = "Curtain", MaterialName = "Linen", Item13 = "2024-01-01", Added = true }.Save();
             new SoOrderEx { SOOrderNo = pre + "B", OrderType = "Wall", MaterialName = "Silk", Item13 = "2024-01-05", Added = true }.Save();
             foreach (var code in new[] { "A", "B", "C" })
-                new T_serviceEx { fk_order_code = pre + code, b_admin_agree = true, b_delete = code == "C", s_status = "100", dt_create_date = new DateTime(2024, 1, 11), Added = true }.Save();
+                new T_serviceEx { fk_order_code = pre + code, b_admin_agree = true, b_delete = code == "C", s_status = code == "B" ? "200" : "100", dt_create_date = new DateTime(2024, 1, 11), Added = true }.Save();
 
             T_serviceEx[] listed = new T_serviceEx().OMS_LoadServiceByCCPeopleNo(null, null, null, null, new T_serviceEx { fk_order_code = pre }).OrderBy(s => s.fk_order_code).ToArray();
             Assert.Equal(new[] { "Curtain", "Wall" }, listed.Select(s => s.OrderType));
             Assert.Equal(pre + "B", new T_serviceEx().OMS_LoadServiceByCCPeopleNo(null, null, null, null, new T_serviceEx { fk_order_code = pre, OrderType = "Wall" }).Single().fk_order_code);
+            Assert.Equal(pre + "B", new T_serviceEx().OMS_LoadServiceByCCPeopleNo("200", null, null, null, new T_serviceEx { fk_order_code = pre }).Single().fk_order_code);
 
             Assert.Null(new T_serviceEx().OMS_serviceEx_LoadServiceInfo(null, null, null, null, new T_serviceEx { fk_order_code = pre + "none" }, null, null, 0, 0, 0, null, null, null, null));
 
