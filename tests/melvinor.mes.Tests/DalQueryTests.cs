@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -108,35 +107,16 @@ namespace melvinor.mes.Tests
         public void U8JobsAreFilteredByDepartmentAndByJobNameOrCode()
         {
             string u = DalEntityTests.Unique("");
-            Insert("INSERT INTO fa_Departments (sNum, sName) VALUES (@p0, @p1)", "D1" + u, "Cutting " + u);
-            Insert("INSERT INTO fa_Departments (sNum, sName) VALUES (@p0, @p1)", "D2" + u, "Sewing " + u);
-            Insert("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J1" + u, "Cutter " + u);
-            Insert("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J2" + u, "Packer " + u);
-            Insert("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D2" + u, "J3" + u, "Sewer " + u);
+            DatabaseFixture.Run("INSERT INTO fa_Departments (sNum, sName) VALUES (@p0, @p1)", "D1" + u, "Cutting " + u);
+            DatabaseFixture.Run("INSERT INTO fa_Departments (sNum, sName) VALUES (@p0, @p1)", "D2" + u, "Sewing " + u);
+            DatabaseFixture.Run("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J1" + u, "Cutter " + u);
+            DatabaseFixture.Run("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J2" + u, "Packer " + u);
+            DatabaseFixture.Run("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D2" + u, "J3" + u, "Sewer " + u);
 
             Assert.Equal(2, new Userinfo().LoadAllJob("Cutting " + u, "", "", "").Length);
             Assert.Equal(3, new Userinfo().LoadAllJob("", u, "", "").Length);
             Assert.Single(new Userinfo().LoadAllJob("", "", "Sewer " + u, ""));
             Assert.Single(new Userinfo().LoadAllJob("", "", "", "J2" + u));
-        }
-
-        static void Insert(string sql, params object[] values)
-        {
-            var db = new DbOperationHelper();
-            using (IDbConnection conn = db.OpenConnection())
-            using (IDbCommand cmd = db.CreateCommand())
-            {
-                cmd.Connection = conn;
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    IDbDataParameter p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i];
-                    cmd.Parameters.Add(p);
-                }
-                cmd.ExecuteNonQuery();
-            }
         }
 
         [Fact]

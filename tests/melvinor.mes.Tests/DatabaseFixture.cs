@@ -1,7 +1,9 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Data.Common;
 using System.IO;
+using ga.dal;
 using Mono.Data.Sqlite;
 using MySqlConnector;
 using Xunit;
@@ -43,6 +45,26 @@ namespace melvinor.mes.Tests
                 cmd.ExecuteNonQuery();
             }
             return path;
+        }
+
+        /// <summary>Runs SQL on the SQLite file with the values bound as @p0, @p1, ..., for rows that no map of the project writes; gives the first column of the first row.</summary>
+        internal static object Run(string sql, params object[] values)
+        {
+            var db = new DbOperationHelper();
+            using (IDbConnection conn = db.OpenConnection())
+            using (IDbCommand cmd = db.CreateCommand())
+            {
+                cmd.Connection = conn;
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    IDbDataParameter p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    cmd.Parameters.Add(p);
+                }
+                return cmd.ExecuteScalar();
+            }
         }
 
         /// <summary>Drops and recreates the MySQL tables of schema.mysql.sql on CONNECTION_STRING_OMS_MYSQL.</summary>

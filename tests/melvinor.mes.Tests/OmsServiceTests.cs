@@ -46,9 +46,9 @@ namespace melvinor.mes.Tests
         public void ClothOrdersAreFoundByStatusWithTheirAuditEntries()
         {
             string pre = DalEntityTests.Unique("O").Substring(0, 9), group = "G" + pre, shop = "F" + pre;
-            long customer = (long)Insert("INSERT INTO t_customer (fk_franchisee_id, s_name) VALUES (@p0, 'Buyer'); SELECT last_insert_rowid()", shop);
-            Insert("INSERT INTO t_franchisee (p_code, s_name) VALUES (@p0, 'Shop East')", shop);
-            Insert("INSERT INTO t_customer_order_group (p_code, fk_customer_id, dt_approval_date3) VALUES (@p0, @p1, '2024-03-02 08:00:00')", group, customer);
+            long customer = (long)DatabaseFixture.Run("INSERT INTO t_customer (fk_franchisee_id, s_name) VALUES (@p0, 'Buyer'); SELECT last_insert_rowid()", shop);
+            DatabaseFixture.Run("INSERT INTO t_franchisee (p_code, s_name) VALUES (@p0, 'Shop East')", shop);
+            DatabaseFixture.Run("INSERT INTO t_customer_order_group (p_code, fk_customer_id, dt_approval_date3) VALUES (@p0, @p1, '2024-03-02 08:00:00')", group, customer);
             decimal key = new Random().Next(1, 100000000) * 10m;
             foreach (var o in new[] { new[] { "1", "墙布", "cg_order" }, new[] { "2", "墙布", "storage" }, new[] { "3", "墙背景", "cg_order" }, new[] { "4", "墙布", "waiting" } })
                 new T_customer_orderEx { p_id = key + int.Parse(o[0]), s_code = pre + o[0], fk_group_id = group, e_category = o[1], e_status = o[2], Added = true }.Save();
@@ -77,12 +77,12 @@ namespace melvinor.mes.Tests
         public void WallClothOrdersWithSpareStockAreFoundByModel()
         {
             string pre = DalEntityTests.Unique("W").Substring(0, 9), group = "G" + pre, shop = "F" + pre;
-            long customer = (long)Insert("INSERT INTO t_customer (fk_franchisee_id, s_name) VALUES (@p0, 'Buyer'); SELECT last_insert_rowid()", shop);
-            Insert("INSERT INTO t_franchisee (p_code, s_name) VALUES (@p0, 'Shop West')", shop);
-            Insert("INSERT INTO t_customer_order_group (p_code, fk_customer_id, dt_approval_date3) VALUES (@p0, @p1, '2024-04-02 08:00:00')", group, customer);
+            long customer = (long)DatabaseFixture.Run("INSERT INTO t_customer (fk_franchisee_id, s_name) VALUES (@p0, 'Buyer'); SELECT last_insert_rowid()", shop);
+            DatabaseFixture.Run("INSERT INTO t_franchisee (p_code, s_name) VALUES (@p0, 'Shop West')", shop);
+            DatabaseFixture.Run("INSERT INTO t_customer_order_group (p_code, fk_customer_id, dt_approval_date3) VALUES (@p0, @p1, '2024-04-02 08:00:00')", group, customer);
             foreach (var inv in new[] { new[] { "1", "A-100" }, new[] { "2", "B-200" } })
             {
-                Insert("INSERT INTO Inventory (cInvCode, cInvStd) VALUES (@p0, @p1)", pre + "P" + inv[0], inv[1] + pre);
+                DatabaseFixture.Run("INSERT INTO Inventory (cInvCode, cInvStd) VALUES (@p0, @p1)", pre + "P" + inv[0], inv[1] + pre);
                 new CurrentStockEx { cInvCode = pre + "P" + inv[0], cWhCode = "21", iQuantity = 10m, Added = true }.Save();
             }
             decimal key = new Random().Next(1, 100000000) * 10m;
@@ -96,23 +96,5 @@ namespace melvinor.mes.Tests
             Assert.Equal(pre + "2", new T_customer_orderEx().ClothWall_GetIsshowSupplier(day, day, "B-2", pre, "", "").Single().s_code);
         }
 
-        static object Insert(string sql, params object[] values)
-        {
-            var db = new ga.dal.DbOperationHelper();
-            using (var conn = db.OpenConnection())
-            using (var cmd = db.CreateCommand())
-            {
-                cmd.Connection = conn;
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    var p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i];
-                    cmd.Parameters.Add(p);
-                }
-                return cmd.ExecuteScalar();
-            }
-        }
     }
 }

@@ -1,8 +1,5 @@
 using System;
-using System.Configuration;
-using System.Data;
 using System.Linq;
-using ga.dal;
 using melvinor.mes.dal;
 using Xunit;
 
@@ -19,32 +16,12 @@ namespace melvinor.mes.Tests
             return ++lastId;
         }
 
-        /// <summary>Runs SQL on the Oracle setting with the values bound as @p0, @p1, ...</summary>
-        static void Run(string sql, params object[] values)
-        {
-            var db = new DbOperationHelper(ConfigurationManager.AppSettings["CONNECTION_STRING_DRARANIA"], "ORACLE");
-            using (IDbConnection conn = db.OpenConnection())
-            using (IDbCommand cmd = db.CreateCommand())
-            {
-                cmd.Connection = conn;
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    IDbDataParameter p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i];
-                    cmd.Parameters.Add(p);
-                }
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void OrdersAreFoundByStatusGroupAndNumber()
         {
             string team = DalEntityTests.Unique("KH"), no = DalEntityTests.Unique("PN");
             foreach (var o in new[] { Tuple.Create("A", team, "2", 1), Tuple.Create("B", team, "2", 0), Tuple.Create("C", team, "220", 1), Tuple.Create("D", team + "x", "221", 1) })
-                Run("INSERT INTO V_SO_INFO (PRODUCTNUMBER, KHDH, ORDERSTATUS, SPLITORDER) VALUES (@p0, @p1, @p2, @p3)", no + o.Item1, o.Item2, o.Item3, o.Item4);
+                DatabaseFixture.Run("INSERT INTO V_SO_INFO (PRODUCTNUMBER, KHDH, ORDERSTATUS, SPLITORDER) VALUES (@p0, @p1, @p2, @p3)", no + o.Item1, o.Item2, o.Item3, o.Item4);
 
             Assert.Equal(no + "A", new V_SO_INFOEx().LoadToReceiveInfos().Single(o => o.KHDH == team).PRODUCTNUMBER);
             Assert.Equal(no + "C", new V_SO_INFOEx().LoadNotCanReceiveOrders(team).Single().PRODUCTNUMBER);
@@ -59,9 +36,9 @@ namespace melvinor.mes.Tests
         {
             string no = DalEntityTests.Unique("PN"), khid = DalEntityTests.Unique("K"), store = DalEntityTests.Unique("F");
             long scdd = NewId();
-            Run("INSERT INTO t_scdd (scddid, AUDITTIME, Khid) VALUES (@p0, @p1, @p2)", scdd.ToString(), "2021-04-01 00:00:00", khid);
-            Run("INSERT INTO c_khjbxx (khid, alliancebusinessstore) VALUES (@p0, @p1)", khid, store);
-            Run("INSERT INTO c_jmsgl (ecode) VALUES (@p0)", store);
+            DatabaseFixture.Run("INSERT INTO t_scdd (scddid, AUDITTIME, Khid) VALUES (@p0, @p1, @p2)", scdd.ToString(), "2021-04-01 00:00:00", khid);
+            DatabaseFixture.Run("INSERT INTO c_khjbxx (khid, alliancebusinessstore) VALUES (@p0, @p1)", khid, store);
+            DatabaseFixture.Run("INSERT INTO c_jmsgl (ecode) VALUES (@p0)", store);
             foreach (var line in new[] { Tuple.Create("A", "1", 2.66m, 2), Tuple.Create("B", "1", 2.67m, 1), Tuple.Create("C", "2", 2.5m, 1) })
             {
                 long id = NewId();
@@ -70,7 +47,7 @@ namespace melvinor.mes.Tests
                     SCDDPZMXID = id, SCDDID = scdd, CPFLGLID = 1, PRODUCTNUMBER = no + line.Item1, ORDERSTATUS = line.Item2, WINDOWHEIGHT = line.Item3,
                     EXISTINNER = "0", STYLESOURCE = "SP", MAINFABRIC = "200117719", SFYBD = "0", Added = true
                 }.Save();
-                Run("UPDATE T_SCDDPZMX SET EXISTEXTERNAL = '0', EXISTVLACE = '0', EXISTVERTICAL = '0' WHERE SCDDPZMXID = @p0", id.ToString());
+                DatabaseFixture.Run("UPDATE T_SCDDPZMX SET EXISTEXTERNAL = '0', EXISTVLACE = '0', EXISTVERTICAL = '0' WHERE SCDDPZMXID = @p0", id.ToString());
                 for (int i = 0; i < line.Item4; i++)
                     new T_MATHPARAMEx { MATHPARAMID = NewId(), SCDDPZMXID = id, Added = true }.Save();
             }
@@ -84,13 +61,13 @@ namespace melvinor.mes.Tests
         {
             string u = DalEntityTests.Unique("G");
             long scdd = NewId(), line = NewId();
-            Run("INSERT INTO t_scdd (scddid) VALUES (@p0)", scdd.ToString());
+            DatabaseFixture.Run("INSERT INTO t_scdd (scddid) VALUES (@p0)", scdd.ToString());
             new T_SCDDPZMXEx { SCDDPZMXID = line, SCDDID = scdd, Added = true }.Save();
-            Run("INSERT INTO c_ylbwgl (ENAME, ecode, sxh) VALUES ('Body', @p0, '1'), ('Sleeve', @p1, '2')", u + "P1", u + "P2");
-            Run("INSERT INTO c_gyflsjxx (ename, ecode, GYFLID, GYFLSJXXID, PARENTNODEID) VALUES ('Hem', @p0, @p1, @p2, @p3), ('Pleat', @p4, NULL, NULL, NULL), ('Finishing', NULL, NULL, @p3, NULL)",
+            DatabaseFixture.Run("INSERT INTO c_ylbwgl (ENAME, ecode, sxh) VALUES ('Body', @p0, '1'), ('Sleeve', @p1, '2')", u + "P1", u + "P2");
+            DatabaseFixture.Run("INSERT INTO c_gyflsjxx (ename, ecode, GYFLID, GYFLSJXXID, PARENTNODEID) VALUES ('Hem', @p0, @p1, @p2, @p3), ('Pleat', @p4, NULL, NULL, NULL), ('Finishing', NULL, NULL, @p3, NULL)",
                 u + "C1", u + "GF", u + "N1", u + "N0", u + "C2");
-            Run("INSERT INTO c_gyfl (ecode, ename, GYFLID) VALUES ('GF1', 'Sewing', @p0)", u + "GF");
-            Run("INSERT INTO s_enum (name, code, parent) VALUES ('metre', @p0, 893)", u + "U1");
+            DatabaseFixture.Run("INSERT INTO c_gyfl (ecode, ename, GYFLID) VALUES ('GF1', 'Sewing', @p0)", u + "GF");
+            DatabaseFixture.Run("INSERT INTO s_enum (name, code, parent) VALUES ('metre', @p0, 893)", u + "U1");
             long hem = NewId(), glue = NewId(), pleat = NewId();
             new T_MATHPARAMEx { MATHPARAMID = hem, SCDDPZMXID = line, FABRICPARTS = u + "P1", CRAFTCODE = u + "C1", DW = u + "U1", POSS = "3", VALID = "1", Added = true }.Save();
             new T_MATHPARAMEx { MATHPARAMID = glue, SCDDPZMXID = line, FABRICPARTS = u + "P9", CRAFTNAME = "Glue", POSS = "1", VALID = "1", Added = true }.Save();

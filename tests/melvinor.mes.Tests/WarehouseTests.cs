@@ -1,7 +1,5 @@
 using System;
-using System.Data;
 using System.Linq;
-using ga.dal;
 using melvinor.mes.dal;
 using Xunit;
 
@@ -11,24 +9,6 @@ namespace melvinor.mes.Tests
     [Collection("db")]
     public class WarehouseTests
     {
-        /// <summary>Writes a row that no map of the project covers (U8 tables, unmapped columns).</summary>
-        static void Write(string sql, params object[] values)
-        {
-            using (IDbConnection conn = new DbOperationHelper().OpenConnection())
-            using (IDbCommand cmd = conn.CreateCommand())
-            {
-                cmd.CommandText = sql;
-                for (int i = 0; i < values.Length; i++)
-                {
-                    IDbDataParameter p = cmd.CreateParameter();
-                    p.ParameterName = "@p" + i;
-                    p.Value = values[i];
-                    cmd.Parameters.Add(p);
-                }
-                cmd.ExecuteNonQuery();
-            }
-        }
-
         static BaMaterialEx Material(string code)
         {
             var mat = new BaMaterialEx { MaterialCode = code, MaterialName = "Linen " + code, Added = true };
@@ -85,9 +65,9 @@ namespace melvinor.mes.Tests
         {
             string prefix = DalEntityTests.Unique("SH");
             BaMaterialEx flagged = Material(prefix + "A"), plain = Material(prefix + "B");
-            Write("INSERT INTO Inventory (cInvCode) VALUES (@p0)", flagged.MaterialCode);
-            Write("INSERT INTO Inventory (cInvCode) VALUES (@p0)", plain.MaterialCode);
-            Write("INSERT INTO Inventory_extradefine (cInvCode, cidefine27) VALUES (@p0, @p1)", flagged.MaterialCode, "必须垂工艺");
+            DatabaseFixture.Run("INSERT INTO Inventory (cInvCode) VALUES (@p0)", flagged.MaterialCode);
+            DatabaseFixture.Run("INSERT INTO Inventory (cInvCode) VALUES (@p0)", plain.MaterialCode);
+            DatabaseFixture.Run("INSERT INTO Inventory_extradefine (cInvCode, cidefine27) VALUES (@p0, @p1)", flagged.MaterialCode, "必须垂工艺");
             var wh = new BaWarehouseEx { Code = DalEntityTests.Unique("W"), Name = "Stock " + prefix, Added = true };
             wh.Save();
             WmBarcodeInfoEx a1 = Barcode(flagged, wh.ID, "L1", 30), a2 = Barcode(flagged, wh.ID, "L2", 20);
@@ -215,16 +195,16 @@ namespace melvinor.mes.Tests
             string prefix = DalEntityTests.Unique("SR");
             int poid = new Random().Next(100000, 900000);
             string ven = prefix + "V";
-            Write("INSERT INTO PO_Pomain (POID, cPOID, dPODate, cVenCode, cMaker) VALUES (@p0, @p1, '2024-03-05', @p2, 'Maker')", poid, prefix + "PO", ven);
-            Write("INSERT INTO Vendor (cVenCode, cVenName) VALUES (@p0, 'Weaver')", ven);
+            DatabaseFixture.Run("INSERT INTO PO_Pomain (POID, cPOID, dPODate, cVenCode, cMaker) VALUES (@p0, @p1, '2024-03-05', @p2, 'Maker')", poid, prefix + "PO", ven);
+            DatabaseFixture.Run("INSERT INTO Vendor (cVenCode, cVenName) VALUES (@p0, 'Weaver')", ven);
             Action<string, string, decimal, object> line = (mat, keeper, qty, arrived) =>
             {
                 BaMaterialEx m = Material(prefix + mat);
                 var mu = new BaMaterialAndUserEx { MaterialID = m.ID, UserID = "1", DispatchType = 1, Added = true };
                 mu.Save();
-                Write("UPDATE baMaterialAndUser SET UserName = @p0 WHERE ID = @p1", keeper, mu.ID);
-                Write("INSERT INTO Inventory (cInvCode, cInvName) VALUES (@p0, @p1)", m.MaterialCode, "Cloth " + mat);
-                Write("INSERT INTO PO_Podetails (POID, cInvCode, iQuantity, fPoArrQuantity) VALUES (@p0, @p1, @p2, @p3)", poid, m.MaterialCode, qty, arrived);
+                DatabaseFixture.Run("UPDATE baMaterialAndUser SET UserName = @p0 WHERE ID = @p1", keeper, mu.ID);
+                DatabaseFixture.Run("INSERT INTO Inventory (cInvCode, cInvName) VALUES (@p0, @p1)", m.MaterialCode, "Cloth " + mat);
+                DatabaseFixture.Run("INSERT INTO PO_Podetails (POID, cInvCode, iQuantity, fPoArrQuantity) VALUES (@p0, @p1, @p2, @p3)", poid, m.MaterialCode, qty, arrived);
             };
             line("A", "Ann Keeper", 100m, 40m);
             line("B", "Bob Keeper", 50m, DBNull.Value);
