@@ -8213,6 +8213,7 @@ CREATE TABLE t_service (
   s_express_name TEXT COLLATE NOCASE,
   s_express_code TEXT COLLATE NOCASE,
   s_express_attachment TEXT COLLATE NOCASE,
+  s_express_back_attachment TEXT COLLATE NOCASE,
   s_duty_whoTime DATETIME,
   s_merchandiser TEXT COLLATE NOCASE,
   b_service_confirm BIT,

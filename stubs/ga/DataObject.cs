@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 
@@ -59,7 +60,7 @@ namespace ga.dal
         /// <summary>Builds the ORM map (TableMap.Init, AddNewFieldMap..., BuildReflectinfo).</summary>
         protected virtual void InitOrm() { }
 
-        /// <summary>Fills every mapped field whose column the reader holds.</summary>
+        /// <summary>Fills every mapped field whose column the reader holds (the properties of an unmapped entity).</summary>
         public virtual void LoadToFields(IDataReader dr)
         {
             Dictionary<string, int> ordinals = sOrdinals.GetValue(dr, r =>
@@ -82,6 +83,14 @@ namespace ga.dal
                     throw new FormatException(OrmTableName + "." + f.ColumnName + ": cannot read '" + v + "' into " + f.Field.FieldType.Name, ex);
                 }
             }
+            // An entity that declares no column map takes each column into its public settable property of that name.
+            if (OrmInfo.FieldMaps.All(f => f.Implicit))
+                foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Instance | BindingFlags.Public))
+                {
+                    int i;
+                    if (p.CanWrite && p.GetIndexParameters().Length == 0 && ordinals.TryGetValue(p.Name, out i))
+                        p.SetValue(this, DbValue.ToFieldType(dr.GetValue(i), p.PropertyType));
+                }
         }
 
         /// <summary>The column's value; null when the reader has no such column or holds NULL.</summary>

@@ -40,13 +40,13 @@ namespace System
             return decimal.Parse(s, NumberStyles.Float, CultureInfo.InvariantCulture);
         }
 
-        /// <summary>null, DBNull and "" give DateTime.MinValue.</summary>
-        public static DateTime ToDateTime(this object o)
+        /// <summary>null, DBNull and "" give null.</summary>
+        public static DateTime? ToDateTime(this object o)
         {
-            if (o == null || o is DBNull) return DateTime.MinValue;
+            if (o == null || o is DBNull) return null;
             if (o is DateTime) return (DateTime)o;
             string s = o.ToString().Trim();
-            if (s.Length == 0) return DateTime.MinValue;
+            if (s.Length == 0) return null;
             return Convert.ToDateTime(s, CultureInfo.InvariantCulture);
         }
     }
@@ -59,7 +59,7 @@ namespace System
         public static string DropNull(this string s) { return s ?? string.Empty; }
         public static int ToInt32(this string s) { return ObjectExtend.ToInt32(s); }
         public static int ToInt(this string s) { return ObjectExtend.ToInt32(s); }
-        public static DateTime ToDateTime(this string s) { return ObjectExtend.ToDateTime(s); }
+        public static DateTime ToDateTime(this string s) { return ObjectExtend.ToDateTime(s) ?? DateTime.MinValue; }
         public static string Left(this string s, int length)
         {
             if (s == null) return null;

@@ -593,7 +593,7 @@ namespace ga.dal
         static readonly Regex DateLiteral = new Regex(@"^(\d{4})[-/.](\d{1,2})[-/.](\d{1,2})(?:[ T](\d{1,2}):(\d{1,2})(?::(\d{1,2})(?:\.(\d{1,7}))?)?)?$");
         static readonly Regex UsDateLiteral = new Regex(@"^(\d{1,2})/(\d{1,2})/(\d{4})(?: (\d{1,2}):(\d{1,2})(?::(\d{1,2}))?(?: ?([AaPp][Mm]))?)?$");
 
-        /// <summary>Date literals become yyyy-MM-dd[ HH:mm:ss[.fff]]; 'True'/'False' compared with = or &lt;&gt;, or given as an INSERT value, become 1/0;
+        /// <summary>Date literals become yyyy-MM-dd[ HH:mm:ss[.fff]]; 'True'/'False' (spaces around allowed) compared with = or &lt;&gt;, or given as an INSERT value, become 1/0;
         /// a literal compared with a value (=, &lt;&gt;, &lt;, &gt;, BETWEEN) takes COLLATE NOCASE, SQL Server's text comparison (SqlFunctions.NoCase).</summary>
         static List<Tok> Literals(List<Tok> t)
         {
@@ -609,9 +609,9 @@ namespace ga.dal
                 bool collate = Comparison(p) || Comparison(nx) || (p != null && p.Is("between")) || upper.Contains(t[i]);
                 if (p != null && p.Is("between") && nx != null && nx.Is("and") && At(t, Next(t, Next(t, i))) != null) upper.Add(t[Next(t, Next(t, i))]);
                 bool value = insert && p != null && (p.Kind == K.Comma || p.Kind == K.LParen) && nx != null && (nx.Kind == K.Comma || nx.Kind == K.RParen);
-                if ((v.Equals("true", StringComparison.OrdinalIgnoreCase) || v.Equals("false", StringComparison.OrdinalIgnoreCase)) && (compared || value))
+                if ((v.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) || v.Trim().Equals("false", StringComparison.OrdinalIgnoreCase)) && (compared || value))
                 {
-                    t[i] = new Tok(K.Num, v.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0");
+                    t[i] = new Tok(K.Num, v.Trim().Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0");
                     continue;
                 }
                 string norm = NormalizeDate(v);

@@ -113,9 +113,11 @@ namespace melvinor.mes.Tests
             DatabaseFixture.Run("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D1" + u, "J2" + u, "Packer " + u);
             DatabaseFixture.Run("INSERT INTO hr_om_job (cDepCode, cJobCode, vjobname) VALUES (@p0, @p1, @p2)", "D2" + u, "J3" + u, "Sewer " + u);
 
-            Assert.Equal(2, new Userinfo().LoadAllJob("Cutting " + u, "", "", "").Length);
+            Userinfo[] cutting = new Userinfo().LoadAllJob("Cutting " + u, "", "", "").OrderBy(j => j.cJobCode).ToArray();
+            Assert.Equal(new[] { "J1" + u + "|Cutter " + u + "|Cutting " + u, "J2" + u + "|Packer " + u + "|Cutting " + u }, cutting.Select(j => j.cJobCode + "|" + j.vjobname + "|" + j.sName));
             Assert.Equal(3, new Userinfo().LoadAllJob("", u, "", "").Length);
-            Assert.Single(new Userinfo().LoadAllJob("", "", "Sewer " + u, ""));
+            Userinfo sewer = Assert.Single(new Userinfo().LoadAllJob("", "", "Sewer " + u, ""));
+            Assert.Equal("J3" + u + "|Sewer " + u + "|Sewing " + u, sewer.cJobCode + "|" + sewer.vjobname + "|" + sewer.sName);
             Assert.Single(new Userinfo().LoadAllJob("", "", "", "J2" + u));
         }
 

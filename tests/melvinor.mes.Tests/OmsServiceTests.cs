@@ -43,6 +43,32 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void AfterSalesListsShowSavedServicesAndTheReceiversFlowSteps()
+        {
+            string pre = DalEntityTests.Unique("AF"), receiver = "R" + pre;
+            new SoOrderEx { SOOrderNo = pre + "A", MaterialName = "Linen", Item13 = "2024-02-01", Added = true }.Save();
+            new T_serviceEx { fk_order_code = pre + "A", b_admin_agree = true, dt_create_date = new DateTime(2024, 2, 5), s_factory_dealType = "repair", Added = true }.Save();
+            new T_serviceEx { fk_order_code = pre + "B", b_admin_agree = true, dt_create_date = new DateTime(2024, 2, 6), dt_service_confirm = new DateTime(2024, 2, 7), Added = true }.Save();
+
+            T_serviceEx[] listed = new T_serviceEx().OMS_serviceEx_LoadServiceInfo(null, null, null, null, new T_serviceEx { fk_order_code = pre }, null, null, 0, 0, 0, null, null, null, null)
+                .Where(s => s.OrderFrom == "OMS").OrderBy(s => s.fk_order_code).ToArray();
+            Assert.Equal(new DateTime?[] { null, new DateTime(2024, 2, 7) }, listed.Select(s => s.dt_service_confirm));
+            Assert.Equal(new[] { "repair", "" }, listed.Select(s => s.s_factory_dealType));
+            Assert.Equal("Linen", listed[0].MaterialName);
+
+            var flows = new T_service_FlowEx();
+            flows.AddServiceFlow(new T_service_FlowEx { fk_service_id = listed[0].p_id, Type = 1, dt_GiveDate = "2024-02-08 09:00:00", s_GiveResonse = "Ann", s_ReceiveResonse = receiver, b_isdeal = false }, "Ann", 1);
+            flows.AddServiceFlow(new T_service_FlowEx { fk_service_id = listed[1].p_id, Type = 1, dt_GiveDate = "2024-02-09 09:00:00", s_GiveResonse = "Ann", s_ReceiveResonse = receiver, b_isdeal = true }, "Ann", 1);
+            object[] flowIds = listed.Select(s => DatabaseFixture.Run("SELECT p_id FROM t_service_Flow WHERE fk_service_id = @p0", s.p_id)).ToArray();
+
+            T_serviceEx[] mine = new T_serviceEx().LoadMySerivesOrder("2024-02-01", "2024-02-28", receiver, new T_serviceEx());
+            Assert.Equal(new[] { pre + "A|" + flowIds[0] + "|未处理|Linen", pre + "B|" + flowIds[1] + "|已处理|" },
+                mine.Select(s => s.fk_order_code + "|" + s.ServiceFlow + "|" + s.dealStates + "|" + s.MaterialName).Distinct().OrderBy(x => x));
+            Assert.Equal(new[] { pre + "A" }, new T_serviceEx().LoadMySerivesOrder("2024-02-01", "2024-02-28", receiver, new T_serviceEx { s_status = "未处理" }).Select(s => s.fk_order_code).Distinct());
+            Assert.Null(new T_serviceEx().LoadMySerivesOrder("2024-02-01", "2024-02-28", receiver + "X", new T_serviceEx()));
+        }
+
+        [Fact]
         public void ClothOrdersAreFoundByStatusWithTheirAuditEntries()
         {
             string pre = DalEntityTests.Unique("O").Substring(0, 9), group = "G" + pre, shop = "F" + pre;
