@@ -648,9 +648,9 @@ namespace melvinor.mes.dal
             objB.ProductBarCode = shortBarcode;
             // CreateBarCode always returns an empty string here, so this lookup runs with an empty
             // barcode.
-            if (objB.Exist("PartBarCode"))
+            if (objB.Exist("ProductBarCode"))
             {
-                objB.Load("PartBarCode");
+                objB.Load("ProductBarCode");
                 return objB;
             }
             else

@@ -73,6 +73,7 @@ namespace melvinor.mes.Tests
             Assert.Null(new BcProductBarcodeEx().LoadByBarcode(pallet));
             Assert.Null(new BcProductBarcodeEx().LoadOutCartonByPallet(pallet));
             Assert.Null(new BcProductBarcodeEx().LoadByBarcode(c1).PalletBarcode);
+            Assert.Null(new BcProductBarcodeEx().CreateBarCodeAndSave("P1", "S1", "1.5", "2024-03-15", null));
         }
 
         [Fact]
