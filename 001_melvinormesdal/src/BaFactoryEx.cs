@@ -25,7 +25,7 @@ namespace melvinor.mes.dal
 
             if (id >= 0)
             {
-                sql += string.Format(" ID = {0} ", id);
+                sql += string.Format(" ID = '{0}' ", id);
             }
             else
             {
