@@ -19,6 +19,8 @@ namespace melvinor.mes.dal
         {
         }
 
+        private static readonly object SerialLock = new object();
+
 
         /// <summary>
         /// Each type has one row per day, tagged yyyyMMdd. An existing row is incremented and
@@ -27,35 +29,38 @@ namespace melvinor.mes.dal
         /// </summary>
         public BaSerialGenEx GetNextSerailByDate(string type, bool isAutoDeleteBefore)
         {
-            var date = DateTime.Now;
-            var tag = date.ToString("yyyyMMdd");
-            var safeType = (type ?? string.Empty).Replace("'", "''");
-
-            var sql = " select * from baSerialGen where type = '" + safeType + "' and tag = '" + tag + "' ";
-            var serials = this.LoadBySql(sql);
-            if (serials != null)
+            lock (SerialLock)
             {
-                var first = serials.First();
-                // Read, add one, then save, done in separate steps.
-                first.Serial = first.Serial + 1;
-                first.Edited = true;
-                first.Save();
-                return first;
+                var date = DateTime.Now;
+                var tag = date.ToString("yyyyMMdd");
+                var safeType = (type ?? string.Empty).Replace("'", "''");
+
+                var sql = " select * from baSerialGen where type = '" + safeType + "' and tag = '" + tag + "' ";
+                var serials = this.LoadBySql(sql);
+                if (serials != null)
+                {
+                    var first = serials.First();
+                    // Read, add one, then save, done in separate steps.
+                    first.Serial = first.Serial + 1;
+                    first.Edited = true;
+                    first.Save();
+                    return first;
+                }
+
+                var serial = new BaSerialGenEx();
+                serial.Type = type;
+                serial.Tag = tag;
+                serial.Serial = 0;
+                serial.Added = true;
+                serial.Save();
+
+                if (isAutoDeleteBefore) {
+                    var slqAutoDeleteBefore = " delete from baSerialGen where type = '" + safeType + "' and tag < '" + tag + "' ";
+                    this.DbHelper.ExcuteNonQuery(slqAutoDeleteBefore);
+                }
+
+                return serial;
             }
-
-            var serial = new BaSerialGenEx();
-            serial.Type = type;
-            serial.Tag = tag;
-            serial.Serial = 0;
-            serial.Added = true;
-            serial.Save();
-
-            if (isAutoDeleteBefore) {
-                var slqAutoDeleteBefore = " delete from baSerialGen where type = '" + safeType + "' and tag < '" + tag + "' ";
-                this.DbHelper.ExcuteNonQuery(slqAutoDeleteBefore);
-            }
-
-            return serial;
         }
 
         public string GenSerialNoByData(string type, string prefix, int serialLength, bool isAutoDeleteBefore)
