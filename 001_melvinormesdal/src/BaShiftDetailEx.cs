@@ -94,10 +94,9 @@ namespace melvinor.mes.dal
                 _LineName = Convert.ToString(ReadDataReaderValue(dr, "LineName")).DropNullAndEmpty();
                 _MaterialCode = Convert.ToString(ReadDataReaderValue(dr, "MaterialCode")).DropNullAndEmpty();
                 _MaterialName = Convert.ToString(ReadDataReaderValue(dr, "MaterialName")).DropNullAndEmpty();
-                // The value is converted with ToInt32, so a decimal text such as "12.5" throws.
-                // The exception is swallowed, and Unit, the expected dates and OrderNum are left
-                // unread.
-                _StandardCapacity = Convert.ToString(ReadDataReaderValue(dr, "StandardCapacity")).IsEmptyOrNull() ? 0 : Convert.ToInt32(Convert.ToString(ReadDataReaderValue(dr, "StandardCapacity")).DropNullAndEmpty());
+                // The value is converted with ToDecimal, so a decimal text such as "12.5" is kept
+                // and Unit, the expected dates and OrderNum are read after it.
+                _StandardCapacity = Convert.ToString(ReadDataReaderValue(dr, "StandardCapacity")).IsEmptyOrNull() ? 0 : Convert.ToDecimal(Convert.ToString(ReadDataReaderValue(dr, "StandardCapacity")).DropNullAndEmpty());
                 _Unit = Convert.ToString(ReadDataReaderValue(dr, "Unit")).DropNullAndEmpty();
                 _ExpStartDate = Convert.ToString(ReadDataReaderValue(dr, "ExpStartDate")).DropNullAndEmpty();
                 _ExpEndDate = Convert.ToString(ReadDataReaderValue(dr, "ExpEndDate")).DropNullAndEmpty();
