@@ -67,7 +67,7 @@ namespace melvinor.mes.dal
         /// <returns>BaShiftGroupEx[]</returns>
         public BaShiftGroupEx[] LoadAllByWorkCenterIDOrLineID(string LineID)
         {
-            // The parameter value is matched against ShiftsID, not a line column.
+            // The parameter value is matched against the shift's LineID column.
             LineID = (LineID ?? "").Replace("'", "''");
             // Left joins keep groups that have no foreman, inspector or line; for those groups the
             // name columns come back null.
@@ -75,7 +75,7 @@ namespace melvinor.mes.dal
                             left join boShifts as shift on a.ShiftsID = shift.id
                             left join baAssemblyLine as d on shift.LineID = d.ID 
                             left join syUser as b on a.ForemanID =  b.ID
-                            left join syUser as c on a.IPQCUserID =  c.ID  where a.ShiftsID='" + LineID + "'";
+                            left join syUser as c on a.IPQCUserID =  c.ID  where shift.LineID='" + LineID + "'";
 
             return LoadBySql(sql);
         }
