@@ -59,7 +59,7 @@ namespace melvinor.mes.dal
             {
                 rfidcode = rfidcode.Substring(0, 16);
             }
-            var sql = " select * from BaTunBoxMarket with(nolock) where ListNo = (select ListNo from BaTunBoxMarket with(nolock) where TunBoxCode='" + SqlText.Escape(rfidcode) + "')";
+            var sql = " select * from BaTunBoxMarket with(nolock) where ListNo in (select ListNo from BaTunBoxMarket with(nolock) where TunBoxCode='" + SqlText.Escape(rfidcode) + "')";
             
 
             var inf = LoadBySql(sql);
@@ -198,7 +198,7 @@ namespace melvinor.mes.dal
             }
             if (!StringExtend.IsEmptyOrNull(item.ListNo))
             {
-                sql += string.Format(" AND ListNo={0}", item.ListNo);
+                sql += string.Format(" AND ListNo='{0}'", SqlText.Escape(item.ListNo));
             }
             sql += " ORDER BY ListNo ASC;";
             DataTable dt = this.DbHelper.ExecuteDataTableQuery(sql);
@@ -245,7 +245,7 @@ namespace melvinor.mes.dal
         /// <returns></returns>
         public int GetNexCardNo()
         {
-            string sql = "select ISNULL(Max(ListNo), 0) from baTunBoxMarket ";
+            string sql = "select ISNULL(Max(CAST(ListNo AS INT)), 0) from baTunBoxMarket ";
             return Convert.ToInt32(this.DbHelper.ExcuteScalar(sql)) + 1;
         }
     }
