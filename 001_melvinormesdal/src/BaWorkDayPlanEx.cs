@@ -60,7 +60,7 @@ namespace melvinor.mes.dal
                         cmd.CommandText = "update baWorkDayPlan set IsWork = @IsWork,Memo = @Memo,OperatorID=@OperatorID,ModifyDate=GETDATE() where Date=@Date";
                         cmd.CommandType = System.Data.CommandType.Text;
                         cmd.Parameters.AddWithValue("@IsWork", ArrValue[i].IsWork);
-                        cmd.Parameters.AddWithValue("@Memo", ArrValue[i].Memo);
+                        cmd.Parameters.AddWithValue("@Memo", (object)ArrValue[i].Memo ?? DBNull.Value);
                         cmd.Parameters.AddWithValue("@OperatorID", ArrValue[i].OperatorID);
                         // A null Date is sent as an empty string so the parameter always has a
                         // value.
@@ -74,9 +74,10 @@ namespace melvinor.mes.dal
             }
             catch
             {
-                // Any failure rolls back all rows and the exception is not rethrown, so the caller
-                // cannot tell the save failed.
+                // Any failure rolls back all rows and the exception is rethrown, so the caller
+                // can tell the save failed.
                 trans.RollbackTrans();// 用于撤销一个事务而不是完成它
+                throw;
             }
         }
 
@@ -124,9 +125,9 @@ namespace melvinor.mes.dal
                         // The assignment raises LastRecordID before it is bound, so each row takes
                         // the next number.
                         cmd.Parameters.AddWithValue("@LastRecordID", LastRecordID = LastRecordID+1);
-                        cmd.Parameters.AddWithValue("@Date", ArrValue[i].Date);
+                        cmd.Parameters.AddWithValue("@Date", (object)ArrValue[i].Date ?? DBNull.Value);
                         cmd.Parameters.AddWithValue("@IsWork", ArrValue[i].IsWork);
-                        cmd.Parameters.AddWithValue("@Memo", ArrValue[i].Memo);
+                        cmd.Parameters.AddWithValue("@Memo", (object)ArrValue[i].Memo ?? DBNull.Value);
                         cmd.Parameters.AddWithValue("@OperatorID", ArrValue[i].OperatorID);
                         cmd.ExecuteNonQuery();
                     }
@@ -137,8 +138,9 @@ namespace melvinor.mes.dal
             catch
             {
                 // As in the update path, all inserts are undone together and the error is
-                // swallowed.
+                // rethrown.
                 trans.RollbackTrans();// 用于撤销一个事务而不是完成它
+                throw;
             }
         }
 
