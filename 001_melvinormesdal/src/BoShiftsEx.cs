@@ -78,11 +78,11 @@ namespace melvinor.mes.dal
 
         public void ValidateBeforeSave(string assLineID, BoShiftsEx newShift)
         {
-            // With no existing shifts on the line, the new shift is not checked at all.
+            // With no existing shifts on the line, the new shift is still checked on its own.
             var oldShifts = LoadByLineID(assLineID);
             if (oldShifts == null)
             {
-                return;
+                oldShifts = new BoShiftsEx[0];
             }
 
             DateTime dtStar = Convert.ToDateTime(newShift.StartTime);
