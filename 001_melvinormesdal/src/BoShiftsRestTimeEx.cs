@@ -69,7 +69,7 @@ namespace melvinor.mes.dal
             }
 
             //如果开始时间小于开班时间且开班结束时间没有加1天，也就是结束时间小于开始，说明在开班时间段外，如果加上1天，说明跨天处理过
-            if (newStartTime < shiftStartTime && (!isshiftEndTimeAdd))
+            if (newStartTime < shiftStartTime && (!isshiftEndTimeAdd || newEndTime > shiftEndTime.AddDays(-1)))
             {
                 throw new Exception("作息时间必须在班次开始时间和结束时间区间内！");
             }
@@ -104,11 +104,11 @@ namespace melvinor.mes.dal
                 {
                     throw new Exception("作息时间重叠，该作息开始时间在其他作息时间区间内!");
                 }
-                else if (rStime <= newEndTime && newEndTime < rEtime)
+                else if (rStime < newEndTime && newEndTime < rEtime)
                 {
                     throw new Exception("作息时间重叠，该作息结束时间在其他作息时间区间内!");
                 }
-                else if (rStime > newStartTime && rEtime < newEndTime)
+                else if (rStime > newStartTime && rEtime <= newEndTime)
                 {
                     throw new Exception("作息时间重叠, 该作息时间包含了其他作息时间！");
                 }
