@@ -138,9 +138,17 @@ namespace melvinor.mes.dal
                                LEFT JOIN dbo.syOrganization org3 WITH(NOLOCK) ON org3.PID = org2.ID
                                LEFT JOIN   dbo.boStation st WITH(NOLOCK) ON st.StationCode = org3.DepartCode
                                 WHERE 1=1";
+            if (!StringExtend.IsEmptyOrNull(factoryCode))
+            {
+                sql += string.Format(" and org.DepartCode = '{0}'", EscapeSql(factoryCode));
+            }
+            if (!StringExtend.IsEmptyOrNull(stationCode))
+            {
+                sql += string.Format(" and st.StationCode = '{0}'", EscapeSql(stationCode));
+            }
             if (pid > 0)
             {
-                sql += string.Format(" and  org.id ='103'");
+                sql += string.Format(" and  org.id ='{0}'", pid);
             }
             var dt = this.DbHelper.ExecuteDataTableQuery(sql);
             if (dt == null || dt.Rows == null || dt.Rows.Count <= 0)
