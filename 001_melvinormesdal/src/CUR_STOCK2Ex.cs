@@ -104,6 +104,12 @@ namespace melvinor.mes.dal
             CUR_STOCK2Ex ret = null;
             CUR_STOCK2Ex tpl = new CUR_STOCK2Ex();
             var exist = tpl.LoadByConditions(WarehouseCode, BinCode, MaterialCode, BatchNo, SupplierCode, KF_Date);
+            if (exist != null)
+            {
+                exist = exist.Where(x => MatchesEmpty(WarehouseCode, x.wh_code) && MatchesEmpty(BinCode, x.bin_code)
+                    && MatchesEmpty(MaterialCode, x.item_code) && MatchesEmpty(BatchNo, x.batch_no)
+                    && MatchesEmpty(SupplierCode, x.suppiler_code) && MatchesEmpty(KF_Date, x.kf_date)).ToArray();
+            }
             if (exist != null && exist.Length > 0)
             {
                 ret = exist.First();
@@ -128,6 +134,11 @@ namespace melvinor.mes.dal
 
             return ret;
         }
+        private static bool MatchesEmpty(string arg, string value)
+        {
+            return !string.IsNullOrEmpty(arg) || string.IsNullOrEmpty(value);
+        }
+
         #region B部分，构造函数
         /// <summary>
         /// 物料库存结存表(新)构造函数
