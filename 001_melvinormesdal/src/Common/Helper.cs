@@ -15,13 +15,13 @@ namespace Common
         public static string GetCurrentDir()
         {
             if (_curDir != null) return _curDir;
-            // 256 bytes hold only 128 UTF-16 characters, so a longer module path is cut short.
-            byte[] FileName = new byte[256];
-            GetModuleFileNameW(0, FileName, 256);
+            // The buffer holds MAX_PATH (260) UTF-16 characters; the size passed is in characters.
+            byte[] FileName = new byte[520];
+            GetModuleFileNameW(0, FileName, (uint)(FileName.Length / 2));
             System.Text.UnicodeEncoding Uni = new System.Text.UnicodeEncoding();
             // Decodes the whole buffer, so characters past the path's terminator stay in the
             // string; only the part before the last backslash is kept.
-            string _filePath = Uni.GetString(FileName, 0, 256);
+            string _filePath = Uni.GetString(FileName, 0, FileName.Length);
             int _n = _filePath.LastIndexOf("\\");
             _curDir = _filePath.Substring(0, _n);
             return _curDir;
