@@ -12,15 +12,15 @@ namespace Common.XML
         [System.Runtime.InteropServices.DllImport(KERNEL_API_FILE, SetLastError = true)]
         private static extern uint GetModuleFileNameW(uint hModule, byte[] lpFilename, uint nSize);
         /// <summary>
-        /// Same lookup as Helper.GetCurrentDir but not cached; the 256-byte buffer holds at most
-        /// 128 characters of path.
+        /// Same lookup as Helper.GetCurrentDir but not cached; the buffer holds MAX_PATH (260)
+        /// characters of path.
         /// </summary>
         public static string GetCurrentDir()
         {
-            byte[] FileName = new byte[256];
-            GetModuleFileNameW(0, FileName, 256);
+            byte[] FileName = new byte[520];
+            GetModuleFileNameW(0, FileName, (uint)(FileName.Length / 2));
             System.Text.UnicodeEncoding Uni = new System.Text.UnicodeEncoding();
-            string _filePath = Uni.GetString(FileName, 0, 256);
+            string _filePath = Uni.GetString(FileName, 0, FileName.Length);
             int _n = _filePath.LastIndexOf("\\");
             return _filePath.Substring(0, _n);
         }
