@@ -36,7 +36,7 @@ namespace melvinor.mes.dal
             foreach (PropertyDescriptor propdesc in TypeDescriptor.GetProperties(typeof(T)))
             {
 
-                dt.Columns.Add(propdesc.Name, propdesc.PropertyType);
+                dt.Columns.Add(propdesc.Name, Nullable.GetUnderlyingType(propdesc.PropertyType) ?? propdesc.PropertyType);
             }
 
             foreach (T item in array)
@@ -47,9 +47,9 @@ namespace melvinor.mes.dal
                 foreach (PropertyDescriptor propdesc in TypeDescriptor.GetProperties(typeof(T)))
                 {
 
-                    // A null property value is assigned straight into the row. The column's
-                    // AllowDBNull default is what lets that through.
-                    row[propdesc.Name] = propdesc.GetValue(item);
+                    // A null property value goes into the row as DBNull, which the column's
+                    // AllowDBNull default lets through.
+                    row[propdesc.Name] = propdesc.GetValue(item) ?? DBNull.Value;
 
                 }
 
