@@ -74,7 +74,7 @@ namespace melvinor.mes.dal
                 {
                     return;
                 }
-                string sql = "delete from  DvStationAndTunBox  where ListNo= '" + EscapeSql(tunbox) + "' ";
+                string sql = "delete from  DvStationAndTunBox  where TunBoxCode= '" + EscapeSql(tunbox) + "' ";
                 this.DbHelper.ExcuteNonQuery(sql);
             }
             catch (Exception ex)
@@ -106,7 +106,7 @@ namespace melvinor.mes.dal
         /// <returns></returns>
         public DvStationAndTunBoxEx[] DvStationAndTunBoxEx_LoadByPlcID(string stationid)
         {
-            string sql = " select * from DvStationAndTunBox where plcstation='" + EscapeSql(stationid) + "'";
+            string sql = " select * from DvStationAndTunBox where PlcStationID='" + EscapeSql(stationid) + "'";
             var arr = this.LoadBySql(sql);
             if (arr == null)
             {
@@ -138,7 +138,7 @@ namespace melvinor.mes.dal
             if (type == 0)
             {
                 sql = string.Format(@"select sat.*, ur.UserName, st.StationCode, st.StationName 
- from dvStationAndTunBox sat with(nolock) inner join
+ from dvStationAndTunBox sat with(nolock) left join
  syUser ur  with(nolock) on ur.ID = sat.UserID left join
  dvPlcStation st  with(nolock) on st.ID = sat.PlcStationID
  where TunBoxCode in (select TunBoxCode from baTunBoxMarket  with(nolock) where ListNo = 
