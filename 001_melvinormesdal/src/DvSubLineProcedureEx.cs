@@ -66,7 +66,7 @@ namespace melvinor.mes.dal
         {
             // The station ID is an int, so it is put into the SQL text directly with no quoting.
             string sql = @" SELECT   a.SubLineCode,SubLineName, b.ID,b.StationCode,b.StationName FROM dbo.dvSubLineProcedure  a LEFT  JOIN dbo.boStation b ON a.StationID=b.ID
-  where b.StationID = "+ stationID.ToString();
+  where b.ID = "+ stationID.ToString();
             sql += " ORDER BY a.SubLineCode ASC ";
 
             return this.LoadBySql(sql);
