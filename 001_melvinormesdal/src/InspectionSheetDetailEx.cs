@@ -113,6 +113,11 @@ namespace melvinor.mes.dal
             tpl.QuanlityFlag = false;
            
 
+            if (ArrSheetNo.Any(a => a.Barcode.DropNullAndEmpty() == ""))
+            {
+                return "";
+            }
+
             foreach (var item in ArrSheetNo)
             {
                 if (item.Barcode.DropNullAndEmpty() == "")
