@@ -149,11 +149,12 @@ namespace melvinor.mes.dal
 					try
 					{
 						OpAteTestMainEx main = new OpAteTestMainEx().GetCache(_MainID);
-						// On a cache miss, a fresh object is created and Load is called on it. The
-						// object is returned even though _MainID is never passed to it here.
+						// On a cache miss, a fresh object is created, given _MainID as its ID and
+						// loaded.
 						if (main == null)
 						{
 							main = new OpAteTestMainEx();
+							main.ID = _MainID.ToString();
 							main.Load();
 						}
 						return main;
