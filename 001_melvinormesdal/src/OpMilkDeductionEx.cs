@@ -63,7 +63,7 @@ namespace melvinor.mes.dal
                 for (int i = 0; i < data.Rows.Count; i++)
                 {
                     result[i] = new OpMilkDeductionEx();
-                    result[i].ID = data.Rows[i]["MilkID"].DropNullAndEmpty();
+                    result[i].ID = data.Rows[i]["id"].DropNullAndEmpty();
                     result[i].ResponsibleDate = data.Rows[i]["ResponsibleDate"].DropNullAndEmpty();
                     result[i].ResponsibleNo = data.Rows[i]["ResponsibleNo"].DropNullAndEmpty();
                     result[i].Responsible = data.Rows[i]["Responsible"].DropNullAndEmpty();
