@@ -373,8 +373,8 @@ namespace melvinor.mes.dal
         public OpRepairNoteDetailEx[] LoadByRecordUsrID(DateTime dtStart, DateTime dtEnd, string recordUserID)
         {
             string sbSql = string.Format(@"select rnd.*,rn.RecordTime, rn.rdRepairStationCodes, rn.rdRepairOperators, rur.UserName RecordUserName, mur.UserName ModifyUserName, pl.MaterialCode, pl.MaterialName,pl.SOOrderNo, pl.OrderTeamNo, plcS.StationID, plcS.StationCode, plcS.StationName
- ,s.GroupName RecordGroupName, rn.IsDealOK, pl.CustomName, rn.ConfirmTime, pl.OrderDate PlanDate, pl.IsLock, rn.IsSpecifyRepair, rsr.IsHumerReason, info.LotNumber, mat.MaterialName FabricName, so.Item17  MainClothName, ISNULL(mat.ID, 0) FabricID, mat.Spec ProductSpec, mat.series ProductSeries
- ,rap.RapUsrName, rap.RapTime, rap.RelayTime, rap.RelayUsrName, rn.iRapFlag, rn.RepairType
+ ,s.GroupName RecordGroupName, rn.IsDealOK, pl.CustomName, rn.ConfirmTime, pl.OrderDate PlanDate, pl.IsLock, rn.IsSpecifyRepair, rsr.IsHumerReason, info.LotNumber, info.IsShrinkInstory, mat.MaterialName FabricName, so.Item17  MainClothName, ISNULL(mat.ID, 0) FabricID, mat.Spec ProductSpec, mat.series ProductSeries
+ ,rap.RapUsrName, rap.RapTime, rap.RelayTime, rap.RelayUsrName, rn.iRapFlag, rn.RepairType, rn.ReInStationTime as StationCompletDate
  from opRepairNote rn with(nolock)
  inner join opRepairNoteDetail rnd with(nolock) on rnd.MainID = rn.ID
  INNER JOIN opRepairStationAndReason rsr WITH(NOLOCK) ON rsr.ID = rnd.RepairReasonID
