@@ -180,12 +180,12 @@ namespace melvinor.mes.dal
         /// <returns></returns>
         public int GetNeedRepairCountByReceiver(string userID)
         {
-            // Only ResponsibiltyUserID is checked, whereas GetNeedRepairInfoByReceiver also
-            // matches ResponsibiltyUserID2, so this count can be lower than that list.
+            // Both ResponsibiltyUserID and ResponsibiltyUserID2 are checked, as in
+            // GetNeedRepairInfoByReceiver.
             string sql = string.Format(@"select COUNT(distinct(MainID))
  from opRepairNote rn with(nolock)
  inner join opRepairNoteDetail rnd with(nolock) on rnd.MainID = rn.ID
- where rn.IsDealOK = 0 and rnd.ResponsibiltyUserID = '{0}'", (userID ?? "").Replace("'", "''"));
+ where rn.IsDealOK = 0 and (rnd.ResponsibiltyUserID = '{0}' or rnd.ResponsibiltyUserID2 = '{0}')", (userID ?? "").Replace("'", "''"));
             object o = DbHelper.ExcuteScalar(sql);
             if (o == null || o == DBNull.Value)
             {
