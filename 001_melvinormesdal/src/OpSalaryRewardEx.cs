@@ -603,10 +603,11 @@ namespace melvinor.mes.dal
                        
             if (!string.IsNullOrEmpty(startdate) && !string.IsNullOrEmpty(enddate))
             {
-                // As in the salary detail query, the GROUP BY is appended only when both dates are
-                // given.
-                sql += string.Format(" AND a.ResponsibleDate BETWEEN '{0}' AND '{1}' GROUP BY   ResponsibleNo,Organizationmoney ,UserName,JobName,DepartName ORDER BY ResponsibleNo ASC  ", SqlText(startdate), SqlText(enddate));
+                // As in the salary detail query, the date filter is appended only when both dates
+                // are given.
+                sql += string.Format(" AND a.ResponsibleDate BETWEEN '{0}' AND '{1}' ", SqlText(startdate), SqlText(enddate));
             }
+            sql += " GROUP BY   ResponsibleNo,Organizationmoney ,UserName,JobName,DepartName ORDER BY ResponsibleNo ASC  ";
             DataTable dt = this.DbHelper.ExecuteDataTableQuery(sql);
             if (dt != null && dt.Rows.Count > 0)
             {
@@ -636,10 +637,11 @@ namespace melvinor.mes.dal
                      
             if (!string.IsNullOrEmpty(startdate) && !string.IsNullOrEmpty(enddate))
             {
-                // The GROUP BY, and with it the per-employee totals, is appended only inside this
-                // date check. Without both dates the aggregate query has no GROUP BY.
-                sql += string.Format(" AND a.ResponsibleDate BETWEEN '{0}' AND '{1}'  GROUP BY  ResponsibleNo,IDCard,Adress,Gender,b.Item2,Jobreward,Organizationmoney ,b.Item1,UserName,JobName,DepartName, b.Item3 , RealShouleDate", SqlText(startdate), SqlText(enddate));
+                // The date filter is appended only inside this date check. The GROUP BY, and with
+                // it the per-employee totals, is appended in every case.
+                sql += string.Format(" AND a.ResponsibleDate BETWEEN '{0}' AND '{1}' ", SqlText(startdate), SqlText(enddate));
             }
+            sql += "  GROUP BY  ResponsibleNo,IDCard,Adress,Gender,b.Item2,Jobreward,Organizationmoney ,b.Item1,UserName,JobName,DepartName, b.Item3 , RealShouleDate";
             DataTable dt = this.DbHelper.ExecuteDataTableQuery(sql);
             if (dt != null && dt.Rows.Count > 0)
             {
@@ -708,10 +710,10 @@ namespace melvinor.mes.dal
                     // The base wage adds Jobreward, Organizationmoney, Overtime, MilkNumEX and
                     // JijianNUm, all taken from the SQL aggregates above.
                     decimal jiben = Convert.ToDecimal(info[i].Jobreward) + Convert.ToDecimal(info[i].Organizationmoney) + Convert.ToDecimal(info[i].Overtime) + Convert.ToDecimal(info[i].MilkNumEX) + Convert.ToDecimal(info[i].JijianNUm);
-                    info[i].SUMWageNotSoia = (decimal.Round(jiben - (Convert.ToDecimal(info[i].SUMSoirabutie)), 0)).ToString();
                     // SUMSoirabutie comes from the CASE on b.Item3, which is 810 when Item3 is 1
                     // and 0 otherwise. An empty value becomes "0".
                     info[i].SUMSoirabutie = string.IsNullOrEmpty(dt.Rows[i]["SUMSoirabutie"].DropNullAndEmpty()) ? "0" : dt.Rows[i]["SUMSoirabutie"].DropNullAndEmpty();
+                    info[i].SUMWageNotSoia = (decimal.Round(jiben - (Convert.ToDecimal(info[i].SUMSoirabutie)), 0)).ToString();
                     // ShouldPieceSum is the sum of num1, num2 and num3. Deductions that the SQL
                     // returns as signed amounts, such as DeductNum and VacationSum, therefore add
                     // to it with their own sign.
