@@ -90,9 +90,8 @@ namespace melvinor.mes.dal
         /// <param name="userID"></param>
         public void DeleteByUserAndMainPlanMainID(string mainPlanMainID, string userID)
         {
-            // Deletes every row for the MainPlanMainID, whichever user it belongs to; userID is
-            // not part of the filter.
-            string sql = "delete opTunBoxInJiJian where MainPlanMainID = '" + EscapeSql(mainPlanMainID) + "'";
+            // Deletes the rows for the MainPlanMainID that belong to the given user.
+            string sql = "delete opTunBoxInJiJian where MainPlanMainID = '" + EscapeSql(mainPlanMainID) + "' and UserID = '" + EscapeSql(userID) + "'";
             base.DbHelper.ExcuteNonQuery(sql);
         }
 
