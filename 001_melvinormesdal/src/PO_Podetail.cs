@@ -80,7 +80,7 @@ namespace melvinor.mes.dal
             field.FieldName = "_MAT_MODEL";
             field.IsKey = false;
             field.MaxLength = 255;
-            field.DataType = "F";
+            field.DataType = "S";
             orm.AddNewFieldMap(field);
 
             field = new ga.dal.FieldMap();
