@@ -70,7 +70,7 @@ namespace melvinor.mes.dal
                 }
                 if (strenddate != "")
                 {
-                    strSQL = strSQL + " and CreateDate<=CONVERT(VARCHAR(10),'" + SqlText.Escape(strenddate) + "',120)  ";
+                    strSQL = strSQL + " and CreateDate<DATEADD(day,1,CONVERT(datetime,CONVERT(VARCHAR(10),'" + SqlText.Escape(strenddate) + "',120)))  ";
                 }
                 if (callslipno != "")
                 {
