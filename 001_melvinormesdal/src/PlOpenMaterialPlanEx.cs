@@ -227,26 +227,26 @@ namespace melvinor.mes.dal
         {
             string sql = string.Format(@"SELECT distinct openplan.*,uses.ID AS UserID,uses.UserName,uses.CardCode,main.SOOrderNo,so.Item4 AS ERPNO, so.MaterialCode ProductCode, so.MaterialName ProductName, so.CustomName, so.BuyerName
             FROM plOpenMaterialPlan as openplan with(nolock) LEFT JOIN dbo.plMainProductPlan AS main with(nolock) ON main.ID = openplan.MainPlanID 
-            LEFT JOIN dbo.soOrder AS so with(nolock) ON so.ID=main.SOOrderID left join baMaterialAndUser as mu with(nolock) on mu.MaterialID = openplan.MaterialID left join baMaterial as mt with(nolock) on mt.ID = main.MaterialID
+            LEFT JOIN dbo.soOrder AS so with(nolock) ON so.ID=main.SOOrderID left join baMaterialAndUser as mu with(nolock) on mu.MaterialID = openplan.MaterialID left join baMaterial as mt with(nolock) on mt.ID = openplan.MaterialID
             LEFT JOIN syUser as uses with(nolock) on uses.id =mu.UserID  WHERE  openplan.OrderOnlineDate BETWEEN '{0}' AND '{1}' ", startdate, enddate);
 
             if (!string.IsNullOrEmpty(woorder))
-                sql += string.Format(" and openplan.WorOrder like '%{0}%'", woorder);
+                sql += string.Format(" and openplan.WorOrder like '%{0}%'", woorder.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(openloanno))
-                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", openloanno);
+                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", openloanno.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(partcode))
-                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", partcode);
+                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", partcode.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(partname))
-                sql += string.Format(" and openplan.MaterialName like '%{0}%'", partname);
+                sql += string.Format(" and openplan.MaterialName like '%{0}%'", partname.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(erpno))
-                sql += string.Format(" and so.Item4 like '%{0}%'", erpno);
+                sql += string.Format(" and so.Item4 like '%{0}%'", erpno.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(soorder))
-                sql += string.Format(" and main.SOOrderNo like '%{0}%'", soorder);
+                sql += string.Format(" and main.SOOrderNo like '%{0}%'", soorder.Replace("'", "''"));
 
             // 是否开料完成
             if (isopen)
@@ -297,7 +297,7 @@ namespace melvinor.mes.dal
                 sql += " AND (opl.MaterialCode LIKE '%" + mat.DropNullAndEmpty() + "%' OR opl.MaterialName LIKE '%" + mat.DropNullAndEmpty() + "%') ";
 
             if (!customer.IsEmptyOrNull())
-                sql += " AND (so.CustomCode LIKE '%" + customer + "%' OR so.CustomName LIKE '%" + customer + "%') ";
+                sql += " AND (so.CustomCode LIKE '%" + customer.Replace("'", "''") + "%' OR so.CustomName LIKE '%" + customer.Replace("'", "''") + "%') ";
 
             if (factoryID >= 0)
             {
@@ -473,7 +473,7 @@ namespace melvinor.mes.dal
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID
                         inner join baMaterialType as c on c.ID = b.MaterialTypeID
-                        where WorOrder='" + worder + "'  and b.IsCanChangePO='0' ";
+                        where WorOrder='" + (worder ?? "").Replace("'", "''") + "'  and b.IsCanChangePO='0' ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
             if (openmat == null || openmat.Length <= 0)
                 return null;
@@ -623,12 +623,12 @@ namespace melvinor.mes.dal
 
             if (!string.IsNullOrEmpty(userNo))
             {
-                sql += string.Format(@" AND (u.LoginID = '{0}' OR a.MaterialID IN(SELECT MaterialID FROM dbo.baMaterialAndUser WHERE CardCode = '{0}'))", userNo);
+                sql += string.Format(@" AND (u.LoginID = '{0}' OR a.MaterialID IN(SELECT MaterialID FROM dbo.baMaterialAndUser WHERE CardCode = '{0}'))", userNo.Replace("'", "''"));
             }
 
             if (!string.IsNullOrEmpty(soOrder))
             {
-                sql += string.Format(@" AND so.SOOrderNo='{0}'", soOrder);
+                sql += string.Format(@" AND so.SOOrderNo='{0}'", soOrder.Replace("'", "''"));
             }
 
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
@@ -933,7 +933,7 @@ namespace melvinor.mes.dal
         left join baMaterial as material WITH(NOLOCK) ON material.ID = a.MaterialID
         left join baMaterialType as materialtype WITH(NOLOCK) ON materialtype.ID= material.MaterialTypeID
         LEFT JOIN dbo.opProductPack pp WITH(NOLOCK) ON pp.SOOrderNo = so.SOOrderNo AND pp.SampleRecordID = 0
-        LEFT JOIN dbo.opMainPlanMain mpm WITH(NOLOCK) ON mpm.MainProductPlanID = a.ID
+        LEFT JOIN dbo.opMainPlanMain mpm WITH(NOLOCK) ON mpm.MainProductPlanID = pl.ID
 		LEFT JOIN dbo.baTunBoxMarket tbm WITH(NOLOCK) ON tbm.TunBoxCode = mpm.RFIDCode
         where a.MainPlanID = '{0}' and material.IsCanChangePO= '0'
 		and  a.i_cut_flag = 0  and so.SoOrgID IS NULL AND so.FactoryCode = {1} ", mainplanid, facotryID);
@@ -1321,11 +1321,11 @@ order by ord.SOOrderNo";
  WHERE mat.IsCanChangePO = 0 AND so.SoOrgID IS NULL AND opl.IsOpen = 0 ";
             if (!planID.IsEmptyOrNull())
             {
-                sql += " AND pl.ID = " + planID + " ";
+                sql += " AND pl.ID = '" + planID.Replace("'", "''") + "' ";
             }
             else
             {
-                sql += " AND so.SOOrderNo = '" + orderNo + @"' ";
+                sql += " AND so.SOOrderNo = '" + (orderNo ?? "").Replace("'", "''") + @"' ";
             }
             return LoadBySql(sql);
         }
