@@ -411,7 +411,7 @@ namespace melvinor.mes.dal {
                 fm.FieldName = "_MaterialID";
                 fm.IsKey = false;
                 fm.MaxLength = 4;
-                fm.DataType="I";
+                fm.DataType="S";
                 orm.AddNewFieldMap(fm);
 
 			    fm = new FieldMap();
