@@ -22,7 +22,7 @@ namespace melvinor.mes.dal
         public SoOrderEx[] LoadBySorderNo(string startdate, string enddate, string omsno, string erpno, string listno, bool isshowAll)
         {
             string sql = "";
-            if (isshowAll)
+            if (!isshowAll)
             {
                 sql = @" select m.*,(select top 1 listno from baTunBoxMarket as d  WITH(NOLOCK) 
                             inner join QlBadRegAndRepair as a   WITH(NOLOCK) on d.TunBoxCode = a.BarCode
