@@ -362,13 +362,13 @@ select pl.SOOrderID, det.PassTime, det.StationCode, det.StationName, ROW_NUMBER(
         public void DeleteBomByOrder(string orderno)
         {
 
-            string sql = string.Format(@"delete from soOrder where soorderno='{0}';
-                                delete from soOrderBomMain where soorderno='{0}' ;
-                                delete from soOrderBomDetail where BomMainID in 
+            string sql = string.Format(@"delete from soOrderBomDetail where BomMainID in 
                                 (select id from soOrderBomMain where soorderno='{0}' );
+                                delete from soOrderBomMain where soorderno='{0}' ;
                                 delete from  soOrderArg where soorderno='{0}' ;
                                 delete from soOrderPiece where OrderID in 
-                                (select id from soOrder where soorderno='{0}')
+                                (select id from soOrder where soorderno='{0}');
+                                delete from soOrder where soorderno='{0}';
                                 ", EscapeSql(orderno));
 
             DbHelper.ExcuteNonQuery(sql);
@@ -606,13 +606,13 @@ select pl.SOOrderID, det.PassTime, det.StationCode, det.StationName, ROW_NUMBER(
         public void DeleteBomByOrder11(string orderno)
         {
 
-            string sql = string.Format(@"delete from soOrder where soorderno='{0}';
-                                delete from soOrderBomDetail where OrderID in 
+            string sql = string.Format(@"delete from soOrderBomDetail where OrderID in 
                                 (select id from soOrder where soorderno='{0}');
                                 delete from soOrderBomMain where soorderno='{0}';
                                 delete from  soOrderArg where soorderno='{0}' ;
                                 delete from soOrderPiece where OrderID in 
-                                (select id from soOrder where soorderno='{0}')
+                                (select id from soOrder where soorderno='{0}');
+                                delete from soOrder where soorderno='{0}';
                                 ", EscapeSql(orderno));
 
             DbHelper.ExcuteNonQuery(sql);
