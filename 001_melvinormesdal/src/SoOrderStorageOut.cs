@@ -235,7 +235,7 @@ WHERE bom.ID is null AND so.SoOrgID IS NULL AND so.OrderDate >= '" + timeStart +
 
             //有BOM的订单查询
             string sqlOrderDetail = @"SELECT so.*, bom.ID as BomID, mat.Spec, mat.Unit, ur.UserName WarehouseKeeper, mat.MaterialCode cInvCode, mat.MaterialName cInvName, (so.Quantity * bom.Quantity) iRequireQty, ISNULL(ss.IsShip, cast(0 as bit)) FrezeeStatus, ss.ShipDate, ss.SmallBox as ShipBox
-  , wh.cWhCode, wh.cWhName, p.cPersonName , ISNULL(u8sod.iUnitPrice, 0) iUnitPrice, ISNULL(u8sod.iTaxUnitPrice, 0) iTaxUnitPrice, ISNULL(u8sod.iNatUnitPrice, 0) iNatUnitPrice, ISNULL(u8sod.iNatMoney, 0) iNatMoney, ISNULL(u8sod.iSosID, 0) LineID
+  , wh.cWhCode, wh.cWhName, p.cPersonName , ISNULL(u8sod.iUnitPrice, 0) iUnitPrice, ISNULL(u8sod.iTaxUnitPrice, 0) iTaxUnitPrice, ISNULL(u8sod.iNatUnitPrice, 0) iNatUnitPrice, ISNULL(u8sod.iNatMoney, 0) iNatMoney, ISNULL(u8sod.iSosID, 0) LineID, u8sod.iRowNo
    , ISNULL(sose.PrintTimes, 0) PrintTimes, sose.PrintUserName, sose.PrintTime,cs.Tel1 CSTel, cs.Receiver CSReceiver, cs.Adress CSAddr
  FROM dbo.soOrder so WITH(NOLOCK)
  Inner join soOrderBomDetail bom WITH(NOLOCK) on bom.OrderID = so.ID
