@@ -39,6 +39,7 @@ namespace melvinor.mes.dal
             try
             {
                 this._FormText = ReadDataReaderValue(dr, "FormText").DropNullAndEmpty();
+                this._FunCode = ReadDataReaderValue(dr, "FunCode").DropNullAndEmpty();
             }
             catch { }
         }
