@@ -113,7 +113,7 @@ namespace melvinor.mes.dal
             // rows.
             string sql = @" select b.ID,b.TS,b.UserAccount,a.id as SysAuthID,a.AuthCode,a.AuthName, 
                               (case when b.SysAuthID is null then 0 else 1 end) IsAuth from sySysAuthConfig as a
-                            left join (select * from sySysAuth where UserAccount = '"+SqlText(userid)+"') b on b.SysAuthID = a.ID ";
+                            left join (select * from sySysAuth where UserID = '"+SqlText(userid)+"') b on b.SysAuthID = a.ID ";
             SySysAuthEx[] arr = base.LoadBySql(sql);
             if (arr == null || arr.Length == 0)
             {
