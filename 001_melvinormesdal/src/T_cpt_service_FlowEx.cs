@@ -124,7 +124,8 @@ namespace melvinor.mes.dal
                     // something Convert.ToBoolean accepts, such as "True" or "False", or the call
                     // throws.
                     serviceList[i].b_isdeal = (String.IsNullOrEmpty(ObjectExtend.DropNullAndEmpty(dt.Rows[i]["b_isdeal"])) ? false : Convert.ToBoolean(ObjectExtend.DropNullAndEmpty(dt.Rows[i]["b_isdeal"])));
-                    serviceList[i].s_ReceiveRamark = ObjectExtend.DropNullAndEmpty(dt.Rows[i]["s_ReceiveRamark"]);
+                    serviceList[i].s_parentId = StringExtend.ToInt32(ObjectExtend.DropNullAndEmpty(dt.Rows[i]["s_parentId"]));
+                    serviceList[i].fk_order_code = ObjectExtend.DropNullAndEmpty(dt.Rows[i]["fk_order_code"]);
                 }
             }
             return serviceList;
