@@ -942,6 +942,8 @@ namespace melvinor.mes.dal
             _FieldMap.IsKey         = false ;
             _FieldMap.MaxLength     = 100 	;
             _FieldMap.DataType      = "S" ;
+            _Orm.AddNewFieldMap(_FieldMap);
+
             _FieldMap = new ga.dal.FieldMap();
             _FieldMap.ColumnName    = "ReturnQty";
             _FieldMap.FieldName     = "_ReturnQty";
@@ -950,6 +952,7 @@ namespace melvinor.mes.dal
             _FieldMap.DataType      = "N" ;
             _Orm.AddNewFieldMap(_FieldMap);
 
+            _FieldMap = new ga.dal.FieldMap();
             _FieldMap.ColumnName    = "assignmentPeople";
             _FieldMap.FieldName     = "_assignmentPeople";
             _FieldMap.IsKey         = false ;
@@ -1032,8 +1035,8 @@ namespace melvinor.mes.dal
             _FieldMap = new ga.dal.FieldMap();
             _FieldMap.ColumnName    = "b_HadTicket";
             _FieldMap.FieldName     = "_b_HadTicket";
-            // This entry is also flagged IsKey, alongside p_id.
-            _FieldMap.IsKey         = true  ;
+            // This entry is a plain data column, not part of the key.
+            _FieldMap.IsKey         = false  ;
             _FieldMap.MaxLength     = 4 	;
             _FieldMap.DataType      = "I" ;
             _Orm.AddNewFieldMap(_FieldMap);
