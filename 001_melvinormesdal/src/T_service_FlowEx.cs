@@ -130,7 +130,8 @@ namespace melvinor.mes.dal
                     // An empty b_isdeal reads as false; other text must parse as a Boolean or
                     // Convert throws.
                     strOrders[i].b_isdeal=(dt.Rows[i]["b_isdeal"].DropNullAndEmpty()=="")?(false):(Convert.ToBoolean(dt.Rows[i]["b_isdeal"].DropNullAndEmpty())) ;
-                    strOrders[i].s_ReceiveRamark = dt.Rows[i]["s_ReceiveRamark"].DropNullAndEmpty();
+                    strOrders[i].s_parentId = dt.Rows[i]["s_parentId"].DropNullAndEmpty().ToInt32();
+                    strOrders[i].fk_order_code = dt.Rows[i]["fk_order_code"].DropNullAndEmpty();
                 }
             }
 
