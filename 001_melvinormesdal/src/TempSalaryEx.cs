@@ -255,8 +255,8 @@ namespace melvinor.mes.dal
 
         /// <summary>
         /// type 0 returns daily rows. Otherwise the first daily row of each employee, salary type
-        /// and unit is kept, and its TaoQty becomes the sum over all its days, for example 3 and 5
-        /// give 8.
+        /// and unit is kept, and its TaoQty, money, quantity and net fields become the sums over
+        /// all its days, for example TaoQty 3 and 5 give 8.
         /// </summary>
         public TempSalaryEx[] LoadAllByConditionForSum(string startDate, string endDate, TempSalaryEx item, int type)
         {
@@ -280,11 +280,20 @@ namespace melvinor.mes.dal
                     {
                         if (!IsCunzai(itemOne, arrqQty))
                         {
-                            // This changes the kept row in place; its money and quantity fields
-                            // stay as that single day's values.
-                            itemOne.TaoQty = rmEmployee
+                            // This changes the kept row in place; its money, quantity and net
+                            // fields become sums over all its days.
+                            TempSalaryEx[] sameRows = rmEmployee
                         .Where(ii => { return ii.EmployeeNo == itemOne.EmployeeNo && ii.SalaryType == itemOne.SalaryType && ii.Unit == itemOne.Unit; })
-                        .ToArray().Select<TempSalaryEx, int>(i1 => { return i1.TaoQty; }).Sum();
+                        .ToArray();
+                            itemOne.TaoQty = sameRows.Select<TempSalaryEx, int>(i1 => { return i1.TaoQty; }).Sum();
+                            itemOne.Jmoney = sameRows.Sum(i1 => i1.Jmoney);
+                            itemOne.KMoney = sameRows.Sum(i1 => i1.KMoney);
+                            itemOne.JQty = sameRows.Sum(i1 => i1.JQty);
+                            itemOne.Kqty = sameRows.Sum(i1 => i1.Kqty);
+                            itemOne.EQty1 = sameRows.Sum(i1 => i1.EQty1);
+                            itemOne.EQty2 = sameRows.Sum(i1 => i1.EQty2);
+                            itemOne.DQty = itemOne.JQty - itemOne.Kqty;
+                            itemOne.Dmoney = itemOne.Jmoney - itemOne.KMoney;
                             arrqQty.Add(itemOne);
                         }
                     }
