@@ -147,8 +147,8 @@ namespace melvinor.mes.dal
             TempSalary_PackEx[] er = null;
 
             var sql = "";
-            sql = @"SELECT a.EmployeeNo,a.EmployeeName,a.Jdate
-                        ,a.SalaryType,a.Unit,TaoQty,sor.DepartName as item1,
+            sql = @"SELECT a.EmployeeNo,a.EmployeeName" + (type == 0 ? ",a.Jdate" : "") + @"
+                        ,a.SalaryType,a.Unit," + (type == 0 ? "TaoQty" : "SUM(TaoQty) as TaoQty") + @",sor.DepartName as item1,
                         SUM(Jmoney) as Jmoney,SUM(KMoney) as KMoney,
                         SUM(JQty) as JQty,SUM(Kqty) as Kqty,
                         SUM(EQty1) as EQty1,SUM(EQty2) as EQty2
@@ -245,7 +245,8 @@ namespace melvinor.mes.dal
 
         /// <summary>
         /// type 0 returns the daily detail as is. Otherwise it keeps the first daily row for each
-        /// EmployeeNo/SalaryType/Unit and replaces its TaoQty with the sum over all matching rows.
+        /// EmployeeNo/SalaryType/Unit and replaces its TaoQty, money and quantity fields with the
+        /// sums over all matching rows.
         /// For example, daily TaoQty values of 3 and 5 give 8.
         /// </summary>
         public TempSalary_PackEx[] LoadAllByConditionForSum(string startDate, string endDate, TempSalary_PackEx item, int type)
@@ -268,11 +269,19 @@ namespace melvinor.mes.dal
                 {
                     if (!IsCunzai(itemOne, getarr))
                     {
-                        // Only TaoQty is summed; the kept row's money and quantity fields still
-                        // hold the first day's values.
-                        itemOne.TaoQty = arr.Where(ii => ii.EmployeeNo == itemOne.EmployeeNo &&
+                        // TaoQty, money and quantity fields are summed; net values are recomputed.
+                        var same = arr.Where(ii => ii.EmployeeNo == itemOne.EmployeeNo &&
                             ii.SalaryType == itemOne.SalaryType &&
-                            ii.Unit == itemOne.Unit).ToArray().Sum(i1 => i1.TaoQty);
+                            ii.Unit == itemOne.Unit).ToArray();
+                        itemOne.TaoQty = same.Sum(i1 => i1.TaoQty);
+                        itemOne.Jmoney = same.Sum(i1 => i1.Jmoney);
+                        itemOne.KMoney = same.Sum(i1 => i1.KMoney);
+                        itemOne.JQty = same.Sum(i1 => i1.JQty);
+                        itemOne.Kqty = same.Sum(i1 => i1.Kqty);
+                        itemOne.EQty1 = same.Sum(i1 => i1.EQty1);
+                        itemOne.EQty2 = same.Sum(i1 => i1.EQty2);
+                        itemOne.DQty = itemOne.JQty - itemOne.Kqty;
+                        itemOne.Dmoney = itemOne.Jmoney - itemOne.KMoney;
 
                         getarr.Add(itemOne);
 
