@@ -313,9 +313,9 @@ namespace melvinor.mes.dal
         public DataTable GetRepairReportData2(string MaterialCode, string strDateStart, string strDateEnd)
         {
             #region T-sql
-            // This overload counts IsRepair = 1 rows but still takes names from syQPoor, so its
-            // results can differ from the four-argument GetRepairReportData2.
-            string sql = "select b.Name,count(a.SecondPoor) as Times from dbo.qlBadAcquisition as a inner join dbo.syQPoor as b on "
+            // This overload counts IsRepair = 1 rows and takes names from syRPoor, matching the
+            // four-argument GetRepairReportData2.
+            string sql = "select b.Name,count(a.SecondPoor) as Times from dbo.qlBadAcquisition as a inner join dbo.syRPoor as b on "
                        + "a.SecondPoor=b.ID inner join dbo.plAssemblyPlanDetail as c on c.WorOrder =a.WorOrder where "
                        + "c.MaterialCode=" + "'" + Quote(MaterialCode) + "'"
                        + " and a.CreateDate between '" + Quote(strDateStart) + "' and '" + Quote(strDateEnd) + "'"
