@@ -51,13 +51,13 @@ namespace melvinor.mes.dal
 
             if (StringExtend.DropNullAndEmpty(startdate) != "")
             {
-                // The comparison is on text in the form yyyy-mm-dd hh:mi:ss. An end value given as
-                // a date alone sorts before any time on that day, so that day's rows are excluded.
+                // The comparison is on text in the form yyyy-mm-dd hh:mi:ss. The end value is compared
+                // with the timestamp cut to its own length, so a date alone includes that whole day.
                 SQLStr = SQLStr + " and CONVERT(varchar(100), a.dnmaketime, 20)>='" + EscapeSql(startdate) + "'  ";
             }
             if (StringExtend.DropNullAndEmpty(enddate) != "")
             {
-                SQLStr = SQLStr + " and CONVERT(varchar(100), a.dnmaketime, 20)<='" + EscapeSql(enddate) + "'  ";
+                SQLStr = SQLStr + " and LEFT(CONVERT(varchar(100), a.dnmaketime, 20), LEN('" + EscapeSql(enddate) + "'))<='" + EscapeSql(enddate) + "'  ";
             }
 
             if (StringExtend.DropNullAndEmpty(cfree2) != "")
