@@ -118,8 +118,8 @@ namespace melvinor.mes.dal
             fieldMap.ColumnName = "MainPlanMainID";
             fieldMap.FieldName = "_MainPlanMainID";
             fieldMap.IsKey = false;
-            fieldMap.MaxLength = 50;
-            fieldMap.DataType = "S";
+            fieldMap.MaxLength = 4;
+            fieldMap.DataType = "I";
             orm.AddNewFieldMap(fieldMap);
 	                      			 		  
             fieldMap = new FieldMap();
