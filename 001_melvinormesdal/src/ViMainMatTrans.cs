@@ -499,7 +499,7 @@ namespace melvinor.mes.dal
             string sql = " SELECT * FROM dbo.viMainMatTrans ";
             // {0} and {1} bound RequestDate, a string column, so the comparison is between text
             // values in yyyy-MM-dd form. {2} is a substring match on TransStatus.
-            sql += "\r\n                               WHERE  RequestDate >= '{0}' AND RequestDate <= '{1}' AND TransStatus LIKE '%{2}%' ";
+            sql += "\r\n                               WHERE  RequestDate >= '{0}' AND RequestDate < '{1}' AND TransStatus LIKE '%{2}%' ";
 
             // The upper bound is the day after endDate, so rows that carry a time part on endDate
             // itself still compare as less than the bound. Single quotes in status are doubled so
