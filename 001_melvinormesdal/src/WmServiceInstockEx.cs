@@ -160,16 +160,16 @@ namespace melvinor.mes.dal
             base.LoadToFields(dr);
             try
             {
-                _serID = dr["serID"].DropNullAndEmpty();
                 _MaterialName = dr["MaterialName"].DropNullAndEmpty();
+                _CLWidth= dr["CLWidth"].DropNullAndEmpty();
+                _CLHeight= dr["CLHeight"].DropNullAndEmpty();
+                _serID = dr["serID"].DropNullAndEmpty();
                 _s_category = dr["s_category"].DropNullAndEmpty();
                 _orderStatus = dr["orderStatus"].DropNullAndEmpty();
                 _fk_order_code = dr["fk_order_code"].DropNullAndEmpty();
                 _dt_create_date = dr["dt_create_date"].DropNullAndEmpty();
                 _s_order_category = dr["s_order_category"].DropNullAndEmpty();
                 _orderfrom = dr["orderfrom"].DropNullAndEmpty();
-                _CLWidth= dr["CLWidth"].DropNullAndEmpty();
-                _CLHeight= dr["CLHeight"].DropNullAndEmpty();
             }
             catch
             {
@@ -260,7 +260,7 @@ namespace melvinor.mes.dal
 
             if(!string.IsNullOrEmpty(obj.MaterialName))
             {
-                 sql += string.Format(" AND  so.MaterialName  like '%{0}%'", EscapeSql(obj.MaterialName));
+                 sql += string.Format(" AND  {1}.MaterialName  like '%{0}%'", EscapeSql(obj.MaterialName), statustype == 0 ? "ser" : "so");
             }
             // Rows go through LoadToFields. In the local-only branch the service columns are
             // absent, so those fields stay empty.
