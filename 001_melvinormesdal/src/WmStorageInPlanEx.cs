@@ -233,9 +233,8 @@ namespace melvinor.mes.dal
                 sql += "  ORDER BY sp.CreateTime ASC ";
 
                 var ret = LoadBySql( sql );
-                // An empty result, or a status of 0 or below, skips the status filter and the
-                // keeper lookup.
-                if( ArrayExtend.IsEmptyOrNull( ret ) || completeStatus <= 0 )
+                // An empty result skips the status filter and the keeper lookup.
+                if( ArrayExtend.IsEmptyOrNull( ret ) )
                 {
                     return ret;
                 }
