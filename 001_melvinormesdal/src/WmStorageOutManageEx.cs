@@ -26,7 +26,7 @@ namespace melvinor.mes.dal
         public WmStorageOutManageEx LoadByID( int id )
         {
             // The id is an int, so it can be formatted straight into the SQL.
-            var sql = string.Format( "SELECT * FROM dbo.wmStorageOutManage WITH(NOLOCK) WHERE ID = {0} ", id );
+            var sql = string.Format( "SELECT * FROM dbo.wmStorageOutManage WITH(NOLOCK) WHERE ID = '{0}' ", id );
             var ret = LoadBySql( sql );
             if( ArrayExtend.IsEmptyOrNull( ret ) )
             {
