@@ -786,6 +786,15 @@ namespace melvinor.mes.dal.oms
             return value == null ? null : value.Replace("'", "''");
         }
 
+        private static string QuoteSqlList(string list)
+        {
+            if (list == null) return null;
+            return string.Join(",", System.Text.RegularExpressions.Regex.Split(list, ",(?=(?:[^']*'[^']*')*[^']*$)")
+                .Select(s => s.Trim())
+                .Select(s => s.Length >= 2 && s.StartsWith("'") && s.EndsWith("'") ? s.Substring(1, s.Length - 2) : s)
+                .Select(s => "'" + EscapeSqlValue(s) + "'").ToArray());
+        }
+
         public T_customer_orderEx[] LoadByConditions(string orderType, DateTime dtStart, DateTime dtEnd, string status, string model, string orderNo, string orderTeamNo, string materialCode,
            string materialName, string customer, string venderName,bool isQiTao)
         {
@@ -1217,7 +1226,7 @@ GROUP BY   b.SmallBox,a.CustomName,b.ShipDate ,b.OrderTeamNo ,a.isSetlogistics,a
             "inner join t_franchisee fr with(nolock) on fr.p_code = cu.fk_franchisee_id\r\n"+
             "LEFT JOIN  Ry_order_audit com WITH(NOLOCK) ON com.order_id = ord.s_code\r\n"+
             "WHERE com.create_date IS NOT NULL AND ord.IsSetExpress=0 AND  ord.e_status = 'Mes_Ship'\r\n"+
-              "  AND fr.s_name  in  ("+customername+" ) and com.create_date in (" + Outdates + " ) and  com.create_date IS NOT NULL AND ord.IsSetExpress=0 AND  ord.e_status = 'Mes_Ship'";
+              "  AND fr.s_name  in  ("+QuoteSqlList(customername)+" ) and com.create_date in (" + QuoteSqlList(Outdates) + " ) and  com.create_date IS NOT NULL AND ord.IsSetExpress=0 AND  ord.e_status = 'Mes_Ship'";
 
             T_customer_orderEx[] orders = base.LoadBySql(sql);
             return orders;
@@ -1262,23 +1271,23 @@ GROUP BY   b.SmallBox,a.CustomName,b.ShipDate ,b.OrderTeamNo ,a.isSetlogistics,a
 
             if (!StringExtend.IsEmptyOrNull(dtStart))
             {
-                sql += " AND   bill.Mes_Ship_time in (" + dtStart + ")  ";
+                sql += " AND   bill.Mes_Ship_time in (" + QuoteSqlList(dtStart) + ")  ";
             }
             if (!StringExtend.IsEmptyOrNull(orderTeamNo))
             {
-                sql += " AND  bill.fk_group_id in (" + orderTeamNo.DropNullAndEmpty() + ")  ";
+                sql += " AND  bill.fk_group_id in (" + QuoteSqlList(orderTeamNo.DropNullAndEmpty()) + ")  ";
             }
             if (!StringExtend.IsEmptyOrNull(customer))
             {
-                sql += " AND bill.s_customer_name  in (" + customer.DropNullAndEmpty() + ")";
+                sql += " AND bill.s_customer_name  in (" + QuoteSqlList(customer.DropNullAndEmpty()) + ")";
             }
             if (!StringExtend.IsEmptyOrNull(orderNo))
             {
-                sql += " AND bill.orderNo in (" + orderNo.DropNullAndEmpty() + ")";
+                sql += " AND bill.orderNo in (" + QuoteSqlList(orderNo.DropNullAndEmpty()) + ")";
             }
             if (!StringExtend.IsEmptyOrNull(smalloxbox))
             {
-                sql += " AND bill.Smallboxs in (" + smalloxbox.DropNullAndEmpty() + ")";
+                sql += " AND bill.Smallboxs in (" + QuoteSqlList(smalloxbox.DropNullAndEmpty()) + ")";
             }
             if (!StringExtend.IsEmptyOrNull(orderType))
             {
