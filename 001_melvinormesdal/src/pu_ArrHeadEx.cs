@@ -30,8 +30,16 @@ namespace melvinor.mes.dal
             // Both dates are parsed and rewritten in a fixed format so the SQL literal does not
             // depend on culture. An unparseable string throws FormatException here, before any
             // query runs. For example, "2020-1-5" becomes "2020-01-05 00:00:00.000".
+            // An end date without a time covers the whole of that day.
             startdate = Convert.ToDateTime(startdate).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            enddate = Convert.ToDateTime(enddate).ToString("yyyy-MM-dd HH:mm:ss.fff");
+            DateTime end = Convert.ToDateTime(enddate);
+            string endOp = "<=";
+            if (end.TimeOfDay == TimeSpan.Zero)
+            {
+                end = end.AddDays(1);
+                endOp = "<";
+            }
+            enddate = end.ToString("yyyy-MM-dd HH:mm:ss.fff");
 
             config = U8Config.Instance;
             string strConnectionString = config.U8CONNECTION_STRING;
@@ -41,7 +49,7 @@ namespace melvinor.mes.dal
             // empty number gives like '%%', which matches every code in the date range.
             string safeBillNo = (billno ?? string.Empty).Replace("'", "''");
             string sql = @"select ccode,cvencode ,cvenabbname ,cvenname ,cdepcode ,cdepname ,cpersoncode ,cpersonname ,cmaker,cmaketime 	 from pu_ArrHead
-                            where iverifystateex =2 and ibilltype = 0 and cmaketime>='" + startdate + "' and cmaketime<='" + enddate + "'  and ccode like '%"+ safeBillNo+"%' ";//iverifystateex =2审核通过
+                            where iverifystateex =2 and ibilltype = 0 and cmaketime>='" + startdate + "' and cmaketime" + endOp + "'" + enddate + "'  and ccode like '%"+ safeBillNo+"%' ";//iverifystateex =2审核通过
         
             try
             {
