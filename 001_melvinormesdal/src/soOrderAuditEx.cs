@@ -26,7 +26,7 @@ namespace melvinor.mes.dal
 
     public SoOrderAuditEx[] LoadByID(int orderID)
     {
-        string SQL = string.Format("SELECT * FROM  soOrderAudit WITH(NOLOCK) WHERE order_id = {0} ", orderID);
+        string SQL = string.Format("SELECT * FROM  soOrderAudit WITH(NOLOCK) WHERE order_id = '{0}' ", orderID);
 
         return LoadBySql(SQL);
     }
@@ -50,7 +50,7 @@ namespace melvinor.mes.dal
     public SoOrderAuditEx[] LoadByNos(string ordernos)
     {
         string SQL = "SELECT oa.* FROM  soOrderAudit oa WITH(NOLOCK) \r\nINNER JOIN dbo.soOrder so WITH(NOLOCK) ON so.ID = oa.order_id\r\nWHERE so.SOOrderNo in ('"
-         + string.Join("','", ordernos)
+         + string.Join("','", (ordernos ?? string.Empty).Split(new[] { "','" }, StringSplitOptions.None).Select(no => SqlLiteral.Escape(no)))
          + "') ";
 
         return LoadBySql(SQL);
