@@ -186,5 +186,14 @@ namespace melvinor.mes.Tests
             Assert.Equal("2024-03-10", found.PlanDate);
             Assert.Equal("制作中", found.SdStates);
         }
+
+        [Fact]
+        public void TheNextCardBatchFollowsTheHighestNumberedBatch()
+        {
+            foreach (string no in new[] { "999999990", "1000000000" })
+                Saved(new BaTunBoxMarketEx { TunBoxCode = DalEntityTests.Unique("RF"), ListNo = no });
+            Assert.Equal(1000000001, new BaTunBoxMarketEx().GetNexCardNo());
+        }
+
     }
 }
