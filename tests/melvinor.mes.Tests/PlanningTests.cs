@@ -195,5 +195,15 @@ namespace melvinor.mes.Tests
             Assert.Equal(1000000001, new BaTunBoxMarketEx().GetNexCardNo());
         }
 
+        [Fact]
+        public void ShiftGroupsOfALineAreFoundThroughTheirShift()
+        {
+            var shift = Saved(new BoShiftsEx { ShiftName = "Day", StartTime = "08:00", EndTime = "16:00" });
+            int line = int.Parse(shift.ID) + 1000000;
+            DatabaseFixture.Run("UPDATE BoShifts SET LineID = @p0 WHERE ID = @p1", line, int.Parse(shift.ID));
+            var group = Saved(new BaShiftGroupEx { ShiftsID = int.Parse(shift.ID), GroupName = "A" });
+            Assert.Equal(group.ID, new BaShiftGroupEx().LoadAllByWorkCenterIDOrLineID(line.ToString()).Single().ID);
+        }
+
     }
 }
