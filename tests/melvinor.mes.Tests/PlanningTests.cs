@@ -205,5 +205,18 @@ namespace melvinor.mes.Tests
             Assert.Equal(group.ID, new BaShiftGroupEx().LoadAllByWorkCenterIDOrLineID(line.ToString()).Single().ID);
         }
 
+        [Fact]
+        public void BreaksOfAShiftMayTouchButNotOverlapOrLeaveTheShift()
+        {
+            var day = Saved(new BoShiftsEx { ShiftName = "Day", StartTime = "08:00", EndTime = "16:00" });
+            var night = Saved(new BoShiftsEx { ShiftName = "Night", StartTime = "20:00", EndTime = "04:00" });
+            Saved(new BoShiftsRestTimeEx { ShiftsID = day.ID, StartTime = "10:15", EndTime = "10:30" });
+            Action<string, string, string> check = (shift, start, end) => new BoShiftsRestTimeEx().ValidateBeforeSave(new BoShiftsRestTimeEx { ShiftsID = shift, StartTime = start, EndTime = end });
+
+            check(day.ID, "10:00", "10:15");
+            check(night.ID, "01:00", "01:30");
+            Assert.Throws<Exception>(() => check(day.ID, "10:00", "10:30"));
+            Assert.Throws<Exception>(() => check(night.ID, "12:00", "12:30"));
+        }
     }
 }
