@@ -28,7 +28,7 @@ namespace melvinor.mes.dal
             foreach (PropertyDescriptor propdesc in TypeDescriptor.GetProperties(typeof(T)))
             {
 
-                dt.Columns.Add(propdesc.Name, propdesc.PropertyType);
+                dt.Columns.Add(propdesc.Name, System.Nullable.GetUnderlyingType(propdesc.PropertyType) ?? propdesc.PropertyType);
             }
 
             foreach (T item in array)
@@ -39,7 +39,7 @@ namespace melvinor.mes.dal
                 foreach (PropertyDescriptor propdesc in TypeDescriptor.GetProperties(typeof(T)))
                 {
 
-                    row[propdesc.Name] = propdesc.GetValue(item);
+                    row[propdesc.Name] = propdesc.GetValue(item) ?? System.DBNull.Value;
 
                 }
 
