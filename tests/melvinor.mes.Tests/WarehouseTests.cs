@@ -218,5 +218,15 @@ namespace melvinor.mes.Tests
             Assert.Equal(prefix + "B", new WmStorageRecordEx().LoadInByConditions(from, to, prefix, "", "Bob", 1).Single().cInvCode);
             Assert.Null(new WmStorageRecordEx().LoadInByConditions(from, to, prefix, "", "", 2));
         }
+
+        [Fact]
+        public void StockInWithNoBatchKeepsOffTheRowOfAnotherBatch()
+        {
+            string item = DalEntityTests.Unique("M");
+            CUR_STOCK2Ex batched = new CUR_STOCK2Ex().StockIn("W1", "B1", item, "L1", "S1", "2031-01-01", 5);
+            CUR_STOCK2Ex loose = new CUR_STOCK2Ex().StockIn("W1", "B1", item, "", "S1", "2031-01-01", 3);
+            Assert.NotEqual(batched.ID, loose.ID);
+            Assert.Equal(5m, new CUR_STOCK2Ex().LoadByConditions("W1", "B1", item, "L1", "S1", "").Single().qty);
+        }
     }
 }
