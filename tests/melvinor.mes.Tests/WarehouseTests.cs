@@ -228,5 +228,18 @@ namespace melvinor.mes.Tests
             Assert.NotEqual(batched.ID, loose.ID);
             Assert.Equal(5m, new CUR_STOCK2Ex().LoadByConditions("W1", "B1", item, "L1", "S1", "").Single().qty);
         }
+
+        [Fact]
+        public void InspectionSheetWithABarcodeMissingSavesNoDetail()
+        {
+            string barcode = DalEntityTests.Unique("B");
+            var first = new BIN_PD_INFOEx { Barcode = barcode, ItemCode = "M1", CurrWeight = 2, Added = true };
+            var second = new BIN_PD_INFOEx { Barcode = "", ItemCode = "M1", CurrWeight = 3, Added = true };
+            first.Save();
+            second.Save();
+
+            Assert.Equal("", new InspectionSheetDetailEx().CreateSheet(new[] { first, second }));
+            Assert.Null(new InspectionSheetDetailEx { ProductBarCode = barcode }.LoadAll("ProductBarCode"));
+        }
     }
 }
