@@ -130,5 +130,16 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { 0m, 2m, 6m }, piece.Select(r => r.DQty).OrderBy(q => q));
             Assert.Null(new TempSalaryEx().LoadAllByCondition("2021-05-01", "2021-05-31", new TempSalaryEx { SalaryType = "", EmployeeNo = no, EmployeeName = "", Remark = "Cutting" }));
         }
+
+        [Fact]
+        public void MilkDeductionsAreFoundByResponsiblePerson()
+        {
+            string no = DalEntityTests.Unique("K");
+            var deduction = new OpMilkDeductionEx { ResponsibleNo = no, Milk = "1", DeductNum = "-15", State = "未审核", Added = true };
+            deduction.Save();
+
+            OpMilkDeductionEx found = new OpMilkDeductionEx().LoadForQuerybyMilk("", "", new OpMilkDeductionEx { ResponsibleNo = no, ID = "" }, "", "").Single();
+            Assert.Equal(deduction.ID, found.ID);
+        }
     }
 }
