@@ -169,5 +169,18 @@ namespace melvinor.mes.Tests
             Assert.Equal(int.Parse(rows[0].ID) + 1, int.Parse(rows[1].ID));
             Assert.Equal(new DateTime(2021, 3, 4, 5, 6, 7), rows[1].CreateDate);
         }
+
+        [Fact]
+        public void TunBoxRowsAreFoundByPlcStationAndDeletedByBoxCode()
+        {
+            string plc = Unique("P"), list = Unique("L"), box = Unique("T"), kept = Unique("T");
+            new DvStationAndTunBoxEx { PlcStationID = plc, TunBoxCode = box, ListNo = list, Added = true }.Save();
+            new DvStationAndTunBoxEx { PlcStationID = plc, TunBoxCode = kept, ListNo = list, Added = true }.Save();
+            new BaTunBoxMarketEx { TunBoxCode = box, ListNo = list, Added = true }.Save();
+
+            Assert.Equal(box, new DvStationAndTunBoxEx().LoadCurrentInstationInfo(box, 0).TunBoxCode);
+            new DvStationAndTunBoxEx().DelByTunBoxCode(box);
+            Assert.Equal(new[] { kept }, new DvStationAndTunBoxEx().DvStationAndTunBoxEx_LoadByPlcID(plc).Select(r => r.TunBoxCode));
+        }
     }
 }
