@@ -31,6 +31,7 @@ namespace melvinor.mes.Tests
             Assert.Equal(typeof(int), dt.Columns["Qty"].DataType);
             Assert.Equal(new object[] { "M1", DBNull.Value }, dt.Rows.Cast<DataRow>().Select(r => r["Code"]));
             Assert.Equal(new object[] { 3, 5 }, dt.Rows.Cast<DataRow>().Select(r => r["Qty"]));
+            Assert.Equal(new object[] { 3, DBNull.Value }, DataHelper.CopyToDataTable(new[] { new { Qty = (int?)3 }, new { Qty = (int?)null } }).Rows.Cast<DataRow>().Select(r => r["Qty"]));
 
             Assert.Equal("存在已出库产品", DataHelper.ReturnValue("E_OUT"));
             Assert.Equal("E_NEW", DataHelper.ReturnValue("E_NEW"));
