@@ -41,5 +41,15 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { "11", "12" }, new BoSPCShowConfigEx().LoadByProcedureID(target).Select(c => c.ShowOptionID).OrderBy(o => o));
             Assert.Equal(new[] { "11", "12" }, new BoSPCShowConfigEx().LoadByProcedureID(source).Select(c => c.ShowOptionID).OrderBy(o => o));
         }
+
+        [Fact]
+        public void SubLinesOfAStationAreFoundByItsID()
+        {
+            var station = new BoStationEx { StationCode = DalEntityTests.Unique("ST"), Added = true };
+            station.Save();
+            new DvSubLineProcedureEx { StationID = int.Parse(station.ID), SubLineCode = "L1", Added = true }.Save();
+
+            Assert.Equal(station.StationCode, new DvSubLineProcedureEx().LoadAllByStationIDInfo(int.Parse(station.ID)).Single().StationCode);
+        }
     }
 }
