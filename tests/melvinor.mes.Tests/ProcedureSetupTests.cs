@@ -51,5 +51,23 @@ namespace melvinor.mes.Tests
 
             Assert.Equal(station.StationCode, new DvSubLineProcedureEx().LoadAllByStationIDInfo(int.Parse(station.ID)).Single().StationCode);
         }
+
+        [Fact]
+        public void FactoryStationsAreThoseOfTheGivenFactory()
+        {
+            Func<string, SyOrganizationEx> org = pid =>
+            {
+                var o = new SyOrganizationEx { DepartCode = DalEntityTests.Unique("O").Substring(0, 10), PID = pid, Added = true };
+                o.Save();
+                return o;
+            };
+            SyOrganizationEx factory = org(null), other = org(null);
+            SyOrganizationEx station = org(org(factory.ID).ID);
+            org(org(other.ID).ID);
+            new BoStationEx { StationCode = station.DepartCode, Added = true }.Save();
+
+            Assert.Equal(station.DepartCode, new BoStationEx().LoadFactoryStation(factory.DepartCode, "", 0).Single().StationCode);
+            Assert.Equal(station.DepartCode, new BoStationEx().LoadFactoryStation("", "", int.Parse(factory.ID)).Single().StationCode);
+        }
     }
 }
