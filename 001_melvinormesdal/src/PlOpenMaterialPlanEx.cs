@@ -288,13 +288,13 @@ namespace melvinor.mes.dal
  where pl.OrderDate >= '" + planStart.Date.ToString("yyyy-MM-dd") + "' and pl.OrderDate < '" + planEnd.Date.AddDays(1).ToString("yyyy-MM-dd") + "' and SoOrgID is null  ";
 
             if (!orderno.IsEmptyOrNull())
-                sql += " AND so.SoOrderNo  Like '%" + orderno.DropNullAndEmpty() + "%' ";
+                sql += " AND so.SoOrderNo  Like '%" + orderno.DropNullAndEmpty().Replace("'", "''") + "%' ";
 
             if (!orderteamno.IsEmptyOrNull())
-                sql += " AND so.OrderTeamNo Like '%" + orderteamno.DropNullAndEmpty() + "%' ";
+                sql += " AND so.OrderTeamNo Like '%" + orderteamno.DropNullAndEmpty().Replace("'", "''") + "%' ";
 
             if (!mat.IsEmptyOrNull())
-                sql += " AND (opl.MaterialCode LIKE '%" + mat.DropNullAndEmpty() + "%' OR opl.MaterialName LIKE '%" + mat.DropNullAndEmpty() + "%') ";
+                sql += " AND (opl.MaterialCode LIKE '%" + mat.DropNullAndEmpty().Replace("'", "''") + "%' OR opl.MaterialName LIKE '%" + mat.DropNullAndEmpty().Replace("'", "''") + "%') ";
 
             if (!customer.IsEmptyOrNull())
                 sql += " AND (so.CustomCode LIKE '%" + customer.Replace("'", "''") + "%' OR so.CustomName LIKE '%" + customer.Replace("'", "''") + "%') ";
