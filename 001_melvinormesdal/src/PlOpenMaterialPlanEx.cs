@@ -349,22 +349,22 @@ namespace melvinor.mes.dal
             LEFT JOIN syUser as uses on uses.id =mu.UserID  WHERE  main.OrderDate BETWEEN '{0}' AND '{1}' and mu.MaterialID in (select ID from baMaterial where IsCanChangePO='0') ", startdate, enddate);
 
             if (!string.IsNullOrEmpty(woorder))
-                sql += string.Format(" and openplan.WorOrder like '%{0}%'", woorder);
+                sql += string.Format(" and openplan.WorOrder like '%{0}%'", woorder.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(openloanno))
-                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", openloanno);
+                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", openloanno.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(partcode))
-                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", partcode);
+                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", partcode.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(partname))
-                sql += string.Format(" and openplan.MaterialName like '%{0}%'", partname);
+                sql += string.Format(" and openplan.MaterialName like '%{0}%'", partname.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(erpno))
-                sql += string.Format(" and so.Item4 like '%{0}%'", erpno);
+                sql += string.Format(" and so.Item4 like '%{0}%'", erpno.Replace("'", "''"));
 
             if (!string.IsNullOrEmpty(soorder))
-                sql += string.Format(" and main.SOOrderNo like '%{0}%'", soorder);
+                sql += string.Format(" and main.SOOrderNo like '%{0}%'", soorder.Replace("'", "''"));
 
             // 是否开料完成
             if (isopen)
