@@ -1349,11 +1349,11 @@ order by ord.SOOrderNo";
  WHERE mat.IsCanChangePO = 0 AND so.SoOrgID IS NULL ";
             if (!planID.IsEN())
             {
-                sql += " AND pl.ID = '" + planID + "' ";
+                sql += " AND pl.ID = '" + planID.Replace("'", "''") + "' ";
             }
             else
             {
-                sql += " AND so.SOOrderNo = '" + orderNo + @"' ";
+                sql += " AND so.SOOrderNo = '" + (orderNo ?? "").Replace("'", "''") + @"' ";
             }
             sql += @"  ORDER BY opl.ChanelSequence ";
             return LoadBySql(sql);
