@@ -643,7 +643,7 @@ namespace melvinor.mes.dal
         {
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO,b.IsPanduan1 from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID inner join baMaterialType as c on c.ID = b.MaterialTypeID
-                        where WorOrder='" + worder + "'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' ";
+                        where WorOrder='" + (worder ?? "").Replace("'", "''") + "'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
             if (openmat == null || openmat.Length <= 0)
                 return null;
@@ -678,7 +678,7 @@ namespace melvinor.mes.dal
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO,b.IsPanduan1 from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID inner join baMaterialType as c on c.ID = b.MaterialTypeID
                         inner join plMainProductPlan pl with(nolock) on pl.ID = a.MainPlanID inner join soOrder soder  with(nolock) on soder.ID = pl.SOOrderID                    
-                        where a.WorOrder='" + worder + @"'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' 
+                        where a.WorOrder='" + (worder ?? "").Replace("'", "''") + @"'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' 
                        and a.Item11 not like('%侧花边%')  and not (soder.OrderType in ('内帘', '外帘', '奥地利帘') and a.Item11='底宽' and a.Item12 in('底宽花边','底部向上间隔花边'))
                         and a.Item11 <> '底花边' and a.Item12  not like('%二合一%') and c.PID <> 500000062 ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
@@ -715,7 +715,7 @@ namespace melvinor.mes.dal
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO,b.bSelf from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID
                         inner join baMaterialType as c on c.ID = b.MaterialTypeID
-                        where WorOrder='" + worder + "'  and b.IsCanChangePO='0' ";
+                        where WorOrder='" + (worder ?? "").Replace("'", "''") + "'  and b.IsCanChangePO='0' ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
             if (openmat == null || openmat.Length <= 0)
                 return null;
@@ -731,7 +731,7 @@ namespace melvinor.mes.dal
  inner JOIN dbo.soOrder AS so with(nolock) ON so.ID=p.SOOrderID 
   inner join baMaterial as b with(nolock) on b.ID = a.MaterialID
   inner join baMaterialType as c with(nolock) on c.ID = b.MaterialTypeID
-  where a.WorOrder='" + worder + @"'  and b.IsCanChangePO='0' 
+  where a.WorOrder='" + (worder ?? "").Replace("'", "''") + @"'  and b.IsCanChangePO='0' 
 	and a.i_cut_flag = 0  ";
             return LoadBySql(sql);
         }
