@@ -157,6 +157,23 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void DeletingAnOrderByNumberTakesItsBomDetailsAndPiecesAlong()
+        {
+            string no = Unique("SO");
+            var order = new SoOrderEx { SOOrderNo = no, Added = true };
+            order.Save();
+            var bom = new SoOrderBomMainEx { OrderID = order.ID, SOOrderNo = no, Added = true };
+            bom.Save();
+            new SoOrderBomDetailEx { BomMainID = bom.ID, OrderID = order.ID, Added = true }.Save();
+            new SoOrderPieceEx { OrderID = order.ID, Added = true }.Save();
+
+            new SoOrderEx().DeleteBomByOrder(no);
+
+            Assert.False(new SoOrderBomDetailEx { BomMainID = bom.ID }.Exist("BomMainID"));
+            Assert.False(new SoOrderPieceEx { OrderID = order.ID }.Exist("OrderID"));
+        }
+
+        [Fact]
         public void ReloadedOrdersGetCountingIds()
         {
             string team = Unique("TM");
