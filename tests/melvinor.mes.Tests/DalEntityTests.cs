@@ -174,6 +174,18 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void TunBoxRowsOfOneUserAreDeletedFromTheMainPlan()
+        {
+            string main = Unique("M");
+            new OpTunBoxInJiJianEx { MainPlanMainID = main, UserID = "1", Added = true }.Save();
+            new OpTunBoxInJiJianEx { MainPlanMainID = main, UserID = "2", Added = true }.Save();
+
+            new OpTunBoxInJiJianEx().DeleteByUserAndMainPlanMainID(main, "1");
+
+            Assert.Equal("2", new OpTunBoxInJiJianEx().LoadByMainPlanMainID(main).UserID);
+        }
+
+        [Fact]
         public void ReloadedOrdersGetCountingIds()
         {
             string team = Unique("TM");
