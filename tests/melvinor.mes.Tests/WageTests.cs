@@ -39,6 +39,22 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void SalaryDetailTakesTheSubsidyOutOfTheBaseWageOnce()
+        {
+            string login = DalEntityTests.Unique("D");
+            new SyUserEx { LoginID = login, UserName = "Sun", Jobreward = "3000", Organizationmoney = "200", Item3 = "1", Added = true }.Save();
+            new OpSalaryRewardEx().SaveToDB_salaryInExcel(new[]
+            {
+                new OpSalaryRewardEx { ResponsibleNo = login, ResponsibleDate = "2022-03-01 00:00:00", State = "审核通过", AttenType = "1", ShouldDate = "25", Fullattendance = "50", Overtime = "100" },
+            });
+
+            OpSalaryRewardEx row = new OpSalaryRewardEx().LoadForQuerySalaryDetail("2022-03-01", "2022-03-31", login).Single(r => r.ResponsibleNo == login);
+            // 3000 + 200 + 100 - 810; then 810 + 2490 + 50 of full attendance
+            Assert.Equal("2490", row.SUMWageNotSoia);
+            Assert.Equal(3350m, row.ShouldPieceSum);
+        }
+
+        [Fact]
         public void SalaryRecordsAreListedByKindAndStateAndAudited()
         {
             string login = DalEntityTests.Unique("R");
