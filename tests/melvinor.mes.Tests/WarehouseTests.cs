@@ -241,5 +241,18 @@ namespace melvinor.mes.Tests
             Assert.Equal("", new InspectionSheetDetailEx().CreateSheet(new[] { first, second }));
             Assert.Null(new InspectionSheetDetailEx { ProductBarCode = barcode }.LoadAll("ProductBarCode"));
         }
+
+        [Fact]
+        public void CallSlipsMadeDuringTheEndDayAreListed()
+        {
+            string wh = DalEntityTests.Unique("W").Substring(0, 8), no = DalEntityTests.Unique("CS");
+            new WAREHOUSE_INFOEx { wh_code = wh, wh_name = "Main", Added = true }.Save();
+            var user = new SyUserEx { LoginID = DalEntityTests.Unique("U"), UserName = "Cao", Added = true };
+            user.Save();
+            foreach (string date in new[] { "2031-02-10 15:30:00", "2031-02-11 00:00:00" })
+                new PlCallSlipMainEx { CallSlipNo = no + date.Substring(8, 2), WhCode = wh, CreateUserID = int.Parse(user.ID), CreateDate = date, Added = true }.Save();
+
+            Assert.Equal(no + "10", new PlCallSlipMainEx().GetInf("2031-02-10", "2031-02-10", no).Single().CallSlipNo);
+        }
     }
 }
