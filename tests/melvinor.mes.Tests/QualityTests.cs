@@ -58,5 +58,23 @@ namespace melvinor.mes.Tests
 
             Assert.Equal(open.ID, new OpChangeMaterialRecordEx().GetLastNotDealOKRecord(plan).ID);
         }
+
+        [Fact]
+        public void ReworkOrdersKeepTheRepairedOnesOnlyWhenAllAreShown()
+        {
+            var order = new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), Added = true };
+            order.Save();
+            var plan = new PlMainProductPlanEx { SOOrderID = order.ID, SOOrderNo = order.SOOrderNo, Added = true };
+            plan.Save();
+            var main = new OpMainPlanMainEx { MainProductPlanID = plan.ID, Added = true };
+            main.Save();
+            string detail = DatabaseFixture.Run("INSERT INTO opMainPlanDetail (MainPlanMainlID) VALUES (@p0); SELECT last_insert_rowid()", main.ID).ToString();
+            string box = DalEntityTests.Unique("TB"), list = DalEntityTests.Unique("L");
+            new BaTunBoxMarketEx { TunBoxCode = box, ListNo = list, Added = true }.Save();
+            new QlBadRegAndRepairEx { MainPlanDetaillID = detail, BarCode = box, IsRepair = true, CreateDate = "2031-04-04 10:00:00", Added = true }.Save();
+
+            Assert.Equal(order.ID, Assert.Single(new SoOrderEx().LoadBySorderNo("2031-04-01", "2031-04-30", "", "", list, true)).ID);
+            Assert.Null(new SoOrderEx().LoadBySorderNo("2031-04-01", "2031-04-30", "", "", list, false));
+        }
     }
 }
