@@ -61,6 +61,23 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void CutPreparationSplitsMainAndAuxiliaryByThePlansOwnMaterial()
+        {
+            var product = Saved(new BaMaterialEx { MaterialCode = DalEntityTests.Unique("P") });
+            var order = Saved(new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO") });
+            var plan = Saved(new PlMainProductPlanEx { SOOrderID = order.ID, SOOrderNo = order.SOOrderNo, MaterialID = product.ID });
+            var fabric = Saved(new BaMaterialEx { MaterialCode = DalEntityTests.Unique("F") });
+            var hook = Saved(new BaMaterialEx { MaterialCode = DalEntityTests.Unique("H"), IsCanChangePO = true });
+            string wo = DalEntityTests.Unique("WO");
+            foreach (BaMaterialEx mat in new[] { fabric, hook })
+                Saved(new PlOpenMaterialPlanEx { MainPlanID = plan.ID, MaterialID = mat.ID, WorOrder = wo, OrderOnlineDate = "2031-03-03" });
+
+            Func<bool, string> only = main => new PlOpenMaterialPlanEx().PlOpenMaterialPlanEx_GetInf("2031-03-01", "2031-03-05", wo, "", "", "", "", "", false, false, main, !main).Single().MaterialID;
+            Assert.Equal(fabric.ID, only(true));
+            Assert.Equal(hook.ID, only(false));
+        }
+
+        [Fact]
         public void DispatchedPlansOfATeamAreListedAndDisabledWhenTheOrderIsSplitAgain()
         {
             string team = DalEntityTests.Unique("TM");
