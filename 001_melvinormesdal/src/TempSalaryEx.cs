@@ -154,10 +154,9 @@ namespace melvinor.mes.dal
         {
             TempSalaryEx[] evals = null;
             string strSql = "";
-            // In the grouped query TaoQty is selected without being grouped or summed, so only
-            // type 0 is valid SQL; callers always pass 0.
-            strSql = @"SELECT a.EmployeeNo,a.EmployeeName,a.Jdate
-                        ,a.SalaryType,a.Unit,TaoQty,sor.DepartName as item1,
+            // The grouped query (type not 0) leaves out Jdate and sums TaoQty.
+            strSql = @"SELECT a.EmployeeNo,a.EmployeeName" + (type == 0 ? ",a.Jdate" : "") + @"
+                        ,a.SalaryType,a.Unit," + (type == 0 ? "TaoQty" : "SUM(TaoQty) as TaoQty") + @",sor.DepartName as item1,
                         SUM(Jmoney) as Jmoney,SUM(KMoney) as KMoney,
                         SUM(JQty) as JQty,SUM(Kqty) as Kqty,
                         SUM(EQty1) as EQty1,SUM(EQty2) as EQty2
