@@ -51,5 +51,22 @@ namespace melvinor.mes.Tests
             Assert.Equal(new MsgTypeEx().LoadAll().Length, list.Count);
             Assert.All(list, t => Assert.True(t.IsAuth));
         }
+
+        [Fact]
+        public void SystemFunctionsGrantedToTheUserAreListedAsGranted()
+        {
+            var granted = new SySysAuthConfigEx { AuthCode = DalEntityTests.Unique("A"), Added = true };
+            var notGranted = new SySysAuthConfigEx { AuthCode = DalEntityTests.Unique("A"), Added = true };
+            granted.Save();
+            notGranted.Save();
+            string user = new Random().Next(100000, 900000).ToString();
+
+            var auth = new SySysAuthEx();
+            auth.AuthOne(user, granted.ID);
+
+            List<SySysAuthEx> list = auth.LoadAllByUserID(user);
+            Assert.Equal(granted.AuthCode, list.Single(a => a.IsAuth).AuthCode);
+            Assert.Contains(list, a => a.AuthCode == notGranted.AuthCode && !a.IsAuth);
+        }
     }
 }
