@@ -40,6 +40,15 @@ namespace melvinor.mes.Tests
             new T_service_logEx().Edit(new T_service_logEx { p_id = curtain.p_id, s_desc = "closed", s_who = "Cy", fk_service_status = "300" });
             Assert.Equal(new[] { "closed", "closed" }, new T_service_logEx().OMS_GetServiseLog(curtain.p_id).Select(l => l.s_desc));
             Assert.Null(new T_service_logEx().OMS_GetServiseLog(listed[1].p_id));
+
+            var phoned = new T_serviceEx { fk_order_code = pre + "D", s_service_phone = "555-0101", ReturnQty = 2m, assignmentPeople = "Dee", Added = true };
+            phoned.Save();
+            phoned = new T_serviceEx().LoadBySql("SELECT * FROM t_service WHERE fk_order_code = '" + pre + "D'").Single();
+            Assert.Equal("555-0101|2|Dee", phoned.s_service_phone + "|" + phoned.ReturnQty.ToString("0") + "|" + phoned.assignmentPeople);
+            phoned.assignmentPeople = "Eve";
+            phoned.Edited = true;
+            phoned.Save();
+            Assert.Equal("Eve", DatabaseFixture.Run("SELECT assignmentPeople FROM t_service WHERE p_id = @p0", phoned.p_id));
         }
 
         [Fact]
