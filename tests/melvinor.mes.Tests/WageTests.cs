@@ -145,6 +145,8 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { 10m, 30m, 80m }, piece.Select(r => r.Dmoney).OrderBy(m => m));
             Assert.Equal(new[] { 0m, 2m, 6m }, piece.Select(r => r.DQty).OrderBy(q => q));
             Assert.Null(new TempSalaryEx().LoadAllByCondition("2021-05-01", "2021-05-31", new TempSalaryEx { SalaryType = "", EmployeeNo = no, EmployeeName = "", Remark = "Cutting" }));
+            Assert.Equal(130m, new TempSalaryEx().LoadAllByConditionForSum("2021-05-01", "2021-05-31", new TempSalaryEx { SalaryType = "计时", EmployeeNo = no, EmployeeName = "", Remark = "" }, 1).Single().Dmoney);
+            Assert.Equal(110m, new TempSalary_PackEx().LoadAllByConditionForSum("2021-05-01", "2021-05-31", new TempSalary_PackEx { SalaryType = "计时", EmployeeNo = "", EmployeeName = name, Remark = "" }, 1).Single().Dmoney);
         }
 
         [Fact]
