@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using melvinor.mes.dal;
 using Xunit;
@@ -39,6 +40,19 @@ namespace melvinor.mes.Tests
             Assert.Equal("7:2", counts(customerA));
             Assert.Equal("7:1,8:1", counts(customerB));
             Assert.Equal("7:3,8:1", counts(0));
+        }
+
+        [Fact]
+        public void RepairReportOfAMaterialNamesTheRepairReasons()
+        {
+            string mat = DalEntityTests.Unique("RM"), order = DalEntityTests.Unique("W").Substring(0, 10);
+            var reason = new SyRPoorEx { Name = "Resewn", Added = true };
+            reason.Save();
+            new PlAssemblyPlanDetailEx { WorOrder = order, MaterialCode = mat, Added = true }.Save();
+            new QlBadAcquisitionEx { WorOrder = order, SecondPoor = int.Parse(reason.ID), IsRepair = true, CreateDate = "2031-06-02 10:00:00", Added = true }.Save();
+
+            DataTable report = new Temp_ShowEx().GetRepairReportData2(mat, "2031-06-01", "2031-06-30");
+            Assert.Equal("Resewn", report.Rows.Cast<DataRow>().Single()["Name"]);
         }
     }
 }
