@@ -254,5 +254,18 @@ namespace melvinor.mes.Tests
 
             Assert.Equal(no + "10", new PlCallSlipMainEx().GetInf("2031-02-10", "2031-02-10", no).Single().CallSlipNo);
         }
+
+        [Fact]
+        public void ReversedIssueLinesAreListedUpToTheWholeEndDay()
+        {
+            string mo = DalEntityTests.Unique("MO");
+            foreach (string at in new[] { "2024-04-01 08:00:00", "2024-04-03 16:30:00", "2024-04-04 09:00:00" })
+            {
+                object id = DatabaseFixture.Run("INSERT INTO recordoutq (ccode, cmpocode, dnmaketime, cvouchtype) VALUES ('R1', @p0, @p1, '11'); SELECT last_insert_rowid()", mo, at);
+                DatabaseFixture.Run("INSERT INTO recordoutsq (ID, cInvCode, iquantity) VALUES (@p0, 'INV', -1)", id);
+            }
+
+            Assert.Equal(2, new U8POOrderRedEx().LoadDetail("2024-04-01", "2024-04-03", "", mo).Count);
+        }
     }
 }
