@@ -267,5 +267,20 @@ namespace melvinor.mes.Tests
 
             Assert.Equal(2, new U8POOrderRedEx().LoadDetail("2024-04-01", "2024-04-03", "", mo).Count);
         }
+
+        [Fact]
+        public void TransfersAreListedUpToTheEndDayOnly()
+        {
+            string status = DalEntityTests.Unique("TS");
+            Action<string, string> transfer = (code, day) =>
+                DatabaseFixture.Run("INSERT INTO viMainMatTrans (CallNo, RequestDate, TransStatus) VALUES (@p0, @p1, @p2)", code, day, status);
+            transfer("T1", "2024-03-05 09:00:00");
+            transfer("T2", "2024-03-10");
+            transfer("T3", "2024-03-11");
+
+            var rows = new ViMainMatTrans().LoadAll(status, new DateTime(2024, 3, 1), new DateTime(2024, 3, 10));
+            Assert.Equal(new[] { "T1", "T2" }, rows.Select(r => r.CallNo).OrderBy(c => c));
+        }
+
     }
 }
