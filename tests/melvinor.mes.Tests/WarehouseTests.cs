@@ -282,5 +282,16 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { "T1", "T2" }, rows.Select(r => r.CallNo).OrderBy(c => c));
         }
 
+        [Fact]
+        public void ServiceInstockCarriesTheOrderMaterial()
+        {
+            string order = DalEntityTests.Unique("SI");
+            new SoOrderEx { SOOrderNo = order, MaterialName = "Velvet", CLWidth = 2.5m, Added = true }.Save();
+            new WmServiceInstockEx { SoOrderNo = order, InstoryOrderType = 3, Added = true }.Save();
+
+            WmServiceInstockEx row = new WmServiceInstockEx().LoadInstoryServices(null, null, "", new WmServiceInstockEx { SoOrderNo = order }, 1, 3).Single();
+            Assert.Equal("Velvet", row.MaterialName);
+        }
+
     }
 }
