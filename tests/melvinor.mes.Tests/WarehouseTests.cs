@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using melvinor.mes.dal;
+using melvinor.mes.setting;
 using Xunit;
 
 namespace melvinor.mes.Tests
@@ -293,5 +294,19 @@ namespace melvinor.mes.Tests
             Assert.Equal("Velvet", row.MaterialName);
         }
 
+        [Fact]
+        public void ProductionInPlansOfAnyStatusCarryTheirKeeper()
+        {
+            string prefix = DalEntityTests.Unique("IP");
+            BaMaterialEx mat = Material(prefix);
+            var keeper = new SyUserEx { LoginID = prefix, UserName = "Kim Keeper", Added = true };
+            keeper.Save();
+            new BaMaterialAndUserEx { MaterialID = mat.ID, UserID = keeper.ID, DispatchType = 1, Added = true }.Save();
+            new SoOrderEx { SOOrderNo = prefix + "SO", RoomName = mat.MaterialName, Quantity = 3, Added = true }.Save();
+            new WmStorageInPlanEx { BillNo = prefix + "SO", CreateTime = new DateTime(2024, 3, 5, 9, 0, 0), Added = true }.Save();
+
+            WmStorageInPlanEx plan = new WmStorageInPlanEx().LoadByConditions(2, new DateTime(2024, 3, 1), new DateTime(2024, 3, 10), (int)EStorageRecordType.生产入库, "", prefix, 0).Single();
+            Assert.Equal("Kim Keeper", plan.StoreKeeperName);
+        }
     }
 }
