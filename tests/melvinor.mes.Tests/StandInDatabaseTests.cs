@@ -107,6 +107,16 @@ namespace melvinor.mes.Tests
             Assert.All(lines, l => Assert.Equal(bill, l.ccode));
         }
 
+        [Fact]
+        public void ArrivalBillsMadeOnTheEndDayAreListed()
+        {
+            string bill = DalEntityTests.Unique("AB");
+            SaveArrival(bill, "2024-04-30 15:00:00", "INV-1");
+            SaveArrival(bill + "x", "2024-05-01 08:00:00", "INV-2");
+
+            Assert.Equal(bill, new pu_ArrHeadEx().LoadByBillNo("2024-04-01", "2024-04-30", bill).Single().ccode);
+        }
+
         /// <summary>An audited arrival (U8 rows) with one line per inventory code; returns the head's id.</summary>
         static int SaveArrival(string bill, string made, params string[] inventories)
         {
