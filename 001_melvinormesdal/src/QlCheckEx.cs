@@ -52,7 +52,10 @@ namespace melvinor.mes.dal
             // Dates are reparsed and reformatted before embedding, so an unparsable value throws
             // here rather than reaching SQL.
             startdate = Convert.ToDateTime(startdate).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            enddate = Convert.ToDateTime(enddate).ToString("yyyy-MM-dd HH:mm:ss.fff");
+            // An end date without a time covers the whole of that day.
+            DateTime end = Convert.ToDateTime(enddate);
+            string endOp = end.TimeOfDay == TimeSpan.Zero ? "<" : "<=";
+            enddate = (end.TimeOfDay == TimeSpan.Zero ? end.AddDays(1) : end).ToString("yyyy-MM-dd HH:mm:ss.fff");
             config = U8Config.Instance;
             string constr = config.U8CONNECTION_STRING;
             SqlConnection conn = new SqlConnection(constr);
@@ -60,7 +63,7 @@ namespace melvinor.mes.dal
             // Reads arrival headers from the ERP with their line count; ERP columns are aliased
             // onto QlCheck field names, so the aliases must match the properties being filled.
             string strsql = @"select ccode,cvencode ,cdepcode as cvenabbname ,cpersoncode as cvenname,cpersonname as Memo ,cmaker,cmaketime,cpocode as cordercode,(SELECT COUNT(1) FROM pu_ArrBody b WHERE b.id = pu_ArrHead.id ) as countsub   from pu_ArrHead
-                             where iverifystateex =2 and ibilltype = 0 and cmaketime>='" + startdate + "' and cmaketime<='" + enddate + @"'  and ccode like '%" + SqlText.Escape(billno) + "%' ";
+                             where iverifystateex =2 and ibilltype = 0 and cmaketime>='" + startdate + "' and cmaketime" + endOp + "'" + enddate + @"'  and ccode like '%" + SqlText.Escape(billno) + "%' ";
             if (supplierid != "")
             {
                 strsql = strsql + @" and  cvencode like '%" + SqlText.Escape(supplierid) + "%'  ";
@@ -107,7 +110,10 @@ namespace melvinor.mes.dal
         public QlCheckEx[] LoadByBillNo(string startdate, string enddate, string billno)
         {
             startdate = Convert.ToDateTime(startdate).ToString("yyyy-MM-dd HH:mm:ss.fff");
-            enddate = Convert.ToDateTime(enddate).ToString("yyyy-MM-dd HH:mm:ss.fff");
+            // An end date without a time covers the whole of that day.
+            DateTime end = Convert.ToDateTime(enddate);
+            string endOp = end.TimeOfDay == TimeSpan.Zero ? "<" : "<=";
+            enddate = (end.TimeOfDay == TimeSpan.Zero ? end.AddDays(1) : end).ToString("yyyy-MM-dd HH:mm:ss.fff");
             config = U8Config.Instance;
             string constr = config.U8CONNECTION_STRING;
             SqlConnection conn = new SqlConnection(constr);
@@ -116,7 +122,7 @@ namespace melvinor.mes.dal
             string strsql = @"select -1 as ID,getdate() as TS,-1 as canUserdQty,null as Memo,0 as IsOk,null as InstoreOrder,null as RejectOrder,null as Item1,null as Item2,null as Item3,null as Item4,null as Item5,null as Item6,null as Item7,null as Item8,
                             cordercode ,cinvcode ,cinvname ,cinvstd ,fRealQuantity as iquantity,cvencode  ,cvenabbname ,cvenname  
                              ,ccode ,cmaker,cauditdate,autoid, cinvm_unit,fValidInQuan as frealquantity,fretquantity   as fsumrefusequantity,cmaketime from pu_ArrBody as b inner join  pu_ArrHead as a on a.id = b.id
-                             where iverifystateex =2 and ibilltype = 0 and cmaketime>='" + startdate + "' and cmaketime<='" + enddate + @"'  and ccode = '" + SqlText.Escape(billno) + "' ";
+                             where iverifystateex =2 and ibilltype = 0 and cmaketime>='" + startdate + "' and cmaketime" + endOp + "'" + enddate + @"'  and ccode = '" + SqlText.Escape(billno) + "' ";
             try
             {
                 QlCheckEx[] lclist = base.LoadBySql(strsql, constr);
