@@ -115,6 +115,7 @@ namespace melvinor.mes.Tests
             SaveArrival(bill + "x", "2024-05-01 08:00:00", "INV-2");
 
             Assert.Equal(bill, new pu_ArrHeadEx().LoadByBillNo("2024-04-01", "2024-04-30", bill).Single().ccode);
+            Assert.Equal(bill, new QlCheckEx().LoadAllBillNo("2024-04-01", "2024-04-30", bill, "").Single().ccode);
         }
 
         /// <summary>An audited arrival (U8 rows) with one line per inventory code; returns the head's id.</summary>
