@@ -27,7 +27,7 @@ namespace melvinor.mes.dal
             f = new ga.dal.FieldMap(); f.ColumnName = "IssureRuleID"; f.FieldName = "_IssureRuleID"; f.IsKey = false; f.MaxLength = 50; f.DataType = "S"; o.AddNewFieldMap(f);
             // Img is a raw binary column ("R") whose length is int.MaxValue (2147483647), so an
             // image of any size fits in the column.
-            f = new ga.dal.FieldMap(); f.ColumnName = "Img"; f.FieldName = "_Img"; f.IsKey = false; f.MaxLength = 2147483647; f.DataType = "R"; o.AddNewFieldMap(f);
+            f = new ga.dal.FieldMap(); f.ColumnName = "Img"; f.FieldName = "_Img"; f.IsKey = false; f.MaxLength = int.MaxValue; f.DataType = "R"; o.AddNewFieldMap(f);
             f = new ga.dal.FieldMap(); f.ColumnName = "ImgPath"; f.FieldName = "_ImgPath"; f.IsKey = false; f.MaxLength = 50; f.DataType = "S"; o.AddNewFieldMap(f);
             f = new ga.dal.FieldMap(); f.ColumnName = "ID"; f.FieldName = "_ID"; f.IsKey = true; f.MaxLength = 50; f.DataType = "S"; o.AddNewFieldMap(f);
             f = new ga.dal.FieldMap(); f.ColumnName = "TS"; f.FieldName = "_TS"; f.IsKey = false; f.MaxLength = 23; f.DataType = "DT"; o.AddNewFieldMap(f);

@@ -403,7 +403,7 @@ namespace melvinor.mes.dal
             fm.ColumnName = "Photo";
             fm.FieldName = "_Photo";
             fm.IsKey = false;
-            fm.MaxLength = 2147483647;
+            fm.MaxLength = int.MaxValue;
             fm.DataType = "R";
             orm.AddNewFieldMap(fm);
 

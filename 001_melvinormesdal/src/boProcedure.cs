@@ -198,7 +198,7 @@ namespace melvinor.mes.dal
             map.ColumnName = "Photo";
             map.FieldName = "_Photo";
             map.IsKey = false;
-            map.MaxLength = 2147483647;
+            map.MaxLength = int.MaxValue;
             map.DataType = "R";
             orm.AddNewFieldMap(map);
             map = new FieldMap();

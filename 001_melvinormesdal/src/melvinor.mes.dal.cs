@@ -923,8 +923,7 @@ public class BoProcessAndProcedure<T> : DataObject<T>
         fmap.ColumnName = "Photo";
         fmap.FieldName = "_Photo";
         fmap.IsKey = false;
-        // 2147483647 is int.MaxValue, the largest length an int can hold.
-        fmap.MaxLength = 2147483647;
+        fmap.MaxLength = int.MaxValue;
         fmap.DataType = "R";
         om.AddNewFieldMap(fmap);
 
