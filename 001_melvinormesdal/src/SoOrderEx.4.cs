@@ -574,16 +574,12 @@ select pl.SOOrderID, det.PassTime, det.StationCode, det.StationName, ROW_NUMBER(
         public SoOrderEx[] LadoByDate(string date)
         {
             var sql = "SELECT * from SoOrder with(nolock) where  ts>='" + EscapeSql(date) + "' and ordertype not in ('工艺品','墙布', '墙背景', '杆轨','成品绑绳') and Item25 <> '成品绑绳'  AND IsOut > 0 ";
-            var list = base.LoadBySql(sql);
-            if (list == null) { return null; }
-            return list;
+            return base.LoadBySql(sql);
         }
         public SoOrderEx[] LoadAllNoGy()
         {
             var sql = "SELECT * FROM soorder with(nolock) where SOOrderNo not in (select SOOrderNo from soOrderBomMain )";
-            var list = base.LoadBySql(sql);
-            if (list == null) { return null; }
-            return list;
+            return base.LoadBySql(sql);
         }
         public SoOrderEx[] LoadAllNoBom()
         {
@@ -591,17 +587,13 @@ select pl.SOOrderID, det.PassTime, det.StationCode, det.StationName, ROW_NUMBER(
                                 SELECT a.ID FROM soorder as a  with(nolock)
                                 inner join soOrderBomMain as b  with(nolock) on b.OrderID = a.ID
                                 inner join soOrderBomDetail as c  with(nolock) on c.BomMainID = b.ID ) ";
-            var list = base.LoadBySql(sql);
-            if (list == null) { return null; }
-            return list;
+            return base.LoadBySql(sql);
         }
         public SoOrderEx[] LoadAllNoCanShu()
         {
             var sql = @"SELECT *  FROM soorder with(nolock) where ID not in (
                                 select OrderID from soOrderArg ) ";
-            var list = base.LoadBySql(sql);
-            if (list == null) { return null; }
-            return list;
+            return base.LoadBySql(sql);
         }
         public void DeleteBomByOrder11(string orderno)
         {
