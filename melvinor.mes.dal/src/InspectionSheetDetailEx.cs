@@ -120,11 +120,6 @@ namespace melvinor.mes.dal
 
             foreach (var item in ArrSheetNo)
             {
-                if (item.Barcode.DropNullAndEmpty() == "")
-                {
-                    return "";
-                }
-
                 InspectionSheetDetailEx tpl2 = new InspectionSheetDetailEx()
                 {
                     _InspectionSheetNo = InsSheetNo,
