@@ -33,13 +33,8 @@ namespace melvinor.mes.dal
             // An end date without a time covers the whole of that day.
             startdate = Convert.ToDateTime(startdate).ToString("yyyy-MM-dd HH:mm:ss.fff");
             DateTime end = Convert.ToDateTime(enddate);
-            string endOp = "<=";
-            if (end.TimeOfDay == TimeSpan.Zero)
-            {
-                end = end.AddDays(1);
-                endOp = "<";
-            }
-            enddate = end.ToString("yyyy-MM-dd HH:mm:ss.fff");
+            string endOp = end.TimeOfDay == TimeSpan.Zero ? "<" : "<=";
+            enddate = (end.TimeOfDay == TimeSpan.Zero ? end.AddDays(1) : end).ToString("yyyy-MM-dd HH:mm:ss.fff");
 
             config = U8Config.Instance;
             string strConnectionString = config.U8CONNECTION_STRING;
