@@ -231,22 +231,22 @@ namespace melvinor.mes.dal
             LEFT JOIN syUser as uses with(nolock) on uses.id =mu.UserID  WHERE  openplan.OrderOnlineDate BETWEEN '{0}' AND '{1}' ", startdate, enddate);
 
             if (!string.IsNullOrEmpty(woorder))
-                sql += string.Format(" and openplan.WorOrder like '%{0}%'", woorder.Replace("'", "''"));
+                sql += string.Format(" and openplan.WorOrder like '%{0}%'", SqlText.Escape(woorder));
 
             if (!string.IsNullOrEmpty(openloanno))
-                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", openloanno.Replace("'", "''"));
+                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", SqlText.Escape(openloanno));
 
             if (!string.IsNullOrEmpty(partcode))
-                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", partcode.Replace("'", "''"));
+                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", SqlText.Escape(partcode));
 
             if (!string.IsNullOrEmpty(partname))
-                sql += string.Format(" and openplan.MaterialName like '%{0}%'", partname.Replace("'", "''"));
+                sql += string.Format(" and openplan.MaterialName like '%{0}%'", SqlText.Escape(partname));
 
             if (!string.IsNullOrEmpty(erpno))
-                sql += string.Format(" and so.Item4 like '%{0}%'", erpno.Replace("'", "''"));
+                sql += string.Format(" and so.Item4 like '%{0}%'", SqlText.Escape(erpno));
 
             if (!string.IsNullOrEmpty(soorder))
-                sql += string.Format(" and main.SOOrderNo like '%{0}%'", soorder.Replace("'", "''"));
+                sql += string.Format(" and main.SOOrderNo like '%{0}%'", SqlText.Escape(soorder));
 
             // 是否开料完成
             if (isopen)
@@ -288,16 +288,16 @@ namespace melvinor.mes.dal
  where pl.OrderDate >= '" + planStart.Date.ToString("yyyy-MM-dd") + "' and pl.OrderDate < '" + planEnd.Date.AddDays(1).ToString("yyyy-MM-dd") + "' and SoOrgID is null  ";
 
             if (!orderno.IsEmptyOrNull())
-                sql += " AND so.SoOrderNo  Like '%" + orderno.DropNullAndEmpty().Replace("'", "''") + "%' ";
+                sql += " AND so.SoOrderNo  Like '%" + SqlText.Escape(orderno.DropNullAndEmpty()) + "%' ";
 
             if (!orderteamno.IsEmptyOrNull())
-                sql += " AND so.OrderTeamNo Like '%" + orderteamno.DropNullAndEmpty().Replace("'", "''") + "%' ";
+                sql += " AND so.OrderTeamNo Like '%" + SqlText.Escape(orderteamno.DropNullAndEmpty()) + "%' ";
 
             if (!mat.IsEmptyOrNull())
-                sql += " AND (opl.MaterialCode LIKE '%" + mat.DropNullAndEmpty().Replace("'", "''") + "%' OR opl.MaterialName LIKE '%" + mat.DropNullAndEmpty().Replace("'", "''") + "%') ";
+                sql += " AND (opl.MaterialCode LIKE '%" + SqlText.Escape(mat.DropNullAndEmpty()) + "%' OR opl.MaterialName LIKE '%" + SqlText.Escape(mat.DropNullAndEmpty()) + "%') ";
 
             if (!customer.IsEmptyOrNull())
-                sql += " AND (so.CustomCode LIKE '%" + customer.Replace("'", "''") + "%' OR so.CustomName LIKE '%" + customer.Replace("'", "''") + "%') ";
+                sql += " AND (so.CustomCode LIKE '%" + SqlText.Escape(customer) + "%' OR so.CustomName LIKE '%" + SqlText.Escape(customer) + "%') ";
 
             if (factoryID >= 0)
             {
@@ -349,22 +349,22 @@ namespace melvinor.mes.dal
             LEFT JOIN syUser as uses on uses.id =mu.UserID  WHERE  main.OrderDate BETWEEN '{0}' AND '{1}' and mu.MaterialID in (select ID from baMaterial where IsCanChangePO='0') ", startdate, enddate);
 
             if (!string.IsNullOrEmpty(woorder))
-                sql += string.Format(" and openplan.WorOrder like '%{0}%'", woorder.Replace("'", "''"));
+                sql += string.Format(" and openplan.WorOrder like '%{0}%'", SqlText.Escape(woorder));
 
             if (!string.IsNullOrEmpty(openloanno))
-                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", openloanno.Replace("'", "''"));
+                sql += string.Format(" and openplan.OpenPlanNo like '%{0}%'", SqlText.Escape(openloanno));
 
             if (!string.IsNullOrEmpty(partcode))
-                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", partcode.Replace("'", "''"));
+                sql += string.Format(" and openplan.MaterialCode like '%{0}%'", SqlText.Escape(partcode));
 
             if (!string.IsNullOrEmpty(partname))
-                sql += string.Format(" and openplan.MaterialName like '%{0}%'", partname.Replace("'", "''"));
+                sql += string.Format(" and openplan.MaterialName like '%{0}%'", SqlText.Escape(partname));
 
             if (!string.IsNullOrEmpty(erpno))
-                sql += string.Format(" and so.Item4 like '%{0}%'", erpno.Replace("'", "''"));
+                sql += string.Format(" and so.Item4 like '%{0}%'", SqlText.Escape(erpno));
 
             if (!string.IsNullOrEmpty(soorder))
-                sql += string.Format(" and main.SOOrderNo like '%{0}%'", soorder.Replace("'", "''"));
+                sql += string.Format(" and main.SOOrderNo like '%{0}%'", SqlText.Escape(soorder));
 
             // 是否开料完成
             if (isopen)
@@ -473,7 +473,7 @@ namespace melvinor.mes.dal
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID
                         inner join baMaterialType as c on c.ID = b.MaterialTypeID
-                        where WorOrder='" + (worder ?? "").Replace("'", "''") + "'  and b.IsCanChangePO='0' ";
+                        where WorOrder='" + SqlText.Escape(worder) + "'  and b.IsCanChangePO='0' ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
             if (openmat == null || openmat.Length <= 0)
                 return null;
@@ -623,12 +623,12 @@ namespace melvinor.mes.dal
 
             if (!string.IsNullOrEmpty(userNo))
             {
-                sql += string.Format(@" AND (u.LoginID = '{0}' OR a.MaterialID IN(SELECT MaterialID FROM dbo.baMaterialAndUser WHERE CardCode = '{0}'))", userNo.Replace("'", "''"));
+                sql += string.Format(@" AND (u.LoginID = '{0}' OR a.MaterialID IN(SELECT MaterialID FROM dbo.baMaterialAndUser WHERE CardCode = '{0}'))", SqlText.Escape(userNo));
             }
 
             if (!string.IsNullOrEmpty(soOrder))
             {
-                sql += string.Format(@" AND so.SOOrderNo='{0}'", soOrder.Replace("'", "''"));
+                sql += string.Format(@" AND so.SOOrderNo='{0}'", SqlText.Escape(soOrder));
             }
 
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
@@ -643,7 +643,7 @@ namespace melvinor.mes.dal
         {
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO,b.IsPanduan1 from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID inner join baMaterialType as c on c.ID = b.MaterialTypeID
-                        where WorOrder='" + (worder ?? "").Replace("'", "''") + "'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' ";
+                        where WorOrder='" + SqlText.Escape(worder) + "'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
             if (openmat == null || openmat.Length <= 0)
                 return null;
@@ -678,7 +678,7 @@ namespace melvinor.mes.dal
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO,b.IsPanduan1 from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID inner join baMaterialType as c on c.ID = b.MaterialTypeID
                         inner join plMainProductPlan pl with(nolock) on pl.ID = a.MainPlanID inner join soOrder soder  with(nolock) on soder.ID = pl.SOOrderID                    
-                        where a.WorOrder='" + (worder ?? "").Replace("'", "''") + @"'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' 
+                        where a.WorOrder='" + SqlText.Escape(worder) + @"'  and b.IsCanChangePO='1' and ISNULL(b.IsPanduan1,'0')='0' 
                        and a.Item11 not like('%侧花边%')  and not (soder.OrderType in ('内帘', '外帘', '奥地利帘') and a.Item11='底宽' and a.Item12 in('底宽花边','底部向上间隔花边'))
                         and a.Item11 <> '底花边' and a.Item12  not like('%二合一%') and c.PID <> 500000062 ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
@@ -715,7 +715,7 @@ namespace melvinor.mes.dal
             string sql = @" select a.*,c.IsMain,c.IsNeedCut,b.IsCanChangePO,b.bSelf from dbo.plOpenMaterialPlan as a 
                         inner join baMaterial as b on b.ID = a.MaterialID
                         inner join baMaterialType as c on c.ID = b.MaterialTypeID
-                        where WorOrder='" + (worder ?? "").Replace("'", "''") + "'  and b.IsCanChangePO='0' ";
+                        where WorOrder='" + SqlText.Escape(worder) + "'  and b.IsCanChangePO='0' ";
             PlOpenMaterialPlanEx[] openmat = LoadBySql(sql);
             if (openmat == null || openmat.Length <= 0)
                 return null;
@@ -731,7 +731,7 @@ namespace melvinor.mes.dal
  inner JOIN dbo.soOrder AS so with(nolock) ON so.ID=p.SOOrderID 
   inner join baMaterial as b with(nolock) on b.ID = a.MaterialID
   inner join baMaterialType as c with(nolock) on c.ID = b.MaterialTypeID
-  where a.WorOrder='" + (worder ?? "").Replace("'", "''") + @"'  and b.IsCanChangePO='0' 
+  where a.WorOrder='" + SqlText.Escape(worder) + @"'  and b.IsCanChangePO='0' 
 	and a.i_cut_flag = 0  ";
             return LoadBySql(sql);
         }
@@ -1321,11 +1321,11 @@ order by ord.SOOrderNo";
  WHERE mat.IsCanChangePO = 0 AND so.SoOrgID IS NULL AND opl.IsOpen = 0 ";
             if (!planID.IsEmptyOrNull())
             {
-                sql += " AND pl.ID = '" + planID.Replace("'", "''") + "' ";
+                sql += " AND pl.ID = '" + SqlText.Escape(planID) + "' ";
             }
             else
             {
-                sql += " AND so.SOOrderNo = '" + (orderNo ?? "").Replace("'", "''") + @"' ";
+                sql += " AND so.SOOrderNo = '" + SqlText.Escape(orderNo) + @"' ";
             }
             return LoadBySql(sql);
         }
@@ -1349,11 +1349,11 @@ order by ord.SOOrderNo";
  WHERE mat.IsCanChangePO = 0 AND so.SoOrgID IS NULL ";
             if (!planID.IsEN())
             {
-                sql += " AND pl.ID = '" + planID.Replace("'", "''") + "' ";
+                sql += " AND pl.ID = '" + SqlText.Escape(planID) + "' ";
             }
             else
             {
-                sql += " AND so.SOOrderNo = '" + (orderNo ?? "").Replace("'", "''") + @"' ";
+                sql += " AND so.SOOrderNo = '" + SqlText.Escape(orderNo) + @"' ";
             }
             sql += @"  ORDER BY opl.ChanelSequence ";
             return LoadBySql(sql);
