@@ -43,8 +43,8 @@ namespace melvinor.mes.dal
  FROM OpChangeMaterialAuth cma with(nolock) 
  inner join syUser ur with(nolock) on ur.ID = cma.UserID
  inner join OpChangeMaterialReason cmr1 with(nolock) on cmr1.ID = cma.ReasonID1
- inner join OpChangeMaterialReason cmr2 with(nolock) on cmr2.ID = cma.ReasonID2
- inner join OpChangeMaterialReason cmr3 with(nolock) on cmr3.ID = cma.ReasonID3
+ left join OpChangeMaterialReason cmr2 with(nolock) on cmr2.ID = cma.ReasonID2
+ left join OpChangeMaterialReason cmr3 with(nolock) on cmr3.ID = cma.ReasonID3
  order by ur.ID, cmr1.OrderID, cmr2.OrderID, cmr3.OrderID";
             return this.LoadBySql(sql);
         }
@@ -58,8 +58,8 @@ namespace melvinor.mes.dal
  FROM OpChangeMaterialAuth cma with(nolock) 
  inner join syUser ur with(nolock) on ur.ID = cma.UserID
  inner join OpChangeMaterialReason cmr1 with(nolock) on cmr1.ID = cma.ReasonID1
- inner join OpChangeMaterialReason cmr2 with(nolock) on cmr2.ID = cma.ReasonID2
- inner join OpChangeMaterialReason cmr3 with(nolock) on cmr3.ID = cma.ReasonID3
+ left join OpChangeMaterialReason cmr2 with(nolock) on cmr2.ID = cma.ReasonID2
+ left join OpChangeMaterialReason cmr3 with(nolock) on cmr3.ID = cma.ReasonID3
  where ur.UserName like '%" + (likeUrName == null ? null : likeUrName.Replace("'", "''")) + @"%' 
  order by ur.ID, cmr1.OrderID, cmr2.OrderID, cmr3.OrderID";
             return this.LoadBySql(sql);
@@ -71,8 +71,7 @@ namespace melvinor.mes.dal
         /// <returns></returns>
         public SyUserEx[] LoadAuthedUser()
         {
-            // Returns users that have at least one authorization row, even when the joins in
-            // LoadAll would leave that row out.
+            // Returns users that have at least one authorization row.
             var sql = @"select * from syUser where ID in (select UserID FROM OpChangeMaterialAuth with(nolock) )";
             return new SyUserEx().LoadBySql(sql);
         }

@@ -60,6 +60,30 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void ChangeMaterialGrantsWithFewerThanThreeReasonsAreListedAndFound()
+        {
+            string name = DalEntityTests.Unique("Cm");
+            var user = new SyUserEx { LoginID = name, UserName = name, Added = true };
+            user.Save();
+            Func<int, string> reason = layer =>
+            {
+                var r = new OpChangeMaterialReasonEx { Layer = layer, Reason = name + layer, OrderID = "1", Added = true };
+                r.Save();
+                return r.ID;
+            };
+            string r1 = reason(1), r2 = reason(2), r3 = reason(3);
+            new OpChangeMaterialAuthEx { UserID = user.ID, ReasonID1 = r1, ReasonID2 = r2, ReasonID3 = r3, Added = true }.Save();
+            new OpChangeMaterialAuthEx { UserID = user.ID, ReasonID1 = r1, ReasonID2 = r2, Added = true }.Save();
+            new OpChangeMaterialAuthEx { UserID = user.ID, ReasonID1 = r1, Added = true }.Save();
+
+            Assert.Equal(3, Array.FindAll(new OpChangeMaterialAuthEx().LoadAll(), a => a.UserID == user.ID).Length);
+            OpChangeMaterialAuthEx[] found = new OpChangeMaterialAuthEx().LoadByLikeUser(name);
+            Assert.Equal(3, found.Length);
+            Assert.All(found, a => Assert.Equal(name + "1", a.Reason1));
+            Assert.Equal(new[] { "", "", name + "3" }, Array.ConvertAll(found, a => a.Reason3));
+        }
+
+        [Fact]
         public void ReworkOrdersKeepTheRepairedOnesOnlyWhenAllAreShown()
         {
             var order = new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), Added = true };
