@@ -129,8 +129,9 @@ namespace melvinor.mes.dal {
                 SendTimeout = new TimeSpan(0, 10, 0)
             };
             // The endpoint is read once here; calling IPConfig again builds a new client for a
-            // changed address.
+            // changed address. An https address is called over transport security (TLS).
             var addr = new EndpointAddress(config.U8RemoteAddress);
+            binding.Security.Mode = addr.Uri.Scheme == Uri.UriSchemeHttps ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None;
             _client = new MWServiceClient(binding, addr);
         }
 

@@ -1,4 +1,6 @@
 using System.Data;
+using System.Reflection;
+using System.ServiceModel.Channels;
 using melvinor.mes.dal;
 using MWService.StandIn;
 using Xunit;
@@ -52,6 +54,32 @@ namespace melvinor.mes.Tests
             Assert.Null(wcf.Query("SInBoard", null));
             Assert.Equal(new[] { "数据库连接异常" }, wcf.Comit3(new DataSet("ds")));
             Assert.False(wcf.UserLogin());
+        }
+
+        [Fact]
+        public void AnHttpsAddressGetsTransportSecurity()
+        {
+            // Nothing is called: the test only reads the binding the client was built with.
+            var config = U8Config.Instance;
+            string address = config.U8RemoteAddress;
+            WcfManager https, http;
+            try
+            {
+                config.U8RemoteAddress = "https://localhost:1/MWService.svc";
+                https = new WcfManager();
+                config.U8RemoteAddress = "http://localhost:1/MWService.svc";
+                http = new WcfManager();
+            }
+            finally { config.U8RemoteAddress = address; }
+
+            Assert.Equal("https", BindingOf(https).Scheme);
+            Assert.Equal("http", BindingOf(http).Scheme);
+        }
+
+        static Binding BindingOf(WcfManager wcf)
+        {
+            object client = typeof(WcfManager).GetField("_client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wcf);
+            return (Binding)client.GetType().BaseType.GetField("binding", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(client);
         }
     }
 }
