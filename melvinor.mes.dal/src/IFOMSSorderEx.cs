@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using melvinor.mes.setting;
 
 namespace melvinor.mes.dal
 {
@@ -99,8 +100,7 @@ namespace melvinor.mes.dal
         {//删除IFOMSSorder中无效的订单（APS接口数据表）(状态为：待定，删除）
             string strsql = string.Format(@"delete from IFOMSSorder where SOOrderNo not in (
                                     select SOOrderNo from IFOMSSorder where
-                                    SOOrderNo in (select s_code from OPENDATASOURCE('SQLOLEDB', 'Data Source=192.168.1.170;User ID=sa;Password=YOUR_PASSWORD')
-                                    .melvinor.dbo.t_customer_order where e_status = 'process' or e_status = 'Mes_Process' or e_status = 'Mes_Aps'
+                                    SOOrderNo in (select s_code from " + Consts.cOMSLinkDBServerAddr + @".t_customer_order where e_status = 'process' or e_status = 'Mes_Process' or e_status = 'Mes_Aps'
                                     or e_status = 'Mes_Packing' or e_status = 'Mes_Process' or e_status = 'Mes_Ship' or e_status = 'cancel')) ");
 
             return DbHelper.ExcuteNonQuery(strsql);

@@ -78,6 +78,19 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void ImportedOrdersAreKeptOnlyWhileTheirOmsOrderIsInWork()
+        {
+            string pre = DalEntityTests.Unique("IF");
+            decimal key = new Random().Next(1, 100000000) * 10m;
+            new T_customer_orderEx { p_id = key + 1, s_code = pre + "1", e_status = "Mes_Aps", Added = true }.Save();
+            new T_customer_orderEx { p_id = key + 2, s_code = pre + "2", e_status = "waiting", Added = true }.Save();
+            new IFOMSSorderEx().SaveToDB(new[] { "1", "2", "3" }.Select(n => new IFOMSSorderEx { SOOrderNo = pre + n }).ToArray());
+
+            new IFOMSSorderEx().DelNotUseOrder3();
+            Assert.Equal(new[] { pre + "1" }, new IFOMSSorderEx().GetAllNeedUpdateStatus().Select(o => o.SOOrderNo).Where(n => n.StartsWith(pre)));
+        }
+
+        [Fact]
         public void ClothOrdersAreFoundByStatusWithTheirAuditEntries()
         {
             string pre = DalEntityTests.Unique("O").Substring(0, 9), group = "G" + pre, shop = "F" + pre;
