@@ -1719,7 +1719,7 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
                 return null;
             }
 
-            List<PlMainProductPlanEx> datazs = new List<PlMainProductPlanEx>();
+            List<PlMainProductPlanEx> datazs = new List<PlMainProductPlanEx>(datas);
 
             if (datazs.Count <= 0)
             {
@@ -1871,7 +1871,7 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
                 return null;
             }
 
-            List<PlMainProductPlanEx> datazs = new List<PlMainProductPlanEx>();
+            List<PlMainProductPlanEx> datazs = new List<PlMainProductPlanEx>(datas);
 
             if (datazs.Count <= 0)
             {

@@ -205,6 +205,19 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void OrdersNeedingMaterialChangesAreListedForAdminsAndOthers()
+        {
+            var order = Saved(new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO") });
+            var plan = Saved(new PlMainProductPlanEx { SOOrderID = order.ID, SOOrderNo = order.SOOrderNo });
+            Func<bool, string> user = admin => Saved(new SyUserEx { LoginID = DalEntityTests.Unique("U"), IsAdmin = admin }).ID;
+            foreach (bool admin in new[] { true, false })
+            {
+                Assert.Equal(plan.ID, new PlMainProductPlanEx().LoadForXiuGaiLian(" and a.ID = " + plan.ID, user(admin), false).Single().ID);
+                Assert.Equal(plan.ID, new PlMainProductPlanEx().LoadForXiuGaiLian_WithoutInsideCloth(" and a.ID = " + plan.ID, user(admin), false).Single().ID);
+            }
+        }
+
+        [Fact]
         public void TheNextCardBatchFollowsTheHighestNumberedBatch()
         {
             foreach (string no in new[] { "999999990", "1000000000" })
