@@ -1122,7 +1122,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date
 
             {
 
-                Temp += string.Format(" and so.SmallBox1 = '{0}'", EscapeSqlValue(so.SmallBox));
+                Temp += string.Format(" and so.SmallBox = '{0}'", EscapeSqlValue(so.SmallBox));
 
             }
 

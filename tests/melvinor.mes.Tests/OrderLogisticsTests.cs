@@ -27,5 +27,17 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { open, wall }, list(false));
             Assert.Equal(new[] { sent }, list(true));
         }
+
+        [Fact]
+        public void ShipmentDataIsFilteredBySmallBox()
+        {
+            int factory = new Random().Next(1000, 100000);
+            string customer = DalEntityTests.Unique("C");
+            foreach (string box in new[] { "B1", "B1", "B2" })
+                new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), CustomName = customer, OrderType = "内帘", FactoryCode = factory, SmallBox = customer + box, IsshipOut = true, ShipOutDate = "2031-05-06 09:00:00", Added = true }.Save();
+
+            SoOrderEx sent = new SoOrderEx().LoadSendOrderData(new SoOrderEx { CustomName = customer, SmallBox = customer + "B1" }, false, "2031-05-01", "2031-05-31", new SyUserEx { FactoryCode = factory }).Single();
+            Assert.Equal(2m, sent.Quantity);
+        }
     }
 }
