@@ -1102,7 +1102,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date
 
             {
 
-                Temp += string.Format(" AND so.fk_group_id = '{0}'", EscapeSqlValue(so.OrderTeamNo));
+                Temp += string.Format(" AND so.OrderTeamNo = '{0}'", EscapeSqlValue(so.OrderTeamNo));
 
             }
 
@@ -1308,7 +1308,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date
 
             {
 
-                strWhereSql += string.Format(" AND so.fk_group_id = '{0}'", EscapeSqlValue(so.OrderTeamNo));
+                strWhereSql += string.Format(" AND so.OrderTeamNo = '{0}'", EscapeSqlValue(so.OrderTeamNo));
 
             }
 

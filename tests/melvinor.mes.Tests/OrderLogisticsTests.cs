@@ -39,5 +39,25 @@ namespace melvinor.mes.Tests
             SoOrderEx sent = new SoOrderEx().LoadSendOrderData(new SoOrderEx { CustomName = customer, SmallBox = customer + "B1" }, false, "2031-05-01", "2031-05-31", new SyUserEx { FactoryCode = factory }).Single();
             Assert.Equal(2m, sent.Quantity);
         }
+
+        [Fact]
+        public void ShippedOrdersAreFilteredByTeam()
+        {
+            int factory = new Random().Next(1000, 100000);
+            string customer = DalEntityTests.Unique("C");
+            Func<string, string> ship = team =>
+            {
+                var order = new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), CustomName = customer, OrderType = "内帘", FactoryCode = factory, OrderTeamNo = team, IsshipOut = true, ShipOutDate = "2031-05-06 09:00:00", Added = true };
+                order.Save();
+                return order.SOOrderNo;
+            };
+            string wanted = ship(customer + "T1");
+            ship(customer + "T2");
+
+            var filter = new SoOrderEx { CustomName = customer, OrderTeamNo = customer + "T1" };
+            var user = new SyUserEx { FactoryCode = factory };
+            Assert.Equal(wanted, new SoOrderEx().LoadhasSetExpresinfo(filter, false, "2031-05-01", "2031-05-31", user).Single().SOOrderNo);
+            Assert.Equal(1m, new SoOrderEx().LoadSendOrderData(filter, false, "2031-05-01", "2031-05-31", user).Single().Quantity);
+        }
     }
 }
