@@ -68,7 +68,7 @@ WHERE CONVERT(varchar(100), a.shipdate, 112)>= CONVERT(varchar(100), '" + (date 
         {
             string sql = string.Format(@"select os.SmallBox from soOrderShip os with(nolock)
 inner join soOrder so with(nolock) on so.ID = os.SoorderID
-where os.ShipDate >= CONVERT(varchar(100), GETDATE(), 23) and so.CustomID = {0} ", customerID);
+where os.ShipDate >= CONVERT(varchar(100), GETDATE(), 23) and so.CustomID = {0} order by os.ShipDate desc ", customerID);
             DbOperationHelper helper = new DbOperationHelper();
             string strBoxNo = ObjectExtend.DropNullAndEmpty(helper.ExcuteScalar(sql));
             if (StringExtend.IsEN(strBoxNo))

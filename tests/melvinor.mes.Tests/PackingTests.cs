@@ -42,13 +42,14 @@ namespace melvinor.mes.Tests
             var other = new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), CustomID = (customer + 1).ToString(), Added = true };
             order.Save();
             other.Save();
+            new SoOrderShipEx { SoorderID = order.ID, SmallBox = "5", ShipDate = DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss"), Added = true }.Save();
             new SoOrderShipEx { SoorderID = order.ID, SmallBox = "7", ShipDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Added = true }.Save();
             new SoOrderShipEx { SoorderID = order.ID, SmallBox = "3", ShipDate = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss"), Added = true }.Save();
             new SoOrderShipEx { SoorderID = other.ID, SmallBox = "9", ShipDate = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Added = true }.Save();
 
             Assert.Equal(7, new SoOrderShipEx().GetLastBoxNo(customer));
             Assert.Equal(0, new SoOrderShipEx().GetLastBoxNo(customer + 2));
-            Assert.Equal(new[] { "3", "7", "9" }, new SoOrderShipEx().LoadByOrderIDs(new[] { order.ID, other.ID }).Select(s => s.SmallBox).OrderBy(b => b));
+            Assert.Equal(new[] { "3", "5", "7", "9" }, new SoOrderShipEx().LoadByOrderIDs(new[] { order.ID, other.ID }).Select(s => s.SmallBox).OrderBy(b => b));
         }
 
         [Fact]
