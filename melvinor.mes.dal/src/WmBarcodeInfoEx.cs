@@ -539,8 +539,8 @@ namespace melvinor.mes.dal {
                 if (!string.IsNullOrEmpty(ReadDataReaderValue(dr, "OmsmatStockout").DropNullAndEmpty())) {
                     _OmsmatStockout = ReadDataReaderValue(dr, "OmsmatStockout").DropNullAndEmpty();
                 }
-                _xshrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "_xshrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "xshrink").DropNullAndEmpty());
-                _Yshrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "_xshrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "Yshrink").DropNullAndEmpty());
+                _xshrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "xshrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "xshrink").DropNullAndEmpty());
+                _Yshrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "Yshrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "Yshrink").DropNullAndEmpty());
                 BaseXshrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "BaseXshrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "BaseXshrink").DropNullAndEmpty());
                 BaseYshrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "BaseYshrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "BaseYshrink").DropNullAndEmpty());
                 BaseGLShrink = string.IsNullOrEmpty(ReadDataReaderValue(dr, "BaseGLShrink").DropNullAndEmpty()) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "BaseGLShrink").DropNullAndEmpty());

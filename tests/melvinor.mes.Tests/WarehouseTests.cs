@@ -171,6 +171,17 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void BarcodeLoadedByItsCodeCarriesItsOwnShrinks()
+        {
+            string code = DalEntityTests.Unique("XS");
+            new WmBarcodeInfoEx { BarCode = code, XShrink = 1.5m, YShrink = 2.5m, Added = true }.Save();
+
+            WmBarcodeInfoEx info = new WmBarcodeInfoEx().LoadSimpleByBarcode(code);
+            Assert.Equal(1.5m, info._xshrink);
+            Assert.Equal(2.5m, info._Yshrink);
+        }
+
+        [Fact]
         public void WarehousesOfAFactoryAreListedBehindABlankChoice()
         {
             int factory = new Random().Next(1000, 100000);
