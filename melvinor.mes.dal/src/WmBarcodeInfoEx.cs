@@ -518,8 +518,9 @@ namespace melvinor.mes.dal {
                 _IsCanUsed = ReadDataReaderValue(dr, "IsCanUsed").DropNullAndEmpty();
 
                 _StockQty = (string.IsNullOrEmpty(ReadDataReaderValue(dr, "StockQty").DropNullAndEmpty())) ? 0 : Convert.ToDecimal(ReadDataReaderValue(dr, "StockQty").DropNullAndEmpty());
-                // This conversion runs without an empty check.
-                _InStockTime = Convert.ToDateTime(ReadDataReaderValue(dr, "InStockTime"));
+                if (!string.IsNullOrEmpty(ReadDataReaderValue(dr, "InStockTime").DropNullAndEmpty())) {
+                    _InStockTime = Convert.ToDateTime(ReadDataReaderValue(dr, "InStockTime"));
+                }
                 _StockCode = ReadDataReaderValue(dr, "StockCode").DropNullAndEmpty();
                 _Unit = ReadDataReaderValue(dr, "Unit").DropNullAndEmpty();
                 _InTypeName = ReadDataReaderValue(dr, "InTypeName").DropNullAndEmpty();

@@ -182,6 +182,15 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void BarcodeWithNoStockTimeStillReadsTheFieldsAfterIt()
+        {
+            WmBarcodeInfoEx noStockTime = new WmBarcodeInfoEx().LoadBySql("select '' InStockTime, 'W1' StockCode, 'm' Unit").Single();
+            Assert.Equal(DateTime.MinValue, noStockTime.InStockTime);
+            Assert.Equal("W1", noStockTime.StockCode);
+            Assert.Equal("m", noStockTime.Unit);
+        }
+
+        [Fact]
         public void WarehousesOfAFactoryAreListedBehindABlankChoice()
         {
             int factory = new Random().Next(1000, 100000);
