@@ -155,7 +155,7 @@ namespace melvinor.mes.dal
                 + "inner join baMaterial mat with(nolock) on mat.MaterialCode = inv.cInvCode\r\n"
                 + "inner join baMaterialAndUser mu with(nolock) on mu.MaterialID = mat.ID and mu.DispatchType = 1\r\n"
                 + "LEFT JOIN " + Consts.cU8LinkDBServerAddr_SC + ".Vendor ven  WITH(NOLOCK) ON ven.cVenCode = po.cVenCode\r\n"
-                + "WHERE(po.cCloser IS NULL or po.cCloser <> '') AND(pod.cbCloser IS NULL OR pod.cbCloser <> '')\r\n"
+                + "WHERE(po.cCloser IS NULL or po.cCloser = '') AND(pod.cbCloser IS NULL OR pod.cbCloser = '')\r\n"
                 + "AND(pod.fPoArrQuantity IS NULL OR  pod.iQuantity > pod.fPoArrQuantity) "
                 + "AND po.dPODate >= '" + dtStart.ToString( "yyyy-MM-dd" ) + "' and po.dPODate < '" + dtEnd.AddDays( 1 ).Date.ToString( "yyyy-MM-dd" ) + "' ";
 

@@ -230,6 +230,10 @@ namespace melvinor.mes.Tests
             line("A", "Ann Keeper", 100m, 40m);
             line("B", "Bob Keeper", 50m, DBNull.Value);
             line("C", "Ann Keeper", 30m, 30m);
+            line("D", "Ann Keeper", 20m, 5m);
+            DatabaseFixture.Run("UPDATE PO_Podetails SET cbCloser = 'Closer' WHERE cInvCode = @p0", prefix + "D");
+            DatabaseFixture.Run("INSERT INTO PO_Pomain (POID, cPOID, dPODate, cVenCode, cCloser) VALUES (@p0, @p1, '2024-03-05', @p2, 'Closer')", poid + 1, prefix + "PX", ven);
+            DatabaseFixture.Run("INSERT INTO PO_Podetails (POID, cInvCode, iQuantity, fPoArrQuantity) VALUES (@p0, @p1, 10, 0)", poid + 1, prefix + "A");
             DateTime from = new DateTime(2024, 3, 1), to = new DateTime(2024, 3, 10);
 
             WmStorageRecordEx[] open = new WmStorageRecordEx().LoadInByConditions(from, to, prefix, "", "", 1);
