@@ -30,7 +30,7 @@ namespace melvinor.mes.dal
         /// <returns></returns>
         public BoProcedureEx[] LoadAllNotAttachtoRoutingID(string routingID)
         {
-            string strCommand = "SELECT * FROM boProcedure a WHERE a.ID NOT IN (SELECT ProcedureID FROM baFQCCheckItemDetail WHERE CheckMainID = '" + EscapeSql(routingID) + "' ) ORDER BY a.Code";
+            string strCommand = "SELECT * FROM boProcedure a WHERE a.ID NOT IN (SELECT boProcedureID FROM boRoutingProcedure WHERE boRoutingID = '" + EscapeSql(routingID) + "' ) ORDER BY a.Code";
 
             return LoadBySql(strCommand);
         }

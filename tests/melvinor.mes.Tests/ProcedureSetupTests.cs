@@ -43,6 +43,23 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void ProceduresNotOnARoutingLeaveOutTheOnesItHolds()
+        {
+            var routing = new BoRoutingEx { RoutingName = "Main", Added = true };
+            routing.Save();
+            var cut = new BoProcedureEx { Code = DalEntityTests.Unique("P"), Name = "Cut", Added = true };
+            var sew = new BoProcedureEx { Code = DalEntityTests.Unique("P"), Name = "Sew", Added = true };
+            cut.Save();
+            sew.Save();
+            new BoRoutingProcedureEx { boRoutingID = int.Parse(routing.ID), boProcedureID = int.Parse(cut.ID), OrderNum = 1, Added = true }.Save();
+            DatabaseFixture.Run("INSERT INTO baFQCCheckItemDetail (CheckMainID, ProcedureID) VALUES (@p0, @p1)", routing.ID, int.Parse(sew.ID));
+
+            string[] free = new BoProcedureEx().LoadAllNotAttachtoRoutingID(routing.ID).Select(p => p.ID).ToArray();
+            Assert.DoesNotContain(cut.ID, free);
+            Assert.Contains(sew.ID, free);
+        }
+
+        [Fact]
         public void SubLinesOfAStationAreFoundByItsID()
         {
             var station = new BoStationEx { StationCode = DalEntityTests.Unique("ST"), Added = true };
