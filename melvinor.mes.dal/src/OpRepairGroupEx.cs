@@ -63,7 +63,7 @@ namespace melvinor.mes.dal
          {
              var sql = string.Format(@"select rg.*, ur.UserName DefaultDealUserName from OpRepairGroup rg with(nolock)
  left join syUser ur with(nolock) on ur.ID = rg.DefaultDealUserID
- where rg.GroupName like '%{0}%' order by rg.OrderNumber ", EscapeSql(groupName));
+ where rg.GroupName = '{0}' order by rg.OrderNumber ", EscapeSql(groupName));
 
              var results = this.LoadBySql(sql);
              if (results.IsEN())

@@ -70,14 +70,16 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
-        public void RepairGroupIsFoundByPartOfItsName()
+        public void RepairGroupIsFoundByItsWholeName()
         {
             string name = DalEntityTests.Unique("Group");
             var user = new SyUserEx { LoginID = name, UserName = "Dealer", Added = true };
             user.Save();
-            new OpRepairGroupEx { GroupName = name, DefaultDealUserID = user.ID, Added = true }.Save();
+            new OpRepairGroupEx { GroupName = name + "-A", OrderNumber = 1, Added = true }.Save();
+            new OpRepairGroupEx { GroupName = name, OrderNumber = 2, DefaultDealUserID = user.ID, Added = true }.Save();
 
-            Assert.Equal("Dealer", new OpRepairGroupEx().LoadByGroupName(name.Substring(3)).DefaultDealUserName);
+            Assert.Equal("Dealer", new OpRepairGroupEx().LoadByGroupName(name).DefaultDealUserName);
+            Assert.Null(new OpRepairGroupEx().LoadByGroupName(name.Substring(3)));
             Assert.Null(new OpRepairGroupEx().LoadByGroupName(name + "-none"));
         }
 
