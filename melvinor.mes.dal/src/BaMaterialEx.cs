@@ -135,7 +135,7 @@ namespace melvinor.mes.dal
 
             if (facotry > 0)
             {
-                strFromWhere += @" INNER JOIN dbo.wmBarcodeInfo info ON info.MaterialID = ba.ID INNER JOIN dbo.wmBarcodeOutgoing bo ON bo.BarcodeInfoID = info.ID ";
+                strFromWhere += @" INNER JOIN (SELECT DISTINCT info.MaterialID FROM dbo.wmBarcodeInfo info INNER JOIN dbo.wmBarcodeOutgoing bo ON bo.BarcodeInfoID = info.ID WHERE bo.FactoryID = " + facotry + ") fo ON fo.MaterialID = ba.ID ";
             }
 
             string strCommand = @"select top(5000) ba.*,t.TypeCode,t.TypeName FROM BaMaterial AS ba inner join BaMaterialType AS t on ba.MaterialTypeID=t.ID " + strFromWhere + " WHERE 1=1 ";

@@ -89,6 +89,28 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void MaterialSearchByFactoryGivesEachMaterialShippedThereOnce()
+        {
+            string prefix = DalEntityTests.Unique("FM");
+            int factory = new Random().Next(1000, 100000);
+            var type = new BaMaterialTypeEx { TypeCode = prefix, TypeName = "Fabric", Added = true };
+            type.Save();
+            Func<string, int, BaMaterialEx> shipped = (code, to) =>
+            {
+                var mat = new BaMaterialEx { MaterialCode = prefix + code, MaterialTypeID = type.ID, Added = true };
+                mat.Save();
+                foreach (string lot in new[] { "L1", "L2" })
+                    new WmBarcodeOutgoingEx { BarcodeInfoID = Barcode(mat, null, lot, 1).ID, FactoryID = to, Added = true }.Save();
+                return mat;
+            };
+            BaMaterialEx here = shipped("A", factory);
+            shipped("B", factory + 1);
+
+            Assert.Equal(here.ID, new BaMaterialEx().LoadAllByConditions(null, prefix, null, null, null, null, false, factory).Single().ID);
+            Assert.Equal(2, new BaMaterialEx().LoadAllByConditions(null, prefix, null, null, null, null).Length);
+        }
+
+        [Fact]
         public void StockOutIsSummedPerWarehouseMaterialAndType()
         {
             string code = DalEntityTests.Unique("OM");
