@@ -62,6 +62,8 @@ namespace melvinor.mes.Tests
                 Assert.Equal(67108864, ((System.ServiceModel.BasicHttpBinding)client.Endpoint.Binding).MaxReceivedMessageSize);
                 Assert.Equal("mes", client.ClientCredentials.UserName.UserName);
                 Assert.Equal("mes-web", client.ClientCredentials.UserName.Password);
+                RemoterServer.HistoryAddress = "http://127.0.0.1:18080/History.asmx";
+                Assert.Equal(new Uri(RemoterServer.HistoryAddress), RemoterServer.HistoryService.Endpoint.Address.Uri);
 
                 // A changed account file is read by the next client that is built.
                 var file = new XMLConfig();

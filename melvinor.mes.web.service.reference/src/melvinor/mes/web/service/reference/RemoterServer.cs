@@ -55,7 +55,14 @@ namespace melvinor.mes.web.service.reference
         {
             get
             {
-                return _HistoryService;
+                lock (sLock)
+                {
+                    if (_HistoryService == null)
+                    {
+                        InitHistoryService(HistoryAddress);
+                    }
+                    return _HistoryService;
+                }
             }
         }
 
