@@ -203,6 +203,7 @@ namespace melvinor.mes.dal
                 // query returns that column.
                 _SUMWageNotSoia = ReadDataReaderValue(dr, "SUMWageNotSoia").DropNullAndEmpty();
                 _Help = ReadDataReaderValue(dr, "Help").DropNullAndEmpty();
+                _Jobreward = ReadDataReaderValue(dr, "Jobreward").DropNullAndEmpty();
                 _MonthMoney = ReadDataReaderValue(dr, "MonthMoney").ToDecimal();
                 _RealRndMoney = ReadDataReaderValue(dr, "RealRndMoney").ToDecimal();
                 _Resignationdate = ReadDataReaderValue(dr, "Resignationdate").DropNullAndEmpty();

@@ -85,7 +85,7 @@ namespace melvinor.mes.Tests
         public void SalarySheetRowsAreSentSummedPerPersonAndDeleted()
         {
             string login = DalEntityTests.Unique("S");
-            new SyUserEx { LoginID = login, UserName = "Qian", Status = "在职", Added = true }.Save();
+            new SyUserEx { LoginID = login, UserName = "Qian", Status = "在职", Jobreward = "2800", Added = true }.Save();
             var may = new OpSalaryDetailEx { ResponsibleNo = login, Responsible = "Qian", MonthDate = "2021-05", State = "未审核", RealVacation = 2m, EndYearBouns = 100m };
             var june = new OpSalaryDetailEx { ResponsibleNo = login, Responsible = "Qian", MonthDate = "2021-06", State = "未审核", RealVacation = 1.5m, EndYearBouns = 50m };
             var july = new OpSalaryDetailEx { ResponsibleNo = login, Responsible = "Qian", MonthDate = "2021-07", State = "未审核", RealVacation = 9m, EndYearBouns = 900m };
@@ -95,6 +95,7 @@ namespace melvinor.mes.Tests
             OpSalaryDetailEx sent = new OpSalaryDetailEx().LoadForQuerysalaryByResponsibleNo("2021-05", login).Single();
             Assert.Equal("审核通过", sent.State);
             Assert.Equal("Li", sent.Senders);
+            Assert.Equal("2800", sent.Jobreward);
             OpSalaryDetailEx summed = new OpSalaryDetailEx().LoadForSalaryDetails("2021-05", "2021-06", new OpSalaryDetailEx { ResponsibleNo = login }, "", "", "", "", "", 2).Single();
             Assert.Equal(3.5m, summed.RealVacation);
             Assert.Equal(150m, summed.EndYearBouns);
