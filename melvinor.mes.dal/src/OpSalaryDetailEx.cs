@@ -530,7 +530,7 @@ namespace melvinor.mes.dal
             decimal d_HadSalarySum = Convert.ToDecimal(queryResult.HadSalarySum);
 
             //假期
-            decimal d_Jobreward = Convert.ToDecimal(queryResult.Jobreward); //基本工资
+            decimal d_Jobreward = queryResult.JobwarNum; //基本工资
             decimal d_Organizationmoney = Convert.ToDecimal(queryResult.Organizationmoney); //单位标准
             decimal d_FullattendanceSum = Convert.ToDecimal(queryResult.FullattendanceSum); //全勤奖
             decimal d_VacationRealChargeRaw = d_Jobreward + d_Organizationmoney + d_FullattendanceSum;

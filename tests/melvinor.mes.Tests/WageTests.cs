@@ -35,6 +35,8 @@ namespace melvinor.mes.Tests
             // (3000 + 200 + 50) / 25 days × 2 days of leave; 3000 + 200 + 100 + 1500 - 810
             Assert.Equal(-260m, decimal.Parse(row.VacationSum));
             Assert.Equal("3990", row.SUMWageNotSoia);
+            new SyUserEx { LoginID = login + "-e", UserName = "Wang", Jobreward = "", Added = true }.Save();
+            Assert.Equal("0", new OpSalaryDetailEx().LoadInfoByMothAndUsr(new DateTime(2021, 3, 17), login + "-e").SUMWageNotSoia);
             Assert.Null(new OpSalaryDetailEx().LoadInfoByMothAndUsr(new DateTime(2021, 3, 17), login + "-none"));
         }
 
