@@ -2621,7 +2621,7 @@ namespace melvinor.mes.dal {
             (select top(1) CheckedNgQty from wmBarCodeIQC with(nolock) where barcodeInfoID in (select ID from WmBarcodeInfo  with(nolock)  where LotNumber = info.LotNumber) order by CheckedQty desc) CheckedNgQty,
             (select top(1) InstoreQty from wmBarCodeIQC  with(nolock) where barcodeInfoID in (select ID from WmBarcodeInfo  with(nolock) where LotNumber = info.LotNumber) order by CheckedQty desc) InstoreQty,
             CASE WHEN info.BarCodeStatusID IN (1000,1010) THEN '待检验' WHEN info.BarCodeStatusID=1020 AND ISNULL(info.InStockDate,'')<>'' THEN '已生成入库单待上架' 
-			WHEN info.BarCodeStatusID=1020 THEN '质检合格待入库' WHEN info.BarCodeStatusID IN (1030,1040,1090,1092) AND info.IsReturn IS NULL OR info.IsReturn=0  THEN '不合格' WHEN info.BarCodeStatusID=2000 THEN '已入库'  WHEN info.BarCodeStatusID=1050 THEN '不良品待退回' WHEN info.BarCodeStatusID=1030 AND info.IsReturn=1 THEN '已退回'
+			WHEN info.BarCodeStatusID=1020 THEN '质检合格待入库' WHEN info.BarCodeStatusID IN (1030,1040,1090,1092) AND (info.IsReturn IS NULL OR info.IsReturn=0)  THEN '不合格' WHEN info.BarCodeStatusID=2000 THEN '已入库'  WHEN info.BarCodeStatusID=1050 THEN '不良品待退回' WHEN info.BarCodeStatusID=1030 AND info.IsReturn=1 THEN '已退回'
 			ELSE infostatus.StatusName end as StautsName,info.LotNumber,material.Spec,(select top(1) CASE WHEN NgReason IS NULL OR NgReason = '' THEN Description ELSE NgReason END from wmBarCodeIQC  with(nolock) where barcodeInfoID in (select ID from WmBarcodeInfo  with(nolock) where LotNumber = info.LotNumber) order by CheckDate desc) NgReason,
             (select top 1 username from wmBarcodeIQC with(nolock) where   BarCodeInfoID in 
 			(select id from wmBarcodeInfo with(nolock) where lotnumber=info.LotNumber)           

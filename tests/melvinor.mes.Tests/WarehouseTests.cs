@@ -204,6 +204,16 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void StoredBarcodeNotReturnedIsLabelledStored()
+        {
+            WmBarcodeInfoEx stored = Barcode(Material(DalEntityTests.Unique("RM")), "1", "L1", 5);
+            stored.IsReturn = 0;
+            stored.Edited = true;
+            stored.Save();
+            Assert.Equal("已入库", new WmBarcodeInfoEx().LoadByBarCodeIDs(int.Parse(stored.ID)).StautsName);
+        }
+
+        [Fact]
         public void BarcodeWithNoStockTimeStillReadsTheFieldsAfterIt()
         {
             WmBarcodeInfoEx noStockTime = new WmBarcodeInfoEx().LoadBySql("select '' InStockTime, 'W1' StockCode, 'm' Unit").Single();
