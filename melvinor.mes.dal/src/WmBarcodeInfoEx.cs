@@ -1397,8 +1397,9 @@ namespace melvinor.mes.dal {
                                 // inspectItems came back ordered by CreateDate descending, so
                                 // LastOrDefault picks the earliest disabled inspection of this
                                 // lot. Several inspections therefore measure up to the first,
-                                // superseded one; a single inspection measures up to its own date.
-                                endTime = inspectItems.LastOrDefault(it => it.LotNumber == info.LotNumber && it.IsDisable).CreateDate;
+                                // superseded one; a single inspection, or several with none
+                                // disabled, measure up to the enabled one's date.
+                                endTime = (inspectItems.LastOrDefault(it => it.LotNumber == info.LotNumber && it.IsDisable) ?? mainIns).CreateDate;
                             } else {
                                 endTime = Convert.ToDateTime(info.InspectDate);
                             }
