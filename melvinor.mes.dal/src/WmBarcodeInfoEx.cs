@@ -2276,8 +2276,9 @@ namespace melvinor.mes.dal {
                 soorder.IsEnable = true;
                 soorder.IsForbidden = false;
                 soorder.IsReject = false;
-                // Without Added, what Save writes depends on the state each object already had.
+                // Marked added after clearing, as in WmBarcodeInfo_Save, so Save inserts each row.
                 soorder.MarkClean();
+                soorder.Added = true;
                 soorder.Save();
             }
 

@@ -214,6 +214,14 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void BarcodesSavedAsAListAreStored()
+        {
+            string code = DalEntityTests.Unique("SH");
+            new WmBarcodeInfoEx().WmBarcodeInfoship_Save(new System.Collections.Generic.List<WmBarcodeInfoEx> { new WmBarcodeInfoEx { BarCode = code } });
+            Assert.True(new WmBarcodeInfoEx().LoadSimpleByBarcode(code).IsEnable);
+        }
+
+        [Fact]
         public void BarcodeWithNoStockTimeStillReadsTheFieldsAfterIt()
         {
             WmBarcodeInfoEx noStockTime = new WmBarcodeInfoEx().LoadBySql("select '' InStockTime, 'W1' StockCode, 'm' Unit").Single();
