@@ -716,7 +716,7 @@ INNER JOIN dbo.soOrder so WITH(NOLOCK) ON so.ID = pl.SOOrderID
 
 WHERE m.ID IN(
 
-SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dt.Date.ToString("yyyy-MM-dd HH:mm:ss")
+SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.ToString("yyyy-MM-dd HH:mm:ss")
 
                       + "' and PassTime < '" + dtT2.ToString("yyyy-MM-dd HH:mm:ss") + "' ) order by so.ID ";
 

@@ -191,6 +191,16 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void OrdersPassedInTheMonthOfTheGivenDayAreLoaded()
+        {
+            var order = Saved(new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO") });
+            var main = Saved(new OpMainPlanMainEx { MainProductPlanID = Saved(new PlMainProductPlanEx { SOOrderID = order.ID }).ID });
+            new DbOperationHelper().ExcuteNonQuery("INSERT INTO opMainPlanDetail (MainPlanMainlID, PassTime) VALUES (" + main.ID + ", '2031-07-03 10:00:00')");
+
+            Assert.Contains(order.SOOrderNo, new SoOrderEx().LoadByOMSReceiveTime(new DateTime(2031, 7, 20)).Select(o => o.SOOrderNo));
+        }
+
+        [Fact]
         public void FactoryOrdersAreFoundByMaterialCode()
         {
             string mat = DalEntityTests.Unique("M");
