@@ -1066,6 +1066,8 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
             string Temp = string.Empty;
 
+            string strType = string.Empty;
+
 
 
             if (!isSetinglogictics)
@@ -1146,7 +1148,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
                 {
 
-                    Temp = Temp + " AND so.e_category = '" + so.OrderType.DropNullAndEmpty() + "' ";
+                    strType = strType + " AND orders.e_category = '" + so.OrderType.DropNullAndEmpty() + "' ";
 
                 }
 
@@ -1154,7 +1156,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
                 {
 
-                    Temp += " AND so.e_category in ('墙布') ";
+                    strType += " AND orders.e_category in ('墙布') ";
 
                 }
 
@@ -1162,7 +1164,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
                 {
 
-                    Temp += " AND so.e_category in ('杆轨', '工艺品', '腰垫', '坐垫') ";
+                    strType += " AND orders.e_category in ('杆轨', '工艺品', '腰垫', '坐垫') ";
 
                 }
 
@@ -1170,7 +1172,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
                 {
 
-                    Temp = Temp + " AND so.e_category = '" + so.OrderType.DropNullAndEmpty() + "' ";
+                    strType = strType + " AND orders.e_category = '" + so.OrderType.DropNullAndEmpty() + "' ";
 
                 }
 
@@ -1204,7 +1206,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
                                    and ( so.OrderType IN ('杆轨', '工艺品', '墙布','墙背景') or  so.item25 = '成品绑绳')
 
-                                  GROUP BY cutom.Adress,cutom.Tel1,cutom.Receiver,cutom.cDCName,so.CourierCompany,so.OrderType  , CONVERT(VARCHAR(10),so.ShipOutDate,120) ,CourierNumber  )  orders     where 1=1";
+                                  GROUP BY cutom.Adress,cutom.Tel1,cutom.Receiver,cutom.cDCName,so.CourierCompany,so.OrderType  , CONVERT(VARCHAR(10),so.ShipOutDate,120) ,CourierNumber  )  orders     where 1=1" + strType;
 
 
 

@@ -26,6 +26,7 @@ namespace melvinor.mes.Tests
                 .Select(o => o.SOOrderNo).OrderBy(n => n).ToArray();
             Assert.Equal(new[] { open, wall }, list(false));
             Assert.Equal(new[] { sent }, list(true));
+            Assert.Equal("墙布", new SoOrderEx().LoadSendOrderData(new SoOrderEx { CustomName = customer, OrderType = "墙布" }, false, "2031-05-01", "2031-05-31", new SyUserEx { FactoryCode = factory }).Single().OrderType);
         }
 
         [Fact]
