@@ -934,7 +934,7 @@ SELECT MainPlanMainlID FROM dbo.opMainPlanDetail WHERE PassTime >=  '" + dtT1.To
 
             {
 
-                strSql += string.Format(" AND so.SOOrderNo = '{0}'", EscapeSqlValue(so.SOOrderNo));
+                strSql += string.Format(" AND so.SmallBox1 IN (SELECT SmallBox FROM dbo.soOrder WHERE SOOrderNo = '{0}')", EscapeSqlValue(so.SOOrderNo));
 
             }
 
