@@ -265,7 +265,7 @@ namespace melvinor.mes.dal
                              ----and  so.OrderFrom<>'SH' 
                              ---AND  ( so.Remarks  is NULL OR so.Remarks='')
                             --- AND (( bEXISTVERTICAL=0 and bEXISTUPPER=0 and bEXISTDOWN=0 and bEXISTEXTERNAL=0)  OR  (bEXISTVERTICAL=1 and bEXISTUPPER=0 and bEXISTDOWN=0 and bEXISTEXTERNAL=0 ))
-                             and  ( so.Remarks NOT LIKE '%腰垫%' or  so.Remarks NOT LIKE '%挖角%')
+                             and  ( ISNULL(so.Remarks,'') NOT LIKE '%腰垫%' and  ISNULL(so.Remarks,'') NOT LIKE '%挖角%')
                              and bEXISTEXTERNAL = 0
                              and[dbo].[OrderIsExistInner](so.SOOrderNo) = 0
                              and  so.item29=0
