@@ -898,6 +898,7 @@ namespace melvinor.mes.dal
                         serviceEx[i].dt_service_finash = DateTime.Parse(dt.Rows[i]["dt_service_finash"].DropNullAndEmpty());
                     }
                     serviceEx[i].s_sercice_back = dt.Rows[i]["s_sercice_back"].DropNullAndEmpty();
+                    serviceEx[i].dt_service_back = dt.Rows[i]["dt_service_back"].ToDateTime();
                     if (serviceEx[i].dt_service_back == null)
                     {
                         serviceEx[i].dt_service_back = null;
