@@ -970,6 +970,7 @@ namespace melvinor.mes.dal
 
                     serviceEx[i].s_advice_merchandiser = dt.Rows[i]["s_advice_merchandiser"].DropNullAndEmpty();
                     serviceEx[i].s_ExpressMoney = dt.Rows[i]["s_ExpressMoney"].DropNullAndEmpty();
+                    serviceEx[i].dt_factory_date = dt.Rows[i]["dt_factory_date"].ToDateTime();
                     if (serviceEx[i].dt_factory_date == null)
                     {
                         serviceEx[i].dt_factory_date = null;
