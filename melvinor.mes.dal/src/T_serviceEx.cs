@@ -801,6 +801,7 @@ namespace melvinor.mes.dal
                     else
                     {
                         serviceEx[i].outtime = "0";
+                        OrderType = string.Empty;
                     }
                     serviceEx[i].OrderFrom = dt.Rows[i]["OrderFrom"].DropNullAndEmpty();
                     serviceEx[i].fk_order_code = dt.Rows[i]["fk_order_code"].DropNullAndEmpty();

@@ -55,7 +55,7 @@ namespace melvinor.mes.Tests
         public void AfterSalesListsShowSavedServicesAndTheReceiversFlowSteps()
         {
             string pre = DalEntityTests.Unique("AF"), receiver = "R" + pre;
-            new SoOrderEx { SOOrderNo = pre + "A", MaterialName = "Linen", Item13 = "2024-02-01", Added = true }.Save();
+            new SoOrderEx { SOOrderNo = pre + "A", OrderType = "Curtain", MaterialName = "Linen", Item13 = "2024-02-01", Added = true }.Save();
             new T_serviceEx { fk_order_code = pre + "A", b_admin_agree = true, dt_create_date = new DateTime(2024, 2, 5), s_factory_dealType = "repair", dt_service_back = new DateTime(2024, 2, 8), Added = true }.Save();
             new T_serviceEx { fk_order_code = pre + "B", b_admin_agree = true, dt_create_date = new DateTime(2024, 2, 6), dt_service_confirm = new DateTime(2024, 2, 7), dt_factory_date = new DateTime(2024, 2, 9), Added = true }.Save();
 
@@ -65,6 +65,7 @@ namespace melvinor.mes.Tests
             Assert.Equal(new DateTime?[] { new DateTime(2024, 2, 8), null }, listed.Select(s => s.dt_service_back));
             Assert.Equal(new DateTime?[] { null, new DateTime(2024, 2, 9) }, listed.Select(s => s.dt_factory_date));
             Assert.Equal(new[] { "repair", "" }, listed.Select(s => s.s_factory_dealType));
+            Assert.Equal(new[] { "Curtain", "" }, listed.Select(s => s.s_order_category));
             Assert.Equal("Linen", listed[0].MaterialName);
 
             var flows = new T_service_FlowEx();
