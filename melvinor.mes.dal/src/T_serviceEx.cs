@@ -612,7 +612,7 @@ namespace melvinor.mes.dal
                      CASE  WHEN  ser.b_refund=1 THEN '√'  ELSE '×'  END AS IsRefund,
                      CASE  WHEN b_agree_refund =1 THEN '同意'ELSE '不同意'  END IsAgree_refund,
                      CASE  WHEN  ser.b_returnfactory=1 THEN '返厂'ELSE '无需返厂' END AS Isfactory
-                     ,cs.Name AS  CustomName,
+                     ,cs.Name AS  CustomName, cs.CustomerSerLogin,
                      CASE  WHEN ser.b_service_end=1 THEN '已办结'ELSE '未办结' END AS Isend,
                      CASE  WHEN b_method_refund=1  AND  ser.b_finash_refund =1  THEN '√'  WHEN  b_method_refund=1  AND  ser.b_finash_refund =0  THEN '×'  END AS IsfinashRefund ,
                      CASE  WHEN ser.b_service_accept =1 THEN '已受理'ELSE '未受理' END AS Isaccept,
@@ -1293,7 +1293,7 @@ where 1=1 and b_admin_agree=1   and b_delete =0";
                      CASE  WHEN ser.b_refund = 1 THEN '√'  ELSE '×'  END AS IsRefund,
                      CASE WHEN b_agree_refund = 1 THEN '同意'ELSE '不同意'  END IsAgree_refund,
                       CASE  WHEN ser.b_returnfactory = 1 THEN '返厂'ELSE '无需返厂' END AS Isfactory
-                     ,cs.Name AS  CustomName,
+                     ,cs.Name AS  CustomName, cs.CustomerSerLogin,
                       CASE WHEN  ser.b_service_end = 1 THEN '已办结'ELSE '未办结' END AS Isend,
                       CASE WHEN   b_method_refund = 1  AND ser.b_finash_refund = 1  THEN '√'  WHEN b_method_refund = 1  AND ser.b_finash_refund = 0  THEN '×'  END AS IsfinashRefund ,
                       CASE WHEN  ser.b_service_accept = 1 THEN '已受理'ELSE '未受理' END AS Isaccept,
