@@ -68,6 +68,7 @@ namespace melvinor.mes.Tests
             Assert.Equal(new[] { "Curtain", "" }, listed.Select(s => s.s_order_category));
             Assert.Equal("Linen", listed[0].MaterialName);
             Assert.Null(new T_serviceEx().OMS_serviceEx_LoadServiceInfo(null, null, "nobody", null, new T_serviceEx { fk_order_code = pre }, null, null, 0, 0, 0, null, null, null, null));
+            Assert.Null(new T_serviceEx().OMS_serviceEx_LoadServiceInfo(null, null, null, null, new T_serviceEx { fk_order_code = pre, b_serviceEndName = "closed" }, null, null, 0, 0, 0, null, null, null, null));
 
             var flows = new T_service_FlowEx();
             flows.AddServiceFlow(new T_service_FlowEx { fk_service_id = listed[0].p_id, Type = 1, dt_GiveDate = "2024-02-08 09:00:00", s_GiveResonse = "Ann", s_ReceiveResonse = receiver, b_isdeal = false }, "Ann", 1);
