@@ -1810,12 +1810,12 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
 			                        inner JOIN dbo.plMainProductPlan p with(nolock) ON p.ID = omp.MainPlanID
 			                        inner JOIN dbo.soOrder so WITH (NOLOCK) ON so.ID = p.SOOrderID
 			                        inner join baMaterial mat with(nolock) on mat.ID = omp.MaterialID
-			                        where omp.MainPlanID = a.ID and mat.IsCanChangePO = 0 and a.i_cut_flag = 0  ) as OpenSumQty,
+			                        where omp.MainPlanID = a.ID and mat.IsCanChangePO = 0 and omp.i_cut_flag = 0  ) as OpenSumQty,
                                 (select COUNT(*) from plOpenMaterialPlan omp  with(nolock)
 			                         inner JOIN dbo.plMainProductPlan p with(nolock) ON p.ID = omp.MainPlanID
                                     inner JOIN dbo.soOrder so WITH (NOLOCK) ON so.ID = p.SOOrderID
 			                         inner join baMaterial mat with(nolock) on mat.ID = omp.MaterialID
-			                        where omp.MainPlanID = a.ID and IsOpen = 1 and mat.IsCanChangePO = 0 and a.i_cut_flag = 0 ) as OpenHasQty
+			                        where omp.MainPlanID = a.ID and IsOpen = 1 and mat.IsCanChangePO = 0 and omp.i_cut_flag = 0 ) as OpenHasQty
                                 from plMainProductPlan as a WITH(NOLOCK)
                                 inner join soOrder as soder WITH(NOLOCK) on soder.ID = a.SOOrderID
                                 LEFT JOIN opMainPlanMain AS mpm  WITH(NOLOCK) ON mpm.MainProductPlanID=a.id where ( soder.SoOrgID IS NULL or soder.SoOrgID = '') " + sql + "  order by soder.ID ";

@@ -217,13 +217,15 @@ namespace melvinor.mes.Tests
         [Fact]
         public void OrdersNeedingMaterialChangesAreListedForAdminsAndOthers()
         {
-            var order = Saved(new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO") });
+            var order = Saved(new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), OrderType = "罗马帘" });
             var plan = Saved(new PlMainProductPlanEx { SOOrderID = order.ID, SOOrderNo = order.SOOrderNo });
+            Saved(new PlOpenMaterialPlanEx { MainPlanID = plan.ID, MaterialID = Saved(new BaMaterialEx { MaterialCode = DalEntityTests.Unique("F") }).ID });
             Func<bool, string> user = admin => Saved(new SyUserEx { LoginID = DalEntityTests.Unique("U"), IsAdmin = admin }).ID;
             foreach (bool admin in new[] { true, false })
             {
                 Assert.Equal(plan.ID, new PlMainProductPlanEx().LoadForXiuGaiLian(" and a.ID = " + plan.ID, user(admin), false).Single().ID);
-                Assert.Equal(plan.ID, new PlMainProductPlanEx().LoadForXiuGaiLian_WithoutInsideCloth(" and a.ID = " + plan.ID, user(admin), false).Single().ID);
+                PlMainProductPlanEx found = new PlMainProductPlanEx().LoadForXiuGaiLian_WithoutInsideCloth(" and a.ID = " + plan.ID, user(admin), false).Single();
+                Assert.Equal(plan.ID + ":1", found.ID + ":" + found.OpenSumQty);
             }
         }
 
