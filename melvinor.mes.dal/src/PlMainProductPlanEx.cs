@@ -1954,7 +1954,7 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
                                 plo.Item19 = useCt[0].UserName;
                                 outLst.Add(plo);
 
-                                break;
+                                continue;
                             }
                             else
                             {

@@ -230,6 +230,23 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void EveryCurtainPlanWithACutterIsListedForWorkshopOrders()
+        {
+            int factory = new Random().Next(100000, 900000);
+            var org = Saved(new SyOrganizationEx { DepartCode = DalEntityTests.Unique("CT"), FactoryCode = factory });
+            var cutter = Saved(new SyUserEx { LoginID = DalEntityTests.Unique("U"), UserName = "Cutter", IsAdmin = true, OrganizationID = org.ID });
+            var fabric = Saved(new BaMaterialEx { MaterialCode = DalEntityTests.Unique("F") });
+            Saved(new BaMaterialAndUserEx { UserID = cutter.ID, MaterialID = fabric.ID });
+            for (int i = 0; i < 2; i++)
+            {
+                var order = Saved(new SoOrderEx { SOOrderNo = DalEntityTests.Unique("SO"), OrderType = "内帘", FactoryCode = factory });
+                var plan = Saved(new PlMainProductPlanEx { SOOrderID = order.ID, SOOrderNo = order.SOOrderNo });
+                Saved(new PlOpenMaterialPlanEx { MainPlanID = plan.ID, MaterialID = fabric.ID, Item15 = "1" });
+            }
+            Assert.Equal(2, new PlMainProductPlanEx().PlMainProductPlanEx_XiuGaiLian(" and soder.FactoryCode = " + factory, cutter.ID, false).Count(p => p.Item19 == "Cutter"));
+        }
+
+        [Fact]
         public void TheNextCardBatchFollowsTheHighestNumberedBatch()
         {
             foreach (string no in new[] { "999999990", "1000000000" })
