@@ -1566,7 +1566,7 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
             {
                 //一个系列样品下面的子订单自动开料的切割员id一样
 
-                if (item.CutUserID == "0" || string.IsNullOrEmpty(CutUserID))
+                if (item.CutUserID != "0" && !string.IsNullOrEmpty(item.CutUserID))
                 {
                     var frID = item.CutUserID.ToString();//指派内部的id
                     if (!userIDList.Contains(frID))
@@ -1601,11 +1601,16 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
                 return plArr;
             }
 
+            foreach (var item in plArr)
+            {
+                FillCutUserInfo(item.CutUserID != "0" && !string.IsNullOrEmpty(item.CutUserID) ? item.CutUserID : item.UserID != "0" ? item.UserID : item.UserID2, users, item);
+            }
+
             if (userID <= 0)
             {
                 if (!userName.IsEmptyOrNull())
                 {
-                    var o = plArr.Where(item => item.CutUsrName.Contains(userName));
+                    var o = plArr.Where(item => item.CutUsrName != null && item.CutUsrName.Contains(userName));
                     if (!o.IsEN())
                     {
                         return o.ToArray();
@@ -1614,6 +1619,14 @@ AND p.Item6 IN ('{1}') GROUP BY p.Item6 ", facotryID, orderNoList);
                 else
                 {
                     return plArr;
+                }
+            }
+            else
+            {
+                var o = plArr.Where(item => item.CutUserID == userID.ToString());
+                if (!o.IsEN())
+                {
+                    return o.ToArray();
                 }
             }
 

@@ -247,6 +247,20 @@ namespace melvinor.mes.Tests
         }
 
         [Fact]
+        public void DispatchInfoIsFilteredByTheCuttersNameOrID()
+        {
+            string no = DalEntityTests.Unique("SO");
+            var cutter = Saved(new SyUserEx { LoginID = DalEntityTests.Unique("U"), UserName = "Cutter" });
+            PlMainProductPlanEx[] plans = new[] { "A", "B" }.Select(s => Saved(new PlMainProductPlanEx { SOOrderID = Saved(new SoOrderEx { SOOrderNo = no + s }).ID, SOOrderNo = no + s, OrderDate = "2024-03-10" })).ToArray();
+            var open = Saved(new PlOpenMaterialPlanEx { MainPlanID = plans[0].ID });
+            Saved(new OpMaterialCutEx { OpenMaterialPlanID = open.ID, CutUserID = cutter.ID });
+
+            DateTime day = new DateTime(2024, 3, 10);
+            Assert.Equal(plans[0].ID, new PlMainProductPlanEx().LoadDispatchInfo(day, day, no, "", "", false, false, 0, "Cutter").Single().ID);
+            Assert.Equal(plans[0].ID, new PlMainProductPlanEx().LoadDispatchInfo(day, day, no, "", "", false, false, int.Parse(cutter.ID), "").Single().ID);
+        }
+
+        [Fact]
         public void TheNextCardBatchFollowsTheHighestNumberedBatch()
         {
             foreach (string no in new[] { "999999990", "1000000000" })
