@@ -4797,8 +4797,7 @@ CREATE TABLE PlMainProductPlan (
   preGroupOutTime TEXT COLLATE NOCASE,
   MaterialName TEXT COLLATE NOCASE,
   Item5 TEXT COLLATE NOCASE,
-  SOOrderNo1 TEXT COLLATE NOCASE,
-  i_cut_flag INT
+  SOOrderNo1 TEXT COLLATE NOCASE
 );
 
 CREATE TABLE PlOpenMaterialPlan (
