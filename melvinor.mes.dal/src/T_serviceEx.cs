@@ -1246,9 +1246,13 @@ where 1=1 and b_admin_agree=1   and b_delete =0";
                                  LEFT JOIN dbo.soOrder so   ON  so.SOOrderNo=ser.fk_order_code
                                  LEFT JOIN baCustom cs  ON cs.Code=ser.fk_franchisee_code
                                 WHERE ser.b_admin_agree=1   and ser.b_delete =0 ) flow  WHERE   1=1 ";
-            if (!string.IsNullOrEmpty(dtStartTime) && !string.IsNullOrEmpty(dtEndTime) && !string.IsNullOrEmpty(Username))
+            if (!string.IsNullOrEmpty(Username))
             {
-                sqlstring += string.Format(" AND   flow.s_ReceiveResonse = '" + SqlSafe(Username) + "' and  flow.dt_GiveDate    BETWEEN '" + SqlSafe(dtStartTime) + "'  AND  '" + SqlSafe(dtEndTime) + "'  ");
+                sqlstring += string.Format(" AND   flow.s_ReceiveResonse = '" + SqlSafe(Username) + "'");
+            }
+            if (!string.IsNullOrEmpty(dtStartTime) && !string.IsNullOrEmpty(dtEndTime))
+            {
+                sqlstring += string.Format(" and  flow.dt_GiveDate    BETWEEN '" + SqlSafe(dtStartTime) + "'  AND  '" + SqlSafe(dtEndTime) + "'  ");
             }
             //订单号
             if (!string.IsNullOrEmpty(obj.fk_order_code))

@@ -80,6 +80,7 @@ namespace melvinor.mes.Tests
                 mine.Select(s => s.fk_order_code + "|" + s.ServiceFlow + "|" + s.dealStates + "|" + s.MaterialName).Distinct().OrderBy(x => x));
             Assert.Equal(new[] { pre + "A" }, new T_serviceEx().LoadMySerivesOrder("2024-02-01", "2024-02-28", receiver, new T_serviceEx { s_status = "未处理" }).Select(s => s.fk_order_code).Distinct());
             Assert.Null(new T_serviceEx().LoadMySerivesOrder("2024-02-01", "2024-02-28", receiver + "X", new T_serviceEx()));
+            Assert.Null(new T_serviceEx().LoadMySerivesOrder(null, null, receiver + "X", new T_serviceEx()));
         }
 
         [Fact]
